@@ -1,0 +1,5 @@
+using System.Data.SqlClient;
+
+namespace DB100
+{
+}
