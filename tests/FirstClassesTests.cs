@@ -1,0 +1,49 @@
+using System.IO;
+using System.Threading;
+using DigitalScope;
+using Xunit;
+
+namespace Tests
+{
+    public class FirstClassesTests
+    {
+        [Fact]
+        public void DownloadClassCopiesOverAnExistingFile()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string source = Path.Combine(dir, "new.bin"), target = Path.Combine(dir, "old.bin");
+            File.WriteAllText(source, "update");
+            File.WriteAllText(target, "old");
+            new OneKeyUpdate.DownloadClass().Start(source, target);
+            for (int i = 0; i < 100 && File.ReadAllText(target) != "update"; i++) Thread.Sleep(20);
+            Assert.Equal("update", File.ReadAllText(target));
+        }
+
+        [Fact]
+        public void TdmaSolvesAKnownTridiagonalSystem()
+        {
+            // 2x + y = 3; x + 2y + z = 4; y + 2z = 3 has the solution 1, 1, 1.
+            double[] x = new double[3];
+            DA100.MyTrip.TDMA(ref x, 3, new double[] { 0, 1, 1 }, new double[] { 2, 2, 2 }, new double[] { 1, 1, 0 }, new double[] { 3, 4, 3 });
+            Assert.Equal(new[] { 1.0, 1.0, 1.0 }, x, new ToleranceComparer());
+        }
+
+        [Fact]
+        public void SeqQueueKeepsPointsInOrderAndFindsTheIntervalOfATime()
+        {
+            CSeqQueue q = new CSeqQueue(10);
+            for (int i = 1; i <= 3; i++) q.Add(new PointD(i, 10 * i));
+            Assert.Equal(1, q.GetFirst().X);
+            Assert.Equal(30, q.GetLast().Y);
+            Assert.Equal(20, q.GetLastSecond().Y);
+            Assert.Equal(1, q.findGraphPoint(2.5));
+            Assert.Equal(2, q.findGraphPoint2(2.5));
+        }
+
+        class ToleranceComparer : System.Collections.Generic.IEqualityComparer<double>
+        {
+            public bool Equals(double a, double b) { return System.Math.Abs(a - b) < 1e-9; }
+            public int GetHashCode(double d) { return 0; }
+        }
+    }
+}
