@@ -5,7 +5,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using System.Data;
 using System.IO;
-using Scope;
+using static DigitalScope.Scope;
 
 namespace DigitalScope
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using NationalInstruments.UI;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
@@ -9,13 +8,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using CaptureImageTool;
-using DevExpress.XtraBars.Ribbon;
 
 namespace DigitalScope
 {
@@ -240,9 +237,9 @@ namespace DigitalScope
             {
                 List<double> data = new List<double>();
                 PointD[] points = SelectChannel.orignQuene.ToList();
-                // Samples from Head through Tear, both ends included, are taken from a snapshot
+                // Samples from Head up to Tear (the shown section) are taken from a snapshot
                 // array of the queue.
-                for (int i = SelectChannel.Head; i <= SelectChannel.Tear; i++)
+                for (int i = SelectChannel.Head; i < SelectChannel.Tear; i++)
                 {
                     data.Add(points[i].Y);
                 }
@@ -266,7 +263,7 @@ namespace DigitalScope
             {
                 List<double> data = new List<double>();
                 PointD[] points = SelectChannel.orignQuene.ToList();
-                for (int i = SelectChannel.Head; i <= SelectChannel.Tear; i++)
+                for (int i = SelectChannel.Head; i < SelectChannel.Tear; i++)
                 {
                     data.Add(points[i].Y);
                 }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using NationalInstruments.UI;
 using DevExpress.XtraEditors;
 
 namespace DigitalScope
@@ -505,9 +504,9 @@ namespace DigitalScope
             if (currentTime <= lasttime)
             {
                 // Each tick advances by one grid division. E.g. TimeRange 10000, LineDivision 10
-                // and Min 3 give currentTime 13, a replay value of 140 in tenths of a second, and
+                // and Min 3 give currentTime 13, a replay value of 1400 in hundredths of a second, and
                 // a new window of 4..14.
-                SetReviveValue((int)(10 * currentTime + 10 * (TimeRange / 1000.0) / Grid.LineDivision));
+                SetReviveValue((int)(100 * currentTime + 100 * (TimeRange / 1000.0) / Grid.LineDivision));
                 SetReviveCurrentTime(currentTime + TimeRange / 1000.0 / Grid.LineDivision);
             }
             else
@@ -567,8 +566,8 @@ namespace DigitalScope
             }
             //手动显示阶段
             this.plotMode = PlotMode.Mando;
-            // The span is truncated toward zero before it is stored.
-            TimeRange = (int)(max - min);
+            // The span is in seconds and TimeRange in milliseconds.
+            TimeRange = (max - min) * 1000;
             xAxis.Range.Max = max;
             xAxis.Range.Min = min;
         }

@@ -52,11 +52,11 @@ namespace DigitalScope
             };
             if (!DragInfo.Enabled)
             {
-                if (DevExpress.XtraEditors.XtraMessageBox.Show(bChinese ? "确认" : "Confirm",
-                    bChinese ? "打开缩放开关" : "turn on zoom switch",
+                if (DevExpress.XtraEditors.XtraMessageBox.Show(bChinese ? "打开缩放开关" : "turn on zoom switch",
+                    bChinese ? "确认" : "Confirm",
                     MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    this.simpleButton11_Click(null, null);
+                    DragInfo.Enabled = true; barEditItem6.EditValue = true;
                 }
                 else
                 {
@@ -418,6 +418,7 @@ namespace DigitalScope
 
         private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            simpleButton20_Click(null, null);
         }
 
         private void barCheckItem22_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -464,6 +465,7 @@ namespace DigitalScope
 
         private void ShowAreaTimer_Tick(object sender, EventArgs e)
         {
+            ShowAreaTick();
         }
 
         private void simpleButton4_Click(object sender, EventArgs e)
@@ -602,11 +604,11 @@ namespace DigitalScope
             }
             if (!DragInfo.Enabled)
             {
-                if (DevExpress.XtraEditors.XtraMessageBox.Show(bChinese ? "确认" : "Confirm",
-                    bChinese ? "打开缩放开关" : "turn on zoom switch",
+                if (DevExpress.XtraEditors.XtraMessageBox.Show(bChinese ? "打开缩放开关" : "turn on zoom switch",
+                    bChinese ? "确认" : "Confirm",
                     MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    this.simpleButton11_Click(null, null);
+                    DragInfo.Enabled = true; barEditItem6.EditValue = true;
                 }
                 else
                 {
@@ -672,11 +674,11 @@ namespace DigitalScope
             };
             if (!DragInfo.Enabled)
             {
-                if (DevExpress.XtraEditors.XtraMessageBox.Show(bChinese ? "确认" : "Confirm",
-                    bChinese ? "打开缩放开关" : "turn on zoom switch",
+                if (DevExpress.XtraEditors.XtraMessageBox.Show(bChinese ? "打开缩放开关" : "turn on zoom switch",
+                    bChinese ? "确认" : "Confirm",
                     MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    this.simpleButton11_Click(null, null);
+                    DragInfo.Enabled = true; barEditItem6.EditValue = true;
                 }
                 else
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using NationalInstruments.UI.WindowsForms;
  
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;

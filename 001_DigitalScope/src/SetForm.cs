@@ -2,13 +2,10 @@ using System;
 using System.Drawing;
 
 using System.Windows.Forms;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
 using DevExpress;
-using DevExpress.Data;
 namespace DigitalScope
 {
     public partial class SetForm : DevExpress.XtraEditors.XtraForm
