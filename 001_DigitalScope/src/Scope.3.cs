@@ -886,8 +886,9 @@ namespace DigitalScope
             lasttime = Channels.Max(c => c.LastTime);
             trackBarControl1.Maximum = Math.Max(1, (int)Math.Ceiling(lasttime * 100));
             xtraTabControl2.SelectedTabPageIndex = 1;
-            SetReviveValue((int)TimeRange / 10);
-            SetReviveCurrentTime(TimeRange / 1000.0);
+            double first = Channels.Where(c => c.Length > 0).Select(c => c.orignQuene.ToList()[0].X).DefaultIfEmpty(0).Min();
+            SetReviveValue((int)((first + TimeRange / 1000.0) * 100));
+            SetReviveCurrentTime(first + TimeRange / 1000.0);
             UpdateShow();
             SetWarnMessage((bChinese ? "恢复波形:" : "restored:") + Path.GetFileName(ofd.FileName));
         }

@@ -68,7 +68,7 @@ namespace DigitalScope
             for (int i = 0; i < cols1.Length; i++) { cols1[i].FieldName = fields1[i]; cols1[i].Caption = fields1[i]; gridView1.Columns.Add(cols1[i]); }
             gridColumn2.ColumnEdit = repositoryItemCheckEdit1; gridColumn2.Width = 50;
             gridColumn3.ColumnEdit = repositoryItemColorEdit1;
-            gridColumn4.ColumnEdit = repositoryItemComboBox1;
+            gridColumn4.ColumnEdit = repositoryItemComboBox1; gridColumn4.Caption = "线型/Style";
             repositoryItemComboBox1.Items.AddRange(Enum.GetNames(typeof(Scope.DrawStyle)));
             gridColumn5.ColumnEdit = repositoryItemSpinEdit1; gridColumn6.ColumnEdit = repositoryItemSpinEdit2;
             gridColumn7.ColumnEdit = repositoryItemSpinEdit3; gridColumn8.ColumnEdit = repositoryItemSpinEdit4;

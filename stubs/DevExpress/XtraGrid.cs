@@ -65,11 +65,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return focused; }
             set
             {
-                if (grid != null && value >= 0 && value < grid.Rows.Count && grid.Columns.Count > 0)
-                {
-                    var col = grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index;
-                    grid.CurrentCell = grid.Rows[value].Cells[col];
-                }
+                if (grid != null && grid.IsHandleCreated && grid.Visible && value >= 0 && value < grid.Rows.Count && grid.Columns.Count > 0)
+                    grid.CurrentCell = grid.Rows[value].Cells[grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : 0];
                 SetFocused(value);
             }
         }
@@ -141,9 +138,7 @@ namespace DevExpress.XtraGrid
             {
                 if (!c.Visible) continue;
                 DataGridViewColumn col;
-                if (c.ColumnEdit is RepositoryItemCheckEdit)
-                    col = new DataGridViewCheckBoxColumn { TrueValue = "True", FalseValue = "False" };
-                else if (c.ColumnEdit is RepositoryItemComboBox rc)
+                if (c.ColumnEdit is RepositoryItemComboBox rc)
                 {
                     var cb = new DataGridViewComboBoxColumn { FlatStyle = FlatStyle.Flat };
                     foreach (var i in rc.Items) cb.Items.Add(i);
@@ -154,7 +149,7 @@ namespace DevExpress.XtraGrid
                 col.DataPropertyName = c.FieldName;
                 col.HeaderText = c.Caption;
                 col.Width = c.Width;
-                col.ReadOnly = c.ReadOnly || c.ColumnEdit is RepositoryItemColorEdit;
+                col.ReadOnly = c.ReadOnly || c.ColumnEdit is RepositoryItemColorEdit || c.ColumnEdit is RepositoryItemCheckEdit;
                 col.Tag = c;
                 c.view = col;
                 Columns.Add(col);
@@ -188,6 +183,30 @@ namespace DevExpress.XtraGrid
                 e.Value = c.IsNamedColor ? c.Name : "#" + c.ToArgb().ToString("X8");
                 e.FormattingApplied = true;
             }
+        }
+
+        /// <summary>Check cells show a check box for their value, through the check edit's QueryCheckStateByValue.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.RowIndex < 0 || !(ColumnAt(e.ColumnIndex)?.ColumnEdit is RepositoryItemCheckEdit ce)) return;
+            e.PaintBackground(e.CellBounds, true);
+            var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 14) / 2, e.CellBounds.Y + (e.CellBounds.Height - 14) / 2, 14, 14);
+            ControlPaint.DrawCheckBox(e.Graphics, box, ce.GetCheckState(e.Value) == CheckState.Checked ? ButtonState.Checked : ButtonState.Normal);
+            e.Handled = true;
+        }
+
+        /// <summary>A click on a check cell flips it, as an edit: the check edit's EditValueChanged, then CellValueChanged.</summary>
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            var col = ColumnAt(e.ColumnIndex);
+            if (e.RowIndex < 0 || !(col?.ColumnEdit is RepositoryItemCheckEdit ce) || !(DataSource is DataTable t)) return;
+            string value = ce.GetCheckState(t.Rows[e.RowIndex][col.FieldName]) == CheckState.Checked ? "False" : "True";
+            t.Rows[e.RowIndex][col.FieldName] = value;
+            ce.RaiseEditValueChanged(ce.CreateEditor(value));
+            main.RaiseCellValueChanged(e.RowIndex, col, value);
+            InvalidateCell(e.ColumnIndex, e.RowIndex);
         }
 
         /// <summary>A double click on a colour cell opens the colour dialog.</summary>
