@@ -7,9 +7,16 @@ namespace DA100
     /// </summary>
     public partial class MainMDI : Form
     {
+        public Document doc = new Document();
+
         public MainMDI()
         {
             InitializeComponent();
+        }
+
+        /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
+        public void SpecialLoadArlamFunc()
+        {
         }
     }
 }
