@@ -1,7 +1,8 @@
 // Stand-in for the servo drive on the far side of the ZLG adapter: a CANopen node with an object
 // dictionary built from the program's config workbook (sheet 参数表: CAN-enabled rows, each from its
-// default), an expedited SDO server, the heartbeat of object 0x1017, and while the scope is on
-// ("示波器通讯指令" not 0, "示波器速度模式" 0 = real time over CAN) the 29-bit scope sample frames of the objects named in "示波器通道k参数序号".
+// default), an expedited SDO server, the heartbeat of object 0x1017, and the 29-bit scope sample
+// frames of the objects named in "示波器通道k参数序号" while the scope is on ("示波器通讯指令" not 0)
+// and in real-time mode ("示波器速度模式" 0).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

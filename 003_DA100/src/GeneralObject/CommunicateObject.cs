@@ -35,7 +35,7 @@ namespace GeneralObject
         public eVisibleMode bVisible;
         public int iModubusAdress;
 
-        public eDataType DataType = eDataType.uint16;
+        public eDataType DataType;
         public eDisMode DisMode;
         public int iDecimalPoint;
         public double dMax, dMin, dDefault;
