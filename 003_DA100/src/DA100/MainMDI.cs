@@ -8,6 +8,7 @@ namespace DA100
     public partial class MainMDI : Form
     {
         public Document doc = new Document();
+        public WaveForm waveform;
 
         public MainMDI()
         {
