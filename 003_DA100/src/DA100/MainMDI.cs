@@ -7,9 +7,17 @@ namespace DA100
     /// </summary>
     public partial class MainMDI : Form
     {
+        public Document doc = new Document();
+        public WaveForm waveform;
+
         public MainMDI()
         {
             InitializeComponent();
+        }
+
+        /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
+        public void SpecialLoadArlamFunc()
+        {
         }
     }
 }
