@@ -40,6 +40,7 @@ namespace Tests
             ISheet sheet = workbook.CreateSheet("参数表");
             mdi = new MainMDI();
             mdi.Show();
+            mdi.doc.MyComm.Clear();   // the start loaded the shipped workbook: these tests use their own rows
             for (int i = 0; i < Rows.Length; i++)
             {
                 object[] r = Rows[i];

@@ -1,23 +1,275 @@
+using System;
 using System.Windows.Forms;
+using CommunateManager;
+using DA100.UserClass;
+using GeneralObject;
 
 namespace DA100
 {
     /// <summary>
     /// The main window: an MDI container that every form finds as Application.OpenForms["MainMDI"].
+    /// It reads MSizing.ini and the config workbook, runs the settings wizard on the first run and
+    /// starts the link the INI names.
     /// </summary>
     public partial class MainMDI : Form
     {
         public Document doc = new Document();
+        /// <summary>The help file beside the program.</summary>
+        public string sCHMName = "DA100.chm";
+        /// <summary>The drive applies STOP parameters without a restart while its power stage is off.</summary>
+        public bool IGBTStop;
+        /// <summary>The scope's enable parameter, rewritten by the scope until the drive echoes it.</summary>
+        public CommunicateObject WaveEnableComobj;
+        /// <summary>The drive's node id as text (INI NodeId) and as number.</summary>
+        public string nodeId = "1";
+        public byte nodeid = 1;
+        /// <summary>Serial port and its baud rate (INI com, BoradCom) for Modbus.</summary>
+        public string comPortName = "";
+        public string bordrateName = "9600";
+        /// <summary>Index of the CAN bit rate in GeneralObject.Baurate (INI Borad).</summary>
+        public int bordrateIndex = (int)Baurate.kbps500;
+        public string MSizingfilePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MSizing.ini");
+        /// <summary>The designer names of windowsMenu's items, by position.</summary>
+        public string[] FormName;
+        /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+
+        private OperateFile MyReadFile = new OperateFile();
+        private Form splash;
+        private int lastHeartbeats, silentSeconds;
 
         public MainMDI()
         {
             InitializeComponent();
+            FormName = new string[windowsMenu.DropDownItems.Count];
+            for (int i = 0; i < FormName.Length; i++)
+                FormName[i] = windowsMenu.DropDownItems[i].Name;
+        }
+
+        /// <summary>"中文|English" → the current language's half; text without '|' stays as it is.</summary>
+        public string LanguageTranslater(string text)
+        {
+            return LanguageTranslater(text, doc.bChinese);
+        }
+
+        public string LanguageTranslater(string text, bool chinese)
+        {
+            if (text == null || !text.Contains("|"))
+                return text;
+            string[] parts = text.Split('|');
+            return chinese ? parts[0] : parts[1];
+        }
+
+        /// <summary>
+        /// The start: INI, config workbook, wizard texts and language; then the wizard on the first
+        /// run (or when the INI asks for it at every start), else the link of the INI.
+        /// </summary>
+        private void MainMDI_Load(object sender, EventArgs e)
+        {
+            bool showWizard = ReadIni();
+            splash = new Form { Text = "DA100", FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, Width = 360, Height = 90 };
+            splash.Controls.Add(new Label { Text = LanguageTranslater("正在读取配置文件…|Loading the config file…"), Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter });
+            splash.Show();
+            Application.DoEvents();
+            string path = Environment.GetEnvironmentVariable("DA100_CONFIG");
+            if (string.IsNullOrEmpty(path))
+                path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DA100.xls");
+            if (!doc.ReadConfig(path))
+            {
+                DisposeSplash();
+                MessageBox.Show(LanguageTranslater("配置文件读取失败|The config file could not be loaded") + ": " + path);
+            }
+            DisposeSplash();
+
+            waveform = new WaveForm { MdiParent = this };
+            ChineseChange(doc.bChinese);
+            linkTimer.Enabled = true;
+            if (showWizard)
+                StopMenu(true);
+            else
+            {
+                doc.ChangeComMode(MyReadFile.IniReadValue("ALL", "comm", MSizingfilePath) == "CAN" ? CommunateType.CANOpen : CommunateType.USB);
+                IntialManager();
+            }
+        }
+
+        /// <summary>Reads MSizing.ini, section ALL; true when the wizard is to be shown (FirstRun, Show).</summary>
+        private bool ReadIni()
+        {
+            doc.bChinese = MyReadFile.IniReadValue("ALL", "Lag", MSizingfilePath) != "english";
+            string id = MyReadFile.IniReadValue("ALL", "NodeId", MSizingfilePath);
+            byte b;
+            if (byte.TryParse(id, out b))
+            {
+                nodeId = id;
+                nodeid = b;
+            }
+            int baud;
+            if (int.TryParse(MyReadFile.IniReadValue("ALL", "Borad", MSizingfilePath), out baud) && baud >= 0)
+                bordrateIndex = baud;
+            bordrateName = MyReadFile.IniReadValue("ALL", "BoradCom", MSizingfilePath);
+            comPortName = MyReadFile.IniReadValue("ALL", "com", MSizingfilePath);
+            return MyReadFile.IniReadValue("ALL", "FirstRun", MSizingfilePath) != "false"
+                || MyReadFile.IniReadValue("ALL", "Show", MSizingfilePath) == "True";
+        }
+
+        /// <summary>Closes the loading window, so that a message box is not hidden behind it.</summary>
+        public void DisposeSplash()
+        {
+            if (splash != null)
+            {
+                splash.Dispose();
+                splash = null;
+            }
+        }
+
+        /// <summary>Switches every text to Chinese or English: parameters, faults, menus, the wizard.</summary>
+        public void ChineseChange(bool chinese)
+        {
+            doc.bChinese = chinese;
+            foreach (CommunicateObject co in doc.MyComm)
+                co.bChinese = chinese;
+            foreach (ErrorObject eo in doc.MyErrors)
+                eo.bChinese = chinese;
+            中文ToolStripMenuItem.Checked = chinese;
+            英语ToolStripMenuItem.Checked = !chinese;
+            foreach (ToolStripMenuItem top in menuStrip.Items)
+            {
+                top.Text = LanguageTranslater(top.Tag as string);
+                foreach (ToolStripItem item in top.DropDownItems)
+                    if (item.Tag is string)
+                        item.Text = LanguageTranslater((string)item.Tag);
+            }
+            toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
+        }
+
+        private void 中文ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyReadFile.IniWriteValue("ALL", "Lag", "chinese", MSizingfilePath);
+            ChineseChange(true);
+        }
+
+        private void 英语ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyReadFile.IniWriteValue("ALL", "Lag", "english", MSizingfilePath);
+            ChineseChange(false);
+        }
+
+        /// <summary>(Re)starts the link doc.ChangeComMode chose; the status bar tells how it went.</summary>
+        public void IntialManager()
+        {
+            CANopenCommunateManager can = doc.COMManager as CANopenCommunateManager;
+            if (can == null)
+            {
+                Status.Text = doc.Comminicatetype + LanguageTranslater(": 无此通讯方式|: no such link");
+                return;
+            }
+            int result = can.Start((Baurate)bordrateIndex, nodeid);
+            lastHeartbeats = doc.heartbeatTimes;
+            silentSeconds = 0;
+            doc.bCommunateError = result != 0;
+            Status.Text = result == 0 ? LanguageTranslater("CAN已连接|CAN connected") + " (" + (Baurate)bordrateIndex + ", node " + nodeid + ")"
+                : LanguageTranslater("CAN连接失败|CAN connection failed") + " (" + result + ")";
+        }
+
+        /// <summary>True while a link is open and the drive answers; else says so in the status bar.</summary>
+        public bool IsCommunicateStateOK()
+        {
+            if (doc.COMManager != null && doc.COMManager.open == 0 && !doc.bCommunateError)
+                return true;
+            Status.Text = LanguageTranslater("通讯未连接|Not connected");
+            return false;
+        }
+
+        /// <summary>The drive's heartbeat watchdog: three seconds without one mark the link as failed.</summary>
+        private void linkTimer_Tick(object sender, EventArgs e)
+        {
+            if (doc.COMManager == null || doc.COMManager.open != 0)
+                return;
+            silentSeconds = doc.heartbeatTimes == lastHeartbeats ? silentSeconds + 1 : 0;
+            lastHeartbeats = doc.heartbeatTimes;
+            doc.bCommunateError = silentSeconds >= 3;
+            toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com")
+                + LanguageTranslater(doc.bCommunateError ? " 无应答| no answer" : " 在线| online") + " " + doc.heartbeatTimes;
+        }
+
+        /// <summary>Stores the drive's parameters in its EEPROM.</summary>
+        public void SaveToEpromEx()
+        {
+            if (!IsCommunicateStateOK())
+                return;
+            doc.COMManager.WriteTxtCmd("参数保存", "使能");
+            foreach (CommunicateObject co in doc.MyComm)
+                co.bModified = false;
+            Status.Text = LanguageTranslater("参数已保存|Parameters saved");
+        }
+
+        /// <summary>Restarts the drive's software, so that RST/STOP parameters take effect.</summary>
+        public void RestartEx()
+        {
+            if (!IsCommunicateStateOK())
+                return;
+            doc.COMManager.WriteTxtCmd("软件复位", "使能");
+            foreach (CommunicateObject co in doc.MyComm)
+                co.bModifiedUnRestart = false;
+            Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
+        }
+
+        /// <summary>Locks (true) or frees the menus that need the link, e.g. while the wizard runs.</summary>
+        public void StopMenu(bool stop)
+        {
+            functionMenu.Enabled = !stop;
+            saveMenu.Enabled = !stop;
+            restartMenu.Enabled = !stop;
         }
 
         /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
         public void SpecialLoadArlamFunc()
         {
+        }
+
+        private void saveMenu_Click(object sender, EventArgs e)
+        {
+            SaveToEpromEx();
+        }
+
+        private void restartMenu_Click(object sender, EventArgs e)
+        {
+            RestartEx();
+        }
+
+        private void exitMenu_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void cascadeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LayoutMdi(MdiLayout.Cascade);
+        }
+
+        private void tileVerticalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LayoutMdi(MdiLayout.TileVertical);
+        }
+
+        private void tileHorizontalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LayoutMdi(MdiLayout.TileHorizontal);
+        }
+
+        private void closeAllToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (Form child in MdiChildren)
+                child.Hide();
+        }
+
+        /// <summary>Closes the link before the window goes.</summary>
+        private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            linkTimer.Enabled = false;
+            if (doc.COMManager != null)
+                doc.COMManager.Stop();
         }
     }
 }

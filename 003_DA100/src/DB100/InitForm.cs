@@ -5,7 +5,8 @@ using System.Text;
 using System.IO.Ports;
 using System.Windows.Forms;
 using DevExpress.XtraWizard;
-using DB100.UserClass;
+using DA100.UserClass;
+using DA100;
 
 namespace DB100
 {

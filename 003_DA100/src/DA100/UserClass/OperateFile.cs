@@ -12,11 +12,51 @@ namespace DA100.UserClass
 {
     class OperateFile
     {
-        [DllImport("kernel32", CharSet = CharSet.Ansi)]
         //读ini文件
-        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
-        [DllImport("kernel32", CharSet = CharSet.Ansi)]  //写ini文件
-        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        private static int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath)
+        {
+            string[] lines = System.IO.File.Exists(filePath) ? System.IO.File.ReadAllLines(filePath) : new string[0];
+            int at = IniFindKey(lines, section, key);
+            string value = at < 0 ? def : lines[at].Substring(lines[at].IndexOf('=') + 1).Trim();
+            retVal.Length = 0;
+            retVal.Append(value.Length < size ? value : value.Substring(0, size - 1));
+            return retVal.Length;
+        }
+        //写ini文件
+        private static long WritePrivateProfileString(string section, string key, string val, string filePath)
+        {
+            List<string> lines = new List<string>(System.IO.File.Exists(filePath) ? System.IO.File.ReadAllLines(filePath) : new string[0]);
+            int at = IniFindKey(lines.ToArray(), section, key);
+            if (at < 0)
+            {
+                // A new key goes at the end of its section; a new section at the end of the file.
+                at = lines.FindIndex(l => l.Trim().Equals("[" + section + "]", StringComparison.OrdinalIgnoreCase));
+                if (at < 0)
+                {
+                    lines.Add("[" + section + "]");
+                    at = lines.Count - 1;
+                }
+                do at++; while (at < lines.Count && !lines[at].TrimStart().StartsWith("["));
+                lines.Insert(at, "");
+            }
+            lines[at] = key + "=" + val;
+            System.IO.File.WriteAllLines(filePath, lines.ToArray());
+            return 1;
+        }
+        /// <summary>Line of "key=" inside [section] (names without case), or -1.</summary>
+        private static int IniFindKey(string[] lines, string section, string key)
+        {
+            bool inSection = false;
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string l = lines[i].Trim();
+                if (l.StartsWith("["))
+                    inSection = l.Equals("[" + section + "]", StringComparison.OrdinalIgnoreCase);
+                else if (inSection && l.Contains("=") && l.Substring(0, l.IndexOf('=')).Trim().Equals(key, StringComparison.OrdinalIgnoreCase))
+                    return i;
+            }
+            return -1;
+        }
         public string IniReadValue(string Section, string Key, string path)
         {
             StringBuilder temp = new StringBuilder(500);
@@ -114,9 +154,8 @@ namespace DA100.UserClass
             DataTable dt=null;
             dt = ds.Tables[@"文件信息"];
             errorStr = "";
-            // Row 2 is read below, so the sheet needs at least three rows; a table with exactly
-            // two rows passes this check and then throws on Rows[2].
-            if (dt == null || dt.Rows.Count < 2)
+            // Row 2 is read below, so the sheet needs at least three rows.
+            if (dt == null || dt.Rows.Count < 3)
             {
                 MdmObject.DisposeSplash();
                 MessageBox.Show(MdmObject.LanguageTranslater(@"配置文件文件信息页格式错误|Config File file format error"));
@@ -791,7 +830,7 @@ namespace DA100.UserClass
                 dt = ds.Tables[@"调试助手"];
                 List<CommonObject> cos = new List<CommonObject>();
                 CommonObject co = new CommonObject();
-                ModeSetComs = new Dictionary<string, List<CommonObject>>();
+                ModeSetComs.Clear();
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     if (dt.Rows[i][0].ToString() == @"end")
