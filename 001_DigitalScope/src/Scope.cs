@@ -143,8 +143,8 @@ namespace DigitalScope
                 this.barButtonItem3.Caption = "Save All";
                 this.barButtonItem6.Caption = "Save Screen";
                 this.barButtonItem19.Caption = "Trace Back";
-                this.barButtonItem21.Caption = "Zoom out";
-                this.barButtonItem22.Caption = "Zoom in";
+                this.barButtonItem21.Caption = "Zoom in";
+                this.barButtonItem22.Caption = "Zoom out";
                 this.barSubItem2.Caption = "Legend";
                 this.barCheckItem22.Caption = "Cursor";
                 this.barCheckItem23.Caption = "System Time";
