@@ -9,7 +9,6 @@ using System.Linq;
 using DA100.UserClass;
 using Microsoft.Win32;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using System.Drawing.Printing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using System.IO;
 using System.Linq.Expressions;
-using DevExpress.XtraGrid.Export;
 using System.Threading;
 using System.Xml.Linq;
 using DevExpress.XtraEditors.Repository;
@@ -20,8 +19,6 @@ using Aspose.Cells;
 using System.Management;
 using DA100.UserClass;
 using GeneralObject;
-using DevExpress.XtraGrid.Views.Grid.Handler;
-using CaptureImageTool;
 
 namespace DA100
 {
