@@ -91,6 +91,15 @@ namespace DevExpress.Utils
     }
 }
 
+namespace DevExpress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+    }
+}
+
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }

@@ -335,6 +335,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -484,7 +485,11 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() { var e = new MemoEdit(); e.item = this; return e; }
     }
 
-    public class RepositoryItemRichTextEdit : RepositoryItemMemoEdit { }
+    public class RepositoryItemRichTextEdit : RepositoryItemMemoEdit
+    {
+        public bool ShowCaretInReadOnly { get; set; }
+        public string EncodingWebName { get; set; }
+    }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
@@ -519,6 +524,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public object SmallImages { get; set; }
         internal ImageComboBoxItem Find(object value) => Items.Find(i => Equals(i.Value, value) || (value != null && i.Value?.ToString() == value.ToString()));
         public override BaseEdit CreateEditor()
         {
@@ -570,6 +576,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public bool AllowAsyncSelection { get; set; }
         public override string GetDisplayText(object value) => Items.Find(i => Equals(i.Value, value))?.Description ?? base.GetDisplayText(value);
     }
 

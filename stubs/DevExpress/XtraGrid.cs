@@ -57,6 +57,7 @@ namespace DevExpress.XtraGrid
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void ExportToXls(string path) => mainView?.ExportToXls(path);
@@ -93,10 +94,12 @@ namespace DevExpress.XtraGrid
         public string AccessibleName { get; set; }
         public string AccessibleDescription { get; set; }
         public AnchorStyles Anchor { get; set; }
-        public string BackgroundImage { get; set; }
+        public Image BackgroundImage { get; set; }
         public ImageLayout BackgroundImageLayout { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public ImeMode ImeMode { get; set; }
+        public Padding Margin { get; set; }
+        public Size MaximumSize { get; set; }
         public NavigatorButtonsTextLocation TextLocation { get; set; }
         public string ToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
@@ -881,6 +884,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView() { }
         public GridBandCollection Bands { get; } = new GridBandCollection();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
+        public int ColumnPanelRowHeight { get; set; }
         internal override GridColumn NewColumn() => new BandedGridColumn();
     }
 

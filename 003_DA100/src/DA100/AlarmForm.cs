@@ -4,19 +4,14 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using GeneralObject;
-using NationalInstruments.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DA100.UserClass;
 using System.Threading;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraGrid.Views.Base;
-using DA100.CustomForm;
-using DA100.EPOSUserClass;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 
 
 
