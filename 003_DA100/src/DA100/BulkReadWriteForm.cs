@@ -8,7 +8,6 @@ using System.Resources;
 using Aspose.Cells;
 using GeneralObject;
 using DevExpress.XtraBars;
-using NationalInstruments.UI;
 using DevExpress.XtraGrid.Views.Grid;
 
 

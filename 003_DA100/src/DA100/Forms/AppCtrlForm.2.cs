@@ -7,15 +7,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DA100.ModuleClass;
 using DA100;
-using NationalInstruments.UI;
 using GeneralObject;
 using DevExpress.XtraNavBar;
 using DA100.UserClass;
-using DA100.Module;
 using DevExpress.XtraBars;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 

@@ -5,9 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Model.Transformation;
-using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -17,8 +14,6 @@ using DigitalScope;
 using GeneralObject;
 using System.Threading;
 using DevExpress.XtraNavBar;
-using NationalInstruments.UI;
-using NationalInstruments.UI.WindowsForms;
 
 namespace DA100.Forms
 {
