@@ -318,9 +318,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    public class LabelControlAppearanceObject : AppearanceObject
+    {
+        public Image DisabledImage { get; set; }
+        public Image HoverImage { get; set; }
+        public Image PressedImage { get; set; }
+    }
+
     public class LabelControl : Label
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelControlAppearanceObject Appearance { get; } = new LabelControlAppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
         public BorderStyles BorderStyle { get; set; }
         protected override void OnPaint(PaintEventArgs e)

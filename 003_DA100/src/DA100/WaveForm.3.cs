@@ -5,10 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;
 using DigitalScope;
-using GraphData;
-using LibUsbDotNet.Main;
-using LibUsbDotNet.DeviceNotify;
-using CaptureImageTool;
 using System.Text;
 
 namespace DA100

@@ -1,14 +1,7 @@
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit;
-using NationalInstruments.UI;
 using System.Threading;
-using OEMClass;
-using ControllerClass;
-using DAL;
-using GeneralFormatFile;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using CaptureImageTool;
 using DA100.UserClass;
 using GeneralObject;
 
