@@ -166,7 +166,8 @@ namespace DigitalScope
             if (index < 0 || index >= Channels.Count) return;
             ActiveChannelIndex = index;
             SetFocusedTreeForChannel(index);
-            setFrom.SetFocusedRow(index);
+            // The grid follows once the dialog is shown (a grid never laid out scrolls its first rows away).
+            if (setFrom.Visible) setFrom.SetFocusedRow(index);
             MyRefresh();
         }
 
@@ -914,6 +915,7 @@ namespace DigitalScope
         {
             if (!setFrom.Visible) setFrom.Show(ParentForm);
             setFrom.BringToFront();
+            if (ActiveChannelIndex >= 0) setFrom.SetFocusedRow(ActiveChannelIndex);
         }
         #endregion
     }

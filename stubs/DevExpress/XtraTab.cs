@@ -1,6 +1,7 @@
-// Stand-in for DevExpress XtraTab: a TabControl whose pages can be hidden (PageVisible) and are kept in order.
+// Stands in for DevExpress's WinForms controls (DevExpress.XtraTab), which are not to be had:
+// a TabControl whose pages can be hidden (PageVisible) while keeping their place in TabPages.
+using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTab
@@ -9,55 +10,40 @@ namespace DevExpress.XtraTab
     {
         bool pageVisible = true;
         internal XtraTabControl owner;
-
-        public bool PageVisible
-        {
-            get { return pageVisible; }
-            set { pageVisible = value; owner?.ShowPages(); }
-        }
+        public bool PageVisible { get => pageVisible; set { pageVisible = value; owner?.Sync(); } }
     }
 
     public class XtraTabPageCollection : List<XtraTabPage>
     {
         readonly XtraTabControl owner;
-        internal XtraTabPageCollection(XtraTabControl c) { owner = c; }
-        public new void Add(XtraTabPage p) { base.Add(p); p.owner = owner; owner.ShowPages(); }
-        public new void AddRange(IEnumerable<XtraTabPage> pages) { foreach (var p in pages) Add(p); }
+        internal XtraTabPageCollection(XtraTabControl o) { owner = o; }
+        public new void Add(XtraTabPage p) { p.owner = owner; base.Add(p); owner.Sync(); }
+        public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) { p.owner = owner; base.Add(p); } owner.Sync(); }
     }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     public class XtraTabControl : TabControl
     {
-        public XtraTabControl() { TabPages = new XtraTabPageCollection(this); AppearancePage = new PageAppearance(this); }
+        XtraTabPage last;
+        public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
+        /// <summary>All pages, shown or hidden.</summary>
         public new XtraTabPageCollection TabPages { get; }
-        public PageAppearance AppearancePage { get; }
-
-        /// <summary>Index among all pages, hidden ones included.</summary>
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedTab is XtraTabPage p ? TabPages.IndexOf(p) : -1; }
-            set { if (value >= 0 && value < TabPages.Count && TabPages[value].PageVisible) SelectedTab = TabPages[value]; }
-        }
-
+        public event TabPageChangedEventHandler SelectedPageChanged;
         public XtraTabPage SelectedTabPage
         {
-            get { return SelectedTab as XtraTabPage; }
+            get => SelectedTab as XtraTabPage;
             set { if (value != null && value.PageVisible) SelectedTab = value; }
         }
-
-        internal void ShowPages()
-        {
-            var shown = base.TabPages;
-            var selected = SelectedTab;
-            int at = 0;
-            foreach (var p in TabPages)
-            {
-                int i = shown.IndexOf(p);
-                if (!p.PageVisible) { if (i >= 0) shown.Remove(p); continue; }
-                if (i < 0) shown.Insert(at, p);
-                at++;
-            }
-            if (selected != null && shown.Contains(selected)) SelectedTab = selected;
-        }
+        public int SelectedTabPageIndex { get => TabPages.IndexOf(SelectedTabPage); set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; } }
+        /// <summary>Header appearance; its font is the tab control's font.</summary>
+        public PageAppearance AppearancePage => new PageAppearance(this);
 
         public class PageAppearance
         {
@@ -69,7 +55,30 @@ namespace DevExpress.XtraTab
         {
             readonly XtraTabControl owner;
             internal HeaderAppearance(XtraTabControl c) { owner = c; }
-            public Font Font { get { return owner.Font; } set { owner.Font = value; } }
+            public System.Drawing.Font Font { get => owner.Font; set => owner.Font = value; }
+        }
+
+        /// <summary>Shows the visible pages in their order.</summary>
+        internal void Sync()
+        {
+            var shown = base.TabPages;
+            int at = 0;
+            foreach (var p in TabPages)
+            {
+                bool isShown = shown.Contains(p);
+                if (p.PageVisible) { if (!isShown) shown.Insert(at, p); at++; }
+                else if (isShown) shown.Remove(p);
+            }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var now = SelectedTabPage;
+            if (now == last) return;
+            var before = last;
+            last = now;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(before, now));
         }
     }
 }
