@@ -89,6 +89,8 @@ namespace DigitalScope
             gridColumn13.ColumnEdit = repositoryItemComboBox3;
             repositoryItemComboBox3.Items.AddRange(new object[] { "Up", "Down" });
             gridColumn12.ColumnEdit = repositoryItemSpinEdit9;
+            foreach (var spin in new[] { repositoryItemSpinEdit1, repositoryItemSpinEdit2, repositoryItemSpinEdit3, repositoryItemSpinEdit4, repositoryItemSpinEdit9 })
+                spin.Mask.EditMask = "n3";
             gridControl2.MainView = gridView2;
             xtraTabPage5.Controls.Add(gridControl2);
 

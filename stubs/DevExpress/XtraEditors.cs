@@ -153,6 +153,18 @@ namespace DevExpress.XtraEditors
             get { try { return Convert.ToDecimal(EditValue ?? 0m); } catch (FormatException) { return 0m; } }
             set => EditValue = value;
         }
+
+        /// <summary>Includes text typed but not yet taken by the spin box (Enter closes a grid editor before it is).</summary>
+        public override object EditValue
+        {
+            get
+            {
+                if (!loading && Spin.Focused && decimal.TryParse(Spin.Text, out decimal typed) && typed != Spin.Value)
+                    Spin.Value = Math.Min(Spin.Maximum, Math.Max(Spin.Minimum, typed));
+                return base.EditValue;
+            }
+            set => base.EditValue = value;
+        }
         protected override void ShowValue()
         {
             ApplyProperties();
@@ -274,7 +286,7 @@ namespace DevExpress.XtraEditors
         }
         public event EventHandler CheckedChanged;
         public bool Checked { get => Box.Checked; set => Box.Checked = value; }
-        protected override void ShowValue() { bool was = loading; loading = true; Box.Checked = EditValue is bool b ? b : Convert.ToInt32(EditValue ?? 0) != 0; loading = was; }
+        protected override void ShowValue() { bool was = loading; loading = true; Box.Checked = EditValue is bool b ? b : EditValue is string t ? bool.TryParse(t, out bool v) && v : Convert.ToInt32(EditValue ?? 0) != 0; loading = was; }
         public override string Text { get => Box.Text; set => Box.Text = value; }
     }
 

@@ -548,6 +548,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 finally { syncing = false; }
             };
             canvas.CellPainting += PaintCell;
+            // A click on a check cell flips it through its in-place check editor.
+            canvas.CellMouseClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(((GridColumn)canvas.Columns[e.ColumnIndex].Tag)?.ColumnEdit is RepositoryItemCheckEdit)) return;
+                ShowEditor();
+                if (activeEditor is CheckEdit check) { check.Checked = !check.Checked; CloseEditor(); }
+            };
             canvas.RowPostPaint += (s, e) => PaintIndicator(e);
             canvas.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.VerticalScroll) { CloseEditor(); TopRowChanged?.Invoke(this, EventArgs.Empty); } };
             canvas.MouseDown += (s, e) => { RaiseMouseDown(e); OnMouseDown(e); };
