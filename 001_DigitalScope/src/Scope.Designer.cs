@@ -161,7 +161,8 @@ namespace DigitalScope
 
             // Bars: the time range, legend, cursor mode and save menus, the two popup menus and the tool bar.
             barManager1.Form = this;
-            bar3 = new Bar(barManager1, "Tools");
+            bar3 = new Bar { BarName = "Tools" };
+            barManager1.Bars.Add(bar3);
             string[] ranges = { "0.1s", "0.2s", "0.5s", "1s", "2s", "5s", "10s", "20s", "50s", "100s", "200s" };
             BarCheckItem[] rangeItems = { barCheckItem1, barCheckItem2, barCheckItem3, barCheckItem4, barCheckItem5, barCheckItem6, barCheckItem7, barCheckItem18, barCheckItem25, barCheckItem28, barCheckItem29 };
             for (int i = 0; i < ranges.Length; i++) { rangeItems[i].Caption = ranges[i]; barSubItem1.ItemLinks.Add(rangeItems[i]); }
@@ -181,8 +182,9 @@ namespace DigitalScope
                 barButtonItem21, barButtonItem22, barButtonItem27, barButtonItem11, barButtonItem9, barButtonItem10, barEditItem1, barEditItem4,
                 barEditItem5, barEditItem6, barButtonItem15, barButtonItem16, barButtonItem26, barCheckItem17, barButtonItem14 });
             popupMenu2.ItemLinks.AddRange(new BarItem[] { barButtonItem28, barButtonItem29 });
-            bar3.ItemLinks.AddRange(new BarItem[] { barSubItem1, barSubItem2, barSubItem3, barSubItem7, barButtonItem21, barButtonItem22,
-                barButtonItem27, barButtonItem26, barButtonItem14 });
+            foreach (BarItem item in new BarItem[] { barSubItem1, barSubItem2, barSubItem3, barSubItem7, barButtonItem21, barButtonItem22,
+                barButtonItem27, barButtonItem26, barButtonItem14 })
+                bar3.LinksPersistInfo.Add(new LinkPersistInfo(item));
 
             barButtonItem3.ItemClick += barButtonItem3_ItemClick;
             barButtonItem6.ItemClick += barButtonItem6_ItemClick;
@@ -240,7 +242,7 @@ namespace DigitalScope
             zoomTrackBarControl1.ValueChanged += zoomTrackBarControl1_ValueChanged;
             treeList1.MouseClick += treeList1_MouseClick;
             treeList1.AfterSelect += (s, e) => { if (treeList1.FocusedNode != null && treeList1.FocusedNode.Id != ActiveChannelIndex) ChangeFocusedChannel(treeList1.FocusedNode.Id); };
-            toolTipController1.Attach(treeList1);
+            treeList1.ToolTipController = toolTipController1;
             toolTipController1.GetActiveObjectInfo += toolTipController1_GetActiveObjectInfo;
             timer1.Interval = 200; timer1.Tick += timer1_Tick;
             RevivieTimer.Interval = 100; RevivieTimer.Tick += RevivieTimer_Tick;

@@ -50,6 +50,13 @@ namespace DevExpress.XtraTreeList
         public TreeList() { CheckBoxes = true; HideSelection = false; FullRowSelect = true; ShowLines = false; ShowRootLines = false; Appearance = new TreeListAppearance(this); }
 
         public TreeListAppearance Appearance { get; }
+        public ToolTipController ToolTipController { get; set; }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            ToolTipController?.ShowObjectInfo(this, e.Location);
+        }
         public new IList<Nodes.TreeListNode> Nodes { get { return nodes.AsReadOnly(); } }
 
         public Nodes.TreeListNode FocusedNode
