@@ -51,7 +51,9 @@ namespace DigitalScope
             navBarGroup4.ItemLinks.Add(navBarItem13); navBarGroup5.ItemLinks.Add(navBarItem14);
             navBarGroup4.Caption = navBarItem13.Caption = "工具栏设置";
             NavBarGroup[] groups = { navBarGroup1, navBarGroup2, navBarGroup3, navBarGroup4, navBarGroup5 };
-            for (int i = 0; i < groups.Length; i++) { groups[i].Name = "navBarGroup" + (i + 1); navBarControl1.Groups.Add(groups[i]); }
+            for (int i = 0; i < groups.Length; i++) groups[i].Name = "navBarGroup" + (i + 1);
+            navBarControl1.Groups.AddRange(groups);
+            navBarControl1.Items.AddRange(new[] { navBarItem1, navBarItem2, navBarItem3, navBarItem4, navBarItem5, navBarItem6, navBarItem7, navBarItem8, navBarItem9, navBarItem10, navBarItem11, navBarItem13, navBarItem14 });
             navBarControl1.ActiveGroup = navBarGroup1;
 
             xtraTabControl1.Dock = DockStyle.Fill;
@@ -65,7 +67,7 @@ namespace DigitalScope
             gridControl1.Dock = DockStyle.Fill;
             GridColumn[] cols1 = { gridColumn2, gridColumn1, gridColumn3, gridColumn4, gridColumn5, gridColumn6, gridColumn7, gridColumn8, gridColumn9, gridColumn15 };
             string[] fields1 = { "Checked", "Name", "Color", "LineStyle", "Max", "Min", "Gain", "Offset", "Unit", "DataType" };
-            for (int i = 0; i < cols1.Length; i++) { cols1[i].FieldName = fields1[i]; cols1[i].Caption = fields1[i]; gridView1.Columns.Add(cols1[i]); }
+            for (int i = 0; i < cols1.Length; i++) { cols1[i].FieldName = fields1[i]; cols1[i].Caption = fields1[i]; gridView1.Columns.Add(cols1[i]); cols1[i].Visible = true; cols1[i].VisibleIndex = i; }
             gridColumn2.ColumnEdit = repositoryItemCheckEdit1; gridColumn2.Width = 50;
             gridColumn3.ColumnEdit = repositoryItemColorEdit1;
             gridColumn4.ColumnEdit = repositoryItemComboBox1; gridColumn4.Caption = "线型/Style";
@@ -81,12 +83,14 @@ namespace DigitalScope
             gridControl2.Dock = DockStyle.Fill;
             GridColumn[] cols2 = { gridColumn11, gridColumn10, gridColumn13, gridColumn12, gridColumn14 };
             string[] fields2 = { "Checked", "Name", "TriggleType", "TriggleValue", "TriggleOutput" };
-            for (int i = 0; i < cols2.Length; i++) { cols2[i].FieldName = fields2[i]; cols2[i].Caption = fields2[i]; gridView2.Columns.Add(cols2[i]); }
+            for (int i = 0; i < cols2.Length; i++) { cols2[i].FieldName = fields2[i]; cols2[i].Caption = fields2[i]; gridView2.Columns.Add(cols2[i]); cols2[i].Visible = true; cols2[i].VisibleIndex = i; }
             gridColumn11.ColumnEdit = repositoryItemCheckEdit2; gridColumn11.Width = 50;
-            gridColumn10.ReadOnly = true; gridColumn14.ReadOnly = true; gridColumn14.Width = 100;
+            gridColumn10.OptionsColumn.ReadOnly = true; gridColumn14.OptionsColumn.ReadOnly = true; gridColumn14.Width = 100;
             gridColumn13.ColumnEdit = repositoryItemComboBox3;
             repositoryItemComboBox3.Items.AddRange(new object[] { "Up", "Down" });
             gridColumn12.ColumnEdit = repositoryItemSpinEdit9;
+            foreach (var spin in new[] { repositoryItemSpinEdit1, repositoryItemSpinEdit2, repositoryItemSpinEdit3, repositoryItemSpinEdit4, repositoryItemSpinEdit9 })
+                spin.Mask.EditMask = "n3";
             gridControl2.MainView = gridView2;
             xtraTabPage5.Controls.Add(gridControl2);
 
@@ -116,7 +120,7 @@ namespace DigitalScope
             Rows(xtraTabPage7, groupBox6, 8, 8, label25, checkEdit8);
             Rows(xtraTabPage6, groupBox12, 8, 8, labelControl31, textEdit4, new Label(), simpleButton1, label26, checkEdit7);
             Rows(xtraTabPage6, groupBox13, 8, 140, new Label(), simpleButton3, new Label(), simpleButton2, new Label(), simpleButton4);
-            textEdit4.ReadOnly = true;
+            textEdit4.Properties.ReadOnly = true;
 
             // Values matching the scope's defaults, set before the handlers are attached.
             colorEdit1.EditValue = Color.Black; colorEdit9.EditValue = SystemColors.Control; colorEdit3.EditValue = Color.Black;
@@ -124,26 +128,28 @@ namespace DigitalScope
             colorEdit5.EditValue = Color.Black; colorEdit6.EditValue = Color.Black; colorEdit4.EditValue = Color.Black;
             colorEdit11.EditValue = Color.FromArgb(235, 236, 239);
             fontEdit1.EditValue = "微软雅黑"; fontEdit2.EditValue = fontEdit3.EditValue = fontEdit4.EditValue = fontEdit5.EditValue = fontEdit6.EditValue = "宋体";
-            spinEdit6.Value = 9; spinEdit7.Value = 9; spinEdit7.Minimum = spinEdit6.Minimum = 1;
+            spinEdit7.Properties.MinValue = spinEdit6.Properties.MinValue = 1; spinEdit7.Properties.MaxValue = spinEdit6.Properties.MaxValue = 72;
+            spinEdit1.Properties.MaxValue = 20; spinEdit2.Properties.MaxValue = 10000; spinEdit3.Properties.MaxValue = spinEdit4.Properties.MaxValue = 50;
+            spinEdit6.Value = 9; spinEdit7.Value = 9;
             spinEdit1.Value = 2; spinEdit2.Value = 1000; spinEdit3.Value = 10; spinEdit4.Value = 2;
-            spinEdit5.Minimum = 0; spinEdit5.Maximum = 255; spinEdit5.Value = 50;
+            spinEdit5.Properties.MaxValue = 255; spinEdit5.Value = 50;
             checkEdit1.Checked = checkEdit2.Checked = checkEdit3.Checked = checkEdit4.Checked = checkEdit6.Checked = checkEdit7.Checked = checkEdit8.Checked = true;
             textEdit1.EditValue = "scope"; textEdit2.EditValue = "X axis"; textEdit3.EditValue = "Y";
             comboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox4.Items.AddRange(new object[] { "0.1s", "0.2s", "0.5s", "1s", "2s", "5s", "10s", "20s", "50s", "100s", "200s" });
             comboBox4.SelectedIndex = 3;
-            comboBoxEdit1.Items.AddRange(new object[] { "实线/Solid", "点线/Dot" }); comboBoxEdit1.SelectedIndex = 0;
-            comboBoxEdit2.Items.AddRange(new object[] { "数值/Numeric", "时间/Time" }); comboBoxEdit2.SelectedIndex = 0;
+            comboBoxEdit1.Properties.Items.AddRange(new object[] { "实线/Solid", "点线/Dot" }); comboBoxEdit1.SelectedIndex = 0;
+            comboBoxEdit2.Properties.Items.AddRange(new object[] { "数值/Numeric", "时间/Time" }); comboBoxEdit2.SelectedIndex = 0;
             numericUpDown1.Minimum = 0; numericUpDown1.Maximum = 100;
 
-            navBarItem1.LinkPressed += navBarItem1_LinkPressed; navBarItem2.LinkPressed += navBarItem2_LinkPressed;
-            navBarItem3.LinkPressed += navBarItem3_LinkPressed; navBarItem4.LinkPressed += navBarItem4_LinkPressed;
-            navBarItem5.LinkPressed += navBarItem5_LinkPressed; navBarItem6.LinkPressed += navBarItem6_LinkPressed;
-            navBarItem7.LinkPressed += navBarItem7_LinkPressed; navBarItem8.LinkPressed += navBarItem8_LinkPressed;
-            navBarItem9.LinkPressed += navBarItem9_LinkPressed; navBarItem10.LinkPressed += navBarItem10_LinkPressed;
-            navBarItem11.LinkPressed += navBarItem11_LinkPressed; navBarItem13.LinkPressed += navBarItem13_LinkPressed;
-            navBarItem14.LinkPressed += navBarItem14_LinkPressed;
-            navBarControl1.GroupExpanded += navBarControl1_GroupExpanded;
+            navBarItem1.LinkClicked += navBarItem1_LinkPressed; navBarItem2.LinkClicked += navBarItem2_LinkPressed;
+            navBarItem3.LinkClicked += navBarItem3_LinkPressed; navBarItem4.LinkClicked += navBarItem4_LinkPressed;
+            navBarItem5.LinkClicked += navBarItem5_LinkPressed; navBarItem6.LinkClicked += navBarItem6_LinkPressed;
+            navBarItem7.LinkClicked += navBarItem7_LinkPressed; navBarItem8.LinkClicked += navBarItem8_LinkPressed;
+            navBarItem9.LinkClicked += navBarItem9_LinkPressed; navBarItem10.LinkClicked += navBarItem10_LinkPressed;
+            navBarItem11.LinkClicked += navBarItem11_LinkPressed; navBarItem13.LinkClicked += navBarItem13_LinkPressed;
+            navBarItem14.LinkClicked += navBarItem14_LinkPressed;
+            navBarControl1.ActiveGroupChanged += navBarControl1_GroupExpanded;
             colorEdit1.Properties.EditValueChanged += colorEdit1_Properties_EditValueChanged;
             checkEdit1.CheckedChanged += checkEdit1_CheckedChanged;
             colorEdit2.EditValueChanged += colorEdit2_EditValueChanged;
