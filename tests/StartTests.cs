@@ -54,6 +54,7 @@ namespace Tests
                 Assert.Equal("当前故障码", m.doc.MyErrors[1].Communicateobject.sChineseName);
                 Assert.Equal(3, m.doc.ModeSetComs["位置模式|Position mode"].Count);
                 Assert.Equal(6, m.doc.MyMotos[0].MotorMembers.Count);
+                Assert.True(m.initform.Visible);
                 Assert.Null(m.doc.COMManager);
             }
             finally { Close(m); }
@@ -84,6 +85,35 @@ namespace Tests
             Assert.Equal("P0", m.LanguageTranslater("P0", false));
             m.Dispose();
         }
+        [Fact]
+        public void TheWizardsIniIsWhatTheStartReads()
+        {
+            string ini = Ini(true);
+            MainMDI m = Start(ini);
+            try
+            {
+                m.initform.radioEnglish.Checked = true;
+                m.initform.CommCAN.Checked = true;
+                m.initform.BaudRateBox.SelectedIndex = 3;
+                m.nodeId = "7";
+                m.initform.WriteIni();
+            }
+            finally { Close(m); }
+            m = new MainMDI { MSizingfilePath = ini };
+            try
+            {
+                m.Show();
+                Assert.False(m.doc.bChinese);
+                Assert.Equal(7, m.nodeid);
+                Assert.Equal(3, m.bordrateIndex);
+                // Not the first run any more: the start goes straight to the CAN link.
+                Assert.False(m.initform.Visible);
+                Assert.Equal(CommunateType.CANOpen, m.doc.Comminicatetype);
+                Assert.Equal("Control mode", m.doc.MyComm[0].Name);
+            }
+            finally { Close(m); }
+        }
+
         [Fact]
         public void ChangeComModeCanOpenTalksToTheSimulatedDrive()
         {

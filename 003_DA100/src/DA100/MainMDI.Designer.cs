@@ -66,6 +66,7 @@ namespace DA100
             // 
             this.initMenu.Name = "initMenu";
             this.initMenu.Tag = "设置向导|Setup wizard";
+            this.initMenu.Click += new System.EventHandler(this.initMenu_Click);
             // 
             // saveMenu
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using CommunateManager;
 using DA100.UserClass;
+using DB100;
 using GeneralObject;
 
 namespace DA100
@@ -31,6 +32,8 @@ namespace DA100
         public string MSizingfilePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MSizing.ini");
         /// <summary>The designer names of windowsMenu's items, by position.</summary>
         public string[] FormName;
+        /// <summary>The settings wizard.</summary>
+        public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
 
@@ -82,15 +85,27 @@ namespace DA100
             DisposeSplash();
 
             waveform = new WaveForm { MdiParent = this };
+            initform = new InitForm();
+            initform.radioChinese.Checked = doc.bChinese;
+            initform.radioEnglish.Checked = !doc.bChinese;
+            string comm = MyReadFile.IniReadValue("ALL", "comm", MSizingfilePath);
+            initform.CommUSB.Checked = comm == "USB";
+            initform.CommCAN.Checked = comm == "CAN";
+            initform.CommEthernet.Checked = comm == "Ethernet";
+            initform.radioButton1.Checked = comm == "Modbus";
+            if (bordrateIndex < initform.BaudRateBox.Items.Count)
+                initform.BaudRateBox.SelectedIndex = bordrateIndex;
+            initform.ShowBox.Checked = MyReadFile.IniReadValue("ALL", "Show", MSizingfilePath) == "True";
+            initform.EnableErrorRecover(MyReadFile.IniReadValue("ALL", "RestoreError", MSizingfilePath) == "True");
             ChineseChange(doc.bChinese);
             linkTimer.Enabled = true;
             if (showWizard)
-                StopMenu(true);
-            else
             {
-                doc.ChangeComMode(MyReadFile.IniReadValue("ALL", "comm", MSizingfilePath) == "CAN" ? CommunateType.CANOpen : CommunateType.USB);
-                IntialManager();
+                StopMenu(true);
+                initform.Show();
             }
+            else
+                initform.ChangeCom();
         }
 
         /// <summary>Reads MSizing.ini, section ALL; true when the wizard is to be shown (FirstRun, Show).</summary>
@@ -140,6 +155,8 @@ namespace DA100
                     if (item.Tag is string)
                         item.Text = LanguageTranslater((string)item.Tag);
             }
+            if (initform != null)
+                initform.ChangeShow(chinese);
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
         }
 
@@ -226,6 +243,12 @@ namespace DA100
         /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
         public void SpecialLoadArlamFunc()
         {
+        }
+
+        private void initMenu_Click(object sender, EventArgs e)
+        {
+            initform.Show();
+            initform.Activate();
         }
 
         private void saveMenu_Click(object sender, EventArgs e)
