@@ -198,7 +198,10 @@ namespace DA100
             return false;
         }
 
-        /// <summary>The drive's heartbeat watchdog: three seconds without one mark the link as failed.</summary>
+        /// <summary>
+        /// The drive's heartbeat watchdog (three seconds without one mark the link as failed) and
+        /// the polled system state, both shown in the status bar.
+        /// </summary>
         private void linkTimer_Tick(object sender, EventArgs e)
         {
             if (doc.COMManager == null || doc.COMManager.open != 0)
@@ -208,6 +211,9 @@ namespace DA100
             doc.bCommunateError = silentSeconds >= 3;
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com")
                 + LanguageTranslater(doc.bCommunateError ? " 无应答| no answer" : " 在线| online") + " " + doc.heartbeatTimes;
+            CommunicateObject state = doc.COMManager.SystemState;
+            if (state != null && state.bReaded)
+                toolStripStatusLabel1.Text += "  " + state.Name + ": " + new DisplayHelper(state).ToStr();
         }
 
         /// <summary>Stores the drive's parameters in its EEPROM.</summary>
