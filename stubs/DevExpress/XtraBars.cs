@@ -124,10 +124,6 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
         public bool BeginGroup { get; }
     }
-    public class LinksInfo : List<LinkPersistInfo>
-    {
-        public void AddRange(LinkPersistInfo[] links) => base.AddRange(links);
-    }
 
     public class OptionsBar
     {
@@ -148,16 +144,8 @@ namespace DevExpress.XtraBars
         public BarCanDockStyle CanDockStyle { get; set; }
         public bool Visible { get; set; } = true;
         public OptionsBar OptionsBar { get; } = new OptionsBar();
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+        public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
         public Point FloatLocation { get; set; }
-    }
-    public class Bars : List<Bar>
-    {
-        public void AddRange(Bar[] bars) => base.AddRange(bars);
-    }
-    public class BarItems : List<BarItem>
-    {
-        public void AddRange(BarItem[] items) => base.AddRange(items);
     }
 
     /// <summary>Places the form's bars as tool strips when initialised (or when the form loads).</summary>
@@ -167,10 +155,10 @@ namespace DevExpress.XtraBars
         readonly List<ToolStrip> strips = new List<ToolStrip>();
         public BarManager() { }
         public BarManager(IContainer container) { container.Add(this); }
-        public Bars Bars { get; } = new Bars();
-        public BarItems Items { get; } = new BarItems();
+        public List<Bar> Bars { get; } = new List<Bar>();
+        public List<BarItem> Items { get; } = new List<BarItem>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public object Images { get; set; }
         public int MaxItemId { get; set; }
         public Bar MainMenu { get; set; }

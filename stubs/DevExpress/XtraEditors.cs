@@ -371,10 +371,6 @@ namespace DevExpress.XtraEditors.Controls
         public string Caption { get; set; }
     }
 
-    public class EditorButtonCollection : List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons) => base.AddRange(buttons);
-    }
 
     public class ImageComboBoxItem
     {
@@ -395,10 +391,6 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description;
     }
 
-    public class ComboBoxItemCollection : List<object>
-    {
-        public void AddRange(object[] items) => base.AddRange(items);
-    }
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -500,7 +492,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
         public event ButtonPressedEventHandler ButtonClick;
         internal void RaiseButtonClick(BaseEdit e, EditorButton b) => ButtonClick?.Invoke(e, new ButtonPressedEventArgs(b));
     }
@@ -521,7 +513,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public List<object> Items { get; } = new List<object>();
         public ShowDropDown ShowDropDown { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(BaseEdit e) => SelectedIndexChanged?.Invoke(e, EventArgs.Empty);
@@ -530,7 +522,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public new List<ImageComboBoxItem> Items { get; } = new List<ImageComboBoxItem>();
         public object SmallImages { get; set; }
         internal ImageComboBoxItem Find(object value) => Items.Find(i => Equals(i.Value, value) || (value != null && i.Value?.ToString() == value.ToString()));
         public override BaseEdit CreateEditor()
@@ -542,10 +534,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value) => Find(value)?.Description ?? base.GetDisplayText(value);
     }
 
-    public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
-    {
-        public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
-    }
 
     public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
     {
@@ -582,15 +570,11 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {
-        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public List<RadioGroupItem> Items { get; } = new List<RadioGroupItem>();
         public bool AllowAsyncSelection { get; set; }
         public override string GetDisplayText(object value) => Items.Find(i => Equals(i.Value, value))?.Description ?? base.GetDisplayText(value);
     }
 
-    public class RadioGroupItemCollection : List<RadioGroupItem>
-    {
-        public void AddRange(RadioGroupItem[] items) => base.AddRange(items);
-    }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
@@ -614,8 +598,4 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new ProgressBarControl(this);
     }
 
-    public class RepositoryItemCollection : List<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items) => base.AddRange(items);
-    }
 }

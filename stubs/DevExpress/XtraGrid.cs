@@ -51,8 +51,8 @@ namespace DevExpress.XtraGrid
             set { dataSource = value; (mainView as ColumnView)?.Bind(); }
         }
         public string DataMember { get; set; }
-        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
@@ -69,24 +69,16 @@ namespace DevExpress.XtraGrid
         internal IEnumerable<string[]> PrintRows() => (mainView as ColumnView)?.TextRows(true) ?? Enumerable.Empty<string[]>();
     }
 
-    public class ViewRepositoryCollection : List<BaseView>
-    {
-        public void AddRange(BaseView[] views) => base.AddRange(views);
-    }
 
     public class GridLevelNode
     {
         public string RelationName { get; set; }
         public BaseView LevelTemplate { get; set; }
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
-    }
-    public class GridLevelNodeCollection : List<GridLevelNode>
-    {
-        public void AddRange(GridLevelNode[] nodes) => base.AddRange(nodes);
+        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
     public class GridLevelTree
     {
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
 
     public class ControlNavigator
@@ -112,10 +104,6 @@ namespace DevExpress.XtraGrid
         public string DisplayFormat { get; set; }
     }
     public class GridColumnSummaryItem : GridSummaryItem { }
-    public class GridColumnSummaryItemCollection : List<GridSummaryItem>
-    {
-        public void AddRange(GridSummaryItem[] items) => base.AddRange(items);
-    }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -154,7 +142,7 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
+        public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
         public ColumnView View => view;
@@ -222,11 +210,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn Column { get; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; }
     }
-    public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
-    {
-        public void AddRange(GridColumnSortInfo[] items) => base.AddRange(items);
-        public void ClearAndAddRange(GridColumnSortInfo[] items, int groupCount) { Clear(); AddRange(items); }
-    }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -271,7 +254,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsSelection
     {
-        public bool MultiSelect { get; set; }
+        bool multiSelect;
+        internal Action changed;
+        public bool MultiSelect { get => multiSelect; set { multiSelect = value; changed?.Invoke(); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
@@ -372,14 +357,27 @@ namespace DevExpress.XtraGrid.Views.Base
         bool syncing, editorCancelled, inShowEditor;
         DataGridView canvas;
 
-        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public ColumnView() { Columns = new GridColumnCollection(this); OptionsSelection = new ColumnViewOptionsSelection(); }
         public GridColumnCollection Columns { get; }
-        public ColumnViewOptionsSelection OptionsSelection { get; protected set; } = new ColumnViewOptionsSelection();
+        ColumnViewOptionsSelection optionsSelection;
+        public ColumnViewOptionsSelection OptionsSelection
+        {
+            get => optionsSelection;
+            protected set { optionsSelection = value; value.changed = MultiSelectChanged; }
+        }
+
+        /// <summary>Turning multi-select off leaves only the focused row selected.</summary>
+        void MultiSelectChanged()
+        {
+            if (canvas == null) return;
+            canvas.MultiSelect = OptionsSelection.MultiSelect;
+            if (!OptionsSelection.MultiSelect) { canvas.ClearSelection(); SelectRow(focusedRow); }
+        }
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
         public ColumnViewOptionsView OptionsView { get; } = new ColumnViewOptionsView();
         public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
         public ViewAppearances Appearance { get; } = new ViewAppearances();
-        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
         public int GroupCount { get; set; }
         public bool IsFindPanelVisible => false;
         public BaseEdit ActiveEditor => activeEditor;
@@ -539,6 +537,9 @@ namespace DevExpress.XtraGrid.Views.Base
             canvas.CurrentCellChanged += (s, e) =>
             {
                 if (syncing || canvas.CurrentCell == null) return;
+                // Only the user's clicks and keys move the focus; the canvas also moves its current
+                // cell by itself (rebinding), which is put back.
+                if (!canvas.ContainsFocus) { if (canvas.IsHandleCreated) canvas.BeginInvoke((Action)ShowFocus); return; }
                 syncing = true;
                 try
                 {
@@ -553,6 +554,7 @@ namespace DevExpress.XtraGrid.Views.Base
             canvas.MouseDown += (s, e) => { RaiseMouseDown(e); OnMouseDown(e); };
             canvas.MouseUp += (s, e) => RaiseMouseUp(e);
             canvas.Click += (s, e) => RaiseClick();
+            canvas.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex == focusedRow && e.ColumnIndex >= 0) ShowEditor(); };
             canvas.DoubleClick += (s, e) => OnDoubleClick();
             canvas.KeyDown += (s, e) =>
             {
@@ -666,7 +668,8 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             ed.Leave += EditorLeave;
             PlaceEditor();
-            canvas.Controls.Add(ed);
+            GridControl.Controls.Add(ed);
+            ed.BringToFront();
             ed.Focus();
             ed.inner.Focus();
         }
@@ -708,7 +711,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void RemoveEditor(BaseEdit ed)
         {
             ed.Leave -= EditorLeave;
-            canvas?.Controls.Remove(ed);
+            ed.Parent?.Controls.Remove(ed);
             ed.Dispose();
             canvas?.Focus();
         }
@@ -860,16 +863,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool Visible { get; set; } = true;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
-        public GridBandCollection Children { get; } = new GridBandCollection();
-        public BandedGridColumnCollection Columns { get; } = new BandedGridColumnCollection();
-    }
-    public class GridBandCollection : List<GridBand>
-    {
-        public void AddRange(GridBand[] bands) => base.AddRange(bands);
-    }
-    public class BandedGridColumnCollection : List<BandedGridColumn>
-    {
-        public void AddRange(BandedGridColumn[] cols) => base.AddRange(cols);
+        public List<GridBand> Children { get; } = new List<GridBand>();
+        public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
     }
 
     public class BandedGridColumn : GridColumn
@@ -882,7 +877,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridView : GridView
     {
         public BandedGridView() { }
-        public GridBandCollection Bands { get; } = new GridBandCollection();
+        public List<GridBand> Bands { get; } = new List<GridBand>();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
         public int ColumnPanelRowHeight { get; set; }
         internal override GridColumn NewColumn() => new BandedGridColumn();
