@@ -554,7 +554,7 @@ namespace DevExpress.XtraGrid.Views.Base
             canvas.MouseDown += (s, e) => { RaiseMouseDown(e); OnMouseDown(e); };
             canvas.MouseUp += (s, e) => RaiseMouseUp(e);
             canvas.Click += (s, e) => RaiseClick();
-            canvas.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex == focusedRow && e.ColumnIndex >= 0) ShowEditor(); };
+            canvas.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex == focusedRow && e.ColumnIndex >= 0) canvas.BeginInvoke((Action)ShowEditor); };
             canvas.DoubleClick += (s, e) => OnDoubleClick();
             canvas.KeyDown += (s, e) =>
             {
@@ -658,7 +658,6 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { inShowEditor = false; }
             if (editorCancelled || args.RepositoryItem == null || args.RepositoryItem is RepositoryItemPictureEdit) return;
             var ed = args.RepositoryItem.CreateEditor();
-            ed.Load(GetRowCellValue(row, col));
             editRow = row; editColumn = col; activeEditor = ed;
             ed.AfterKeyDown = k =>
             {
@@ -668,10 +667,12 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             ed.Leave += EditorLeave;
             PlaceEditor();
+            canvas.Capture = false;
             GridControl.Controls.Add(ed);
             ed.BringToFront();
-            ed.Focus();
+            ed.Load(GetRowCellValue(row, col));
             ed.inner.Focus();
+            (ed.inner as TextBoxBase)?.SelectAll();
         }
 
         void EditorLeave(object sender, EventArgs e) => CloseEditor();
