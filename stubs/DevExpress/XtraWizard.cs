@@ -13,7 +13,10 @@ namespace DevExpress.XtraWizard
     public class BaseWizardPage : Panel
     {
         string text;
-        public BaseWizardPage() { Dock = DockStyle.Fill; Visible = false; }
+        public BaseWizardPage() { Dock = DockStyle.Fill; base.Visible = false; }
+        /// <summary>Whether the wizard steps through this page; a hidden page is skipped.</summary>
+        public new bool Visible { get; set; } = true;
+        internal void Display(bool on) { base.Visible = on; }
         public override string Text { get => text; set { text = value; (Parent as WizardControl)?.ShowPage(); } }
         public bool AllowNext { get; set; } = true;
         public bool AllowBack { get; set; } = true;
@@ -78,10 +81,10 @@ namespace DevExpress.XtraWizard
             prev.Click += (s, e) => Step(-1);
             next.Click += (s, e) =>
             {
-                if (selected == Pages.Count - 1) { var a = new CancelEventArgs(); FinishClick?.Invoke(this, a); }
+                if (selected == Pages.Count - 1) End(FinishClick);
                 else Step(+1);
             };
-            cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); };
+            cancel.Click += (s, e) => End(CancelClick);
         }
 
         public WizardPageCollection Pages { get; }
@@ -117,12 +120,22 @@ namespace DevExpress.XtraWizard
         {
             var a = new WizardCommandButtonClickEventArgs(SelectedPage);
             (by > 0 ? NextClick : PrevClick)?.Invoke(this, a);
-            if (!a.Handled) SelectedPageIndex = selected + by;
+            int to = selected + by;
+            while (to > 0 && to < Pages.Count - 1 && !Pages[to].Visible) to += by;
+            if (!a.Handled) SelectedPageIndex = to;
+        }
+
+        // Finish and Cancel close the hosting form unless their handler cancels.
+        void End(CancelEventHandler handler)
+        {
+            var a = new CancelEventArgs();
+            handler?.Invoke(this, a);
+            if (!a.Cancel) FindForm()?.Close();
         }
 
         internal void ShowPage()
         {
-            for (int i = 0; i < Pages.Count; i++) Pages[i].Visible = i == selected;
+            for (int i = 0; i < Pages.Count; i++) Pages[i].Display(i == selected);
             var p = SelectedPage;
             p?.BringToFront();
             title.Text = p?.Text ?? "";
