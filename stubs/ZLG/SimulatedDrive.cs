@@ -2,7 +2,7 @@
 // dictionary built from the program's config workbook (sheet 参数表: CAN-enabled rows, each from its
 // default), an expedited SDO server, the heartbeat of object 0x1017, and the 29-bit scope sample
 // frames of the objects named in "示波器通道k参数序号" while the scope is on ("示波器通讯指令" not 0)
-// and in real-time mode ("示波器速度模式" 0).
+// and in real-time mode ("示波器速度模式" 0). SimulatedDrive.Links.cs: the same drive over USB, Ethernet and Modbus.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -13,7 +13,7 @@ using NPOI.SS.UserModel;
 
 namespace ZLG
 {
-    public class SimulatedDrive : IDisposable
+    public partial class SimulatedDrive : IDisposable
     {
         /// <summary>The drive's CANopen node id.</summary>
         public static byte NodeId = 1;
@@ -61,6 +61,7 @@ namespace ZLG
                 long raw = def.Contains("0x") ? Convert.ToInt64(def.Replace("0x", ""), 16)
                     : (long)Math.Round(Convert.ToDouble(def == "" ? "0" : def) * Math.Pow(10, Convert.ToInt32(Text(row, 8) == "" ? "0" : Text(row, 8))));
                 keyOfName[Text(row, 1)] = key;
+                Link(row, key);
                 od[key] = new Entry { Raw = (uint)raw, Size = type.EndsWith("8") ? 1 : type.EndsWith("16") ? 2 : 4, Signed = type.StartsWith("int") };
                 if (type == "int64")   // the high word of an int64 sits at subindex 1
                     od[key | 1] = new Entry { Raw = (uint)(raw >> 32), Size = 4 };

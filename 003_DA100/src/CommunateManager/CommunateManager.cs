@@ -12,7 +12,7 @@ namespace CommunateManager
     /// What every link to the drive shares: all parameters, the lists the forms want polled, the
     /// fault table, and writing a parameter by its Chinese name.
     /// </summary>
-    public abstract class CommunateManager
+    public abstract partial class CommunateManager
     {
         public delegate void GoDelegate();
 

@@ -50,6 +50,15 @@ namespace DA100
 
         public CommunateManager.CommunateManager COMManager;
         public CommunateType Comminicatetype = CommunateType.CANOpen;
+        /// <summary>The USB and Ethernet links (the fault history, the high-speed scope); closed unless chosen.</summary>
+        public USBCommunateManager MyUSBManager;
+        public EthernetCommunateManager MyEthernetManager;
+
+        public Document()
+        {
+            MyUSBManager = new USBCommunateManager(MyComm, MyErrors, MyErrorRecords);
+            MyEthernetManager = new EthernetCommunateManager(MyComm, MyErrors, MyErrorRecords);
+        }
 
         /// <summary>
         /// Loads the config workbook: parameters, faults, tuning-assistant modes and special pages,
@@ -106,14 +115,21 @@ namespace DA100
 
         /// <summary>
         /// Closes the current link and makes the one of this type (CANOpen: the ZLG adapter); the
-        /// main window's IntialManager starts it. Types without a manager leave COMManager null.
+        /// main window's IntialManager starts it.
         /// </summary>
         public void ChangeComMode(CommunateType type)
         {
             if (COMManager != null)
                 COMManager.Stop();
             Comminicatetype = type;
-            COMManager = type == CommunateType.CANOpen ? new CANopenCommunateManager(MyComm, MyErrors, MyErrorRecords) : null;
+            if (type == CommunateType.USB)
+                COMManager = MyUSBManager = new USBCommunateManager(MyComm, MyErrors, MyErrorRecords);
+            else if (type == CommunateType.Ethernet)
+                COMManager = MyEthernetManager = new EthernetCommunateManager(MyComm, MyErrors, MyErrorRecords);
+            else if (type == CommunateType.Modbus)
+                COMManager = new ModbusCommunateManager(MyComm, MyErrors, MyErrorRecords);
+            else
+                COMManager = new CANopenCommunateManager(MyComm, MyErrors, MyErrorRecords);
         }
     }
 }

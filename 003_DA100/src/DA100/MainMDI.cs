@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 using CommunateManager;
 using DA100.UserClass;
@@ -172,21 +173,39 @@ namespace DA100
             ChineseChange(false);
         }
 
-        /// <summary>(Re)starts the link doc.ChangeComMode chose; the status bar tells how it went.</summary>
+        /// <summary>
+        /// (Re)starts the link doc.ChangeComMode chose: CAN at the INI's bit rate and node, USB, Ethernet
+        /// at the INI's IP and Port, Modbus on the wizard's port, baud rate, parity and stop bits at
+        /// the slave id; the status bar tells how it went.
+        /// </summary>
         public void IntialManager()
         {
             CANopenCommunateManager can = doc.COMManager as CANopenCommunateManager;
-            if (can == null)
+            ModbusCommunateManager modbus = doc.COMManager as ModbusCommunateManager;
+            string where = "";
+            int result, port, baud;
+            if (can != null)
             {
-                Status.Text = doc.Comminicatetype + LanguageTranslater(": 无此通讯方式|: no such link");
-                return;
+                result = can.Start((Baurate)bordrateIndex, nodeid);
+                where = (Baurate)bordrateIndex + ", node " + nodeid;
             }
-            int result = can.Start((Baurate)bordrateIndex, nodeid);
+            else if (modbus != null)
+            {
+                where = comPortName + ", " + bordrateName + ", " + initform.checks.Text + ", " + initform.stiop.Text + ", slave " + nodeid;
+                result = int.TryParse(bordrateName, out baud) ? modbus.Start(comPortName, baud, (Parity)initform.checks.SelectedIndex, (StopBits)initform.stiop.SelectedIndex, nodeid) : -1;
+            }
+            else if (doc.COMManager == doc.MyEthernetManager)
+            {
+                where = MyReadFile.IniReadValue("ALL", "IP", MSizingfilePath) + ":" + MyReadFile.IniReadValue("ALL", "Port", MSizingfilePath);
+                result = int.TryParse(MyReadFile.IniReadValue("ALL", "Port", MSizingfilePath), out port) ? doc.MyEthernetManager.Start(MyReadFile.IniReadValue("ALL", "IP", MSizingfilePath), port) : -1;
+            }
+            else
+                result = doc.MyUSBManager.Start();
             lastHeartbeats = doc.heartbeatTimes;
             silentSeconds = 0;
             doc.bCommunateError = result != 0;
-            Status.Text = result == 0 ? LanguageTranslater("CAN已连接|CAN connected") + " (" + (Baurate)bordrateIndex + ", node " + nodeid + ")"
-                : LanguageTranslater("CAN连接失败|CAN connection failed") + " (" + result + ")";
+            Status.Text = doc.Comminicatetype + (result == 0 ? LanguageTranslater(" 已连接| connected") + " (" + where + ")"
+                : LanguageTranslater(" 连接失败| connection failed") + " (" + where + ": " + result + ")");
         }
 
         /// <summary>True while a link is open and the drive answers; else says so in the status bar.</summary>

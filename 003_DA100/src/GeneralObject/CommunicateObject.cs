@@ -93,16 +93,22 @@ namespace GeneralObject
             byte[] d = CANOpenData.CANOpenDataReceive.Data;
             if (!IsUpload(d) || DataType == eDataType.int64)
                 return;
-            UInt32 word = Word(d);
+            ReceiveValue(Word(d));
+        }
+
+        /// <summary>Stores a raw value as the drive sent it, read by DataType (sign-extended where signed).</summary>
+        public void ReceiveValue(UInt64 raw)
+        {
             double value;
             switch (DataType)
             {
-                case eDataType.int8: value = (sbyte)word; break;
-                case eDataType.uint8: value = (byte)word; break;
-                case eDataType.int16: value = (short)word; break;
-                case eDataType.uint16: value = (ushort)word; break;
-                case eDataType.int32: value = (int)word; break;
-                default: value = word; break;
+                case eDataType.int8: value = (sbyte)raw; break;
+                case eDataType.uint8: value = (byte)raw; break;
+                case eDataType.int16: value = (short)raw; break;
+                case eDataType.uint16: value = (ushort)raw; break;
+                case eDataType.int32: value = (int)raw; break;
+                case eDataType.int64: value = (long)raw; break;
+                default: value = raw; break;
             }
             Store(value);
         }
