@@ -22,7 +22,7 @@ namespace Tests
 
         void Connect(CommunateType type)
         {
-            m.comPortName = SerialLine.PortName;
+            m.initform.lstPorts.SelectedItem = SerialLine.PortName;
             m.doc.ChangeComMode(type);
             m.IntialManager();
             Assert.Equal(0, m.doc.COMManager.open);

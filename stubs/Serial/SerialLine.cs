@@ -26,6 +26,7 @@ namespace SimulatedDevices
         [DllImport("libc")] static extern int unlockpt(int fd);
         [DllImport("libc")] static extern IntPtr ptsname(int fd);
         [DllImport("libc")] static extern int symlink(string target, string link);
+        [DllImport("libc")] static extern int readlink(string link, byte[] target, IntPtr size);
         [DllImport("libc")] static extern int read(int fd, byte[] buffer, IntPtr count);
         [DllImport("libc")] static extern int write(int fd, byte[] buffer, IntPtr count);
         [DllImport("__Internal")] static extern void mono_dllmap_insert(IntPtr image, string dll, string func, string tdll, string tfunc);
@@ -41,18 +42,26 @@ namespace SimulatedDevices
                 if (master < 0 || grantpt(master) != 0 || unlockpt(master) != 0)
                     return;
                 string slave = Marshal.PtrToStringAnsi(ptsname(master));
+                byte[] target = new byte[256];
                 for (int i = 10; i < 100 && PortName == null; i++)
                 {
                     string name = "/dev/ttyS" + i;
-                    if (File.Exists(name))
+                    int n = readlink(name, target, (IntPtr)target.Length);
+                    if (n > 0 && System.Text.Encoding.ASCII.GetString(target, 0, n) == slave)
+                        PortName = name;    // left by a program that ended, pointing at this new terminal
+                    else if (File.Exists(name))
                         continue;           // a live port or line; a link left by a dead one is replaced
-                    File.Delete(name);
-                    if (symlink(slave, name) == 0)
-                        PortName = name;
+                    else
+                    {
+                        File.Delete(name);
+                        if (symlink(slave, name) == 0)
+                            PortName = name;
+                    }
                 }
                 if (PortName == null)
                     return;
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => File.Delete(PortName);
+                AppDomain.CurrentDomain.DomainUnload += (s, e) => File.Delete(PortName);
                 if (Type.GetType("Mono.Runtime") != null)
                 {
                     // The first entry for a library names its file for every call: the whole library first, then the one call.

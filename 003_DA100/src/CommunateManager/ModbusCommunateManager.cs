@@ -29,7 +29,7 @@ namespace CommunateManager
             slave = slaveId;
             try
             {
-                port = new SerialPort(portName, baudRate, parity, 8, stopBits) { ReadTimeout = 300 };
+                port = new SerialPort(portName, baudRate, parity, 8, stopBits) { ReadTimeout = 500 };
                 port.Open();
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)

@@ -175,8 +175,8 @@ namespace DA100
 
         /// <summary>
         /// (Re)starts the link doc.ChangeComMode chose: CAN at the INI's bit rate and node, USB, Ethernet
-        /// at the INI's IP and Port, Modbus on the wizard's port, baud rate, parity and stop bits at
-        /// the slave id; the status bar tells how it went.
+        /// at the INI's IP and Port, Modbus on the wizard's port, baud rate, parity and stop bits (read
+        /// from the INI into it at the start) at the slave id; the status bar tells how it went.
         /// </summary>
         public void IntialManager()
         {
@@ -191,8 +191,8 @@ namespace DA100
             }
             else if (modbus != null)
             {
-                where = comPortName + ", " + bordrateName + ", " + initform.checks.Text + ", " + initform.stiop.Text + ", slave " + nodeid;
-                result = int.TryParse(bordrateName, out baud) ? modbus.Start(comPortName, baud, (Parity)initform.checks.SelectedIndex, (StopBits)initform.stiop.SelectedIndex, nodeid) : -1;
+                where = initform.lstPorts.Text + ", " + initform.lstBaudrate.Text + ", " + initform.checks.Text + ", " + initform.stiop.Text + ", slave " + nodeid;
+                result = int.TryParse(initform.lstBaudrate.Text, out baud) ? modbus.Start(initform.lstPorts.Text, baud, (Parity)initform.checks.SelectedIndex, (StopBits)initform.stiop.SelectedIndex, nodeid) : -1;
             }
             else if (doc.COMManager == doc.MyEthernetManager)
             {
@@ -200,7 +200,10 @@ namespace DA100
                 result = int.TryParse(MyReadFile.IniReadValue("ALL", "Port", MSizingfilePath), out port) ? doc.MyEthernetManager.Start(MyReadFile.IniReadValue("ALL", "IP", MSizingfilePath), port) : -1;
             }
             else
+            {
                 result = doc.MyUSBManager.Start();
+                where = "USB";
+            }
             lastHeartbeats = doc.heartbeatTimes;
             silentSeconds = 0;
             doc.bCommunateError = result != 0;
