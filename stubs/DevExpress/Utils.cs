@@ -109,6 +109,7 @@ namespace DevExpress.LookAndFeel
     {
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
+        public string SkinName { get; set; }
     }
 }
 

@@ -22,6 +22,8 @@ namespace DA100
         /// <summary>-1 when no form is maximised, else which form's list alone is polled (0..7).</summary>
         public int MaxSizeFormIndex = -1;
         public bool bCommunateError;
+        /// <summary>Set when the drive was restarted (its written values may have been reloaded).</summary>
+        public bool RestartFlg;
 
         /// <summary>The faults of the workbook's 故障表.</summary>
         public List<ErrorObject> MyErrors = new List<ErrorObject>();
@@ -50,6 +52,8 @@ namespace DA100
 
         public CommunateManager.CommunateManager COMManager;
         public CommunateType Comminicatetype = CommunateType.CANOpen;
+        /// <summary>The USB link (the scope's recorded captures).</summary>
+        public USBCommunateManager MyUSBManager = new USBCommunateManager();
 
         /// <summary>
         /// Loads the config workbook: parameters, faults, tuning-assistant modes and special pages,

@@ -26,6 +26,8 @@ namespace DA100
             this.StateMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.waveMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.appCtrlMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.中文ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.英语ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -91,7 +93,9 @@ namespace DA100
             this.functionMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.StateMenu,
             this.analogMenu,
-            this.AlarmMenu});
+            this.AlarmMenu,
+            this.waveMenu,
+            this.appCtrlMenu});
             this.functionMenu.Name = "functionMenu";
             this.functionMenu.Tag = "功能|Functions";
             // 
@@ -109,6 +113,18 @@ namespace DA100
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
+            // 
+            // waveMenu
+            // 
+            this.waveMenu.Name = "waveMenu";
+            this.waveMenu.Tag = "示波器|Digital scope";
+            this.waveMenu.Click += new System.EventHandler(this.waveMenu_Click);
+            // 
+            // appCtrlMenu
+            // 
+            this.appCtrlMenu.Name = "appCtrlMenu";
+            this.appCtrlMenu.Tag = "应用控制|Application control";
+            this.appCtrlMenu.Click += new System.EventHandler(this.appCtrlMenu_Click);
             // 
             // languageMenu
             // 
@@ -220,6 +236,8 @@ namespace DA100
         public System.Windows.Forms.ToolStripMenuItem StateMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
+        private System.Windows.Forms.ToolStripMenuItem waveMenu;
+        private System.Windows.Forms.ToolStripMenuItem appCtrlMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;
         public System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem 英语ToolStripMenuItem;

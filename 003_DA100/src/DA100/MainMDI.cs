@@ -36,6 +36,10 @@ namespace DA100
         public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+        /// <summary>The scope's gain bases.</summary>
+        public GainCalculateform GainCalculateform = new GainCalculateform();
+        /// <summary>Application control (wizards for tuning, jog, notch filters, PTP, homing).</summary>
+        public Forms.AppCtrlForm appCtrlForm;
 
         private OperateFile MyReadFile = new OperateFile();
         private Form splash;
@@ -85,6 +89,7 @@ namespace DA100
             DisposeSplash();
 
             waveform = new WaveForm { MdiParent = this };
+            waveform.InitialObjects(doc.MyComm);
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
             initform.radioEnglish.Checked = !doc.bChinese;
@@ -233,6 +238,7 @@ namespace DA100
             if (!IsCommunicateStateOK())
                 return;
             doc.COMManager.WriteTxtCmd("软件复位", "使能");
+            doc.RestartFlg = true;
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
             Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
@@ -249,6 +255,37 @@ namespace DA100
         /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
         public void SpecialLoadArlamFunc()
         {
+        }
+
+        /// <summary>Lets the user pick part of the screen and saves it as a picture.</summary>
+        public void ScreenCapture()
+        {
+            using (CSharpWin.CaptureImageTool capture = new CSharpWin.CaptureImageTool())
+            {
+                if (capture.ShowDialog() != DialogResult.OK || capture.Image == null)
+                    return;
+                using (SaveFileDialog save = new SaveFileDialog { Filter = "PNG|*.png", FileName = "scope.png" })
+                    if (save.ShowDialog() == DialogResult.OK)
+                        capture.Image.Save(save.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+        private void waveMenu_Click(object sender, EventArgs e)
+        {
+            waveform.Show();
+            waveform.Activate();
+        }
+
+        private void appCtrlMenu_Click(object sender, EventArgs e)
+        {
+            if (appCtrlForm == null)
+            {
+                appCtrlForm = new Forms.AppCtrlForm { MdiParent = this };
+                appCtrlForm.ChangeLanguage(doc.bChinese);
+                appCtrlForm.ChangeUserLevel(doc.CurrentUserLevel);
+            }
+            appCtrlForm.Show();
+            appCtrlForm.Activate();
         }
 
         private void initMenu_Click(object sender, EventArgs e)
