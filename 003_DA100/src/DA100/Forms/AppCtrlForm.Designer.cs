@@ -633,7 +633,7 @@ namespace DA100.Forms
             this.label78.Location = new System.Drawing.Point(270, 53);
             this.label78.Name = "label78";
             this.label78.Size = new System.Drawing.Size(60, 20);
-            this.label78.Text = "";
+            this.label78.Text = "ms";
             this.label78.AutoSize = true;
             // 
             // label50
@@ -699,7 +699,7 @@ namespace DA100.Forms
             this.label77.Location = new System.Drawing.Point(270, 165);
             this.label77.Name = "label77";
             this.label77.Size = new System.Drawing.Size(60, 20);
-            this.label77.Text = "";
+            this.label77.Text = "圈";
             this.label77.AutoSize = true;
             // 
             // groupBox5
@@ -876,7 +876,7 @@ namespace DA100.Forms
             this.label22.Location = new System.Drawing.Point(270, 23);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(60, 20);
-            this.label22.Text = "";
+            this.label22.Text = "指令单位";
             this.label22.AutoSize = true;
             // 
             // label10
@@ -899,7 +899,7 @@ namespace DA100.Forms
             this.label51.Location = new System.Drawing.Point(270, 51);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(60, 20);
-            this.label51.Text = "";
+            this.label51.Text = "转/分";
             this.label51.AutoSize = true;
             // 
             // groupBox28
@@ -938,7 +938,7 @@ namespace DA100.Forms
             this.label59.Location = new System.Drawing.Point(270, 23);
             this.label59.Name = "label59";
             this.label59.Size = new System.Drawing.Size(60, 20);
-            this.label59.Text = "";
+            this.label59.Text = "ms";
             this.label59.AutoSize = true;
             // 
             // label12
@@ -961,7 +961,7 @@ namespace DA100.Forms
             this.label64.Location = new System.Drawing.Point(270, 51);
             this.label64.Name = "label64";
             this.label64.Size = new System.Drawing.Size(60, 20);
-            this.label64.Text = "";
+            this.label64.Text = "ms";
             this.label64.AutoSize = true;
             // 
             // label15
@@ -984,7 +984,7 @@ namespace DA100.Forms
             this.label54.Location = new System.Drawing.Point(270, 79);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(60, 20);
-            this.label54.Text = "";
+            this.label54.Text = "次";
             this.label54.AutoSize = true;
             // 
             // groupBox29
@@ -1611,7 +1611,7 @@ namespace DA100.Forms
             this.comboBox6.Name = "comboBox6";
             this.comboBox6.Size = new System.Drawing.Size(150, 21);
             this.comboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox6.Items.AddRange(new object[] {"0", "1", "2"});
+            this.comboBox6.Items.AddRange(new object[] {"无效", "单次检测", "持续检测"});
             // 
             // label72
             // 
