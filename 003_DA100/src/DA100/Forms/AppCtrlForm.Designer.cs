@@ -625,8 +625,8 @@ namespace DA100.Forms
             this.numericUpDown27.Location = new System.Drawing.Point(165, 50);
             this.numericUpDown27.Name = "numericUpDown27";
             this.numericUpDown27.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown27.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown27.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown27.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown27.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label78
             // 
@@ -662,8 +662,8 @@ namespace DA100.Forms
             this.numericUpDown12.Location = new System.Drawing.Point(165, 106);
             this.numericUpDown12.Name = "numericUpDown12";
             this.numericUpDown12.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown12.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown12.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown12.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown12.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label52
             // 
@@ -691,8 +691,9 @@ namespace DA100.Forms
             this.numericUpDown13.Location = new System.Drawing.Point(165, 162);
             this.numericUpDown13.Name = "numericUpDown13";
             this.numericUpDown13.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown13.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown13.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown13.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown13.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown13.DecimalPlaces = 1;
             // 
             // label77
             // 
@@ -840,8 +841,8 @@ namespace DA100.Forms
             this.numericUpDown1.Location = new System.Drawing.Point(165, 20);
             this.numericUpDown1.Name = "numericUpDown1";
             this.numericUpDown1.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown1.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown1.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown1.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown1.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox25
             // 
@@ -868,8 +869,8 @@ namespace DA100.Forms
             this.numericUpDown2.Location = new System.Drawing.Point(165, 20);
             this.numericUpDown2.Name = "numericUpDown2";
             this.numericUpDown2.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown2.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown2.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown2.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown2.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label22
             // 
@@ -891,8 +892,8 @@ namespace DA100.Forms
             this.numericUpDown4.Location = new System.Drawing.Point(165, 48);
             this.numericUpDown4.Name = "numericUpDown4";
             this.numericUpDown4.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown4.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown4.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown4.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown4.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label51
             // 
@@ -930,8 +931,8 @@ namespace DA100.Forms
             this.numericUpDown3.Location = new System.Drawing.Point(165, 20);
             this.numericUpDown3.Name = "numericUpDown3";
             this.numericUpDown3.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown3.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown3.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown3.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown3.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label59
             // 
@@ -953,8 +954,8 @@ namespace DA100.Forms
             this.numericUpDown6.Location = new System.Drawing.Point(165, 48);
             this.numericUpDown6.Name = "numericUpDown6";
             this.numericUpDown6.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown6.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown6.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown6.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown6.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label64
             // 
@@ -976,8 +977,8 @@ namespace DA100.Forms
             this.numericUpDown5.Location = new System.Drawing.Point(165, 76);
             this.numericUpDown5.Name = "numericUpDown5";
             this.numericUpDown5.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown5.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown5.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown5.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown5.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label54
             // 
@@ -1010,8 +1011,8 @@ namespace DA100.Forms
             this.numericUpDown38.Location = new System.Drawing.Point(165, 20);
             this.numericUpDown38.Name = "numericUpDown38";
             this.numericUpDown38.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown38.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown38.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown38.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown38.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label61
             // 
@@ -1025,8 +1026,8 @@ namespace DA100.Forms
             this.numericUpDown39.Location = new System.Drawing.Point(165, 48);
             this.numericUpDown39.Name = "numericUpDown39";
             this.numericUpDown39.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown39.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown39.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown39.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown39.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox11
             // 
@@ -1224,8 +1225,8 @@ namespace DA100.Forms
             this.numericUpDown11.Location = new System.Drawing.Point(165, 15);
             this.numericUpDown11.Name = "numericUpDown11";
             this.numericUpDown11.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown11.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown11.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown11.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown11.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox30
             // 
@@ -1253,8 +1254,8 @@ namespace DA100.Forms
             this.numericUpDown29.Location = new System.Drawing.Point(165, 15);
             this.numericUpDown29.Name = "numericUpDown29";
             this.numericUpDown29.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown29.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown29.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown29.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown29.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label14
             // 
@@ -1268,8 +1269,8 @@ namespace DA100.Forms
             this.numericUpDown7.Location = new System.Drawing.Point(165, 43);
             this.numericUpDown7.Name = "numericUpDown7";
             this.numericUpDown7.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown7.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown7.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown7.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown7.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label19
             // 
@@ -1283,8 +1284,8 @@ namespace DA100.Forms
             this.numericUpDown8.Location = new System.Drawing.Point(165, 71);
             this.numericUpDown8.Name = "numericUpDown8";
             this.numericUpDown8.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown8.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown8.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown8.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown8.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label20
             // 
@@ -1298,8 +1299,8 @@ namespace DA100.Forms
             this.numericUpDown9.Location = new System.Drawing.Point(165, 99);
             this.numericUpDown9.Name = "numericUpDown9";
             this.numericUpDown9.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown9.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown9.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown9.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown9.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label21
             // 
@@ -1376,8 +1377,8 @@ namespace DA100.Forms
             this.numericUpDown14.Location = new System.Drawing.Point(95, 20);
             this.numericUpDown14.Name = "numericUpDown14";
             this.numericUpDown14.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown14.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown14.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown14.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown14.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label32
             // 
@@ -1391,8 +1392,9 @@ namespace DA100.Forms
             this.numericUpDown15.Location = new System.Drawing.Point(95, 44);
             this.numericUpDown15.Name = "numericUpDown15";
             this.numericUpDown15.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown15.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown15.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown15.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown15.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown15.DecimalPlaces = 2;
             // 
             // label33
             // 
@@ -1406,8 +1408,8 @@ namespace DA100.Forms
             this.numericUpDown16.Location = new System.Drawing.Point(95, 68);
             this.numericUpDown16.Name = "numericUpDown16";
             this.numericUpDown16.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown16.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown16.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown16.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown16.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox26
             // 
@@ -1434,8 +1436,8 @@ namespace DA100.Forms
             this.numericUpDown23.Location = new System.Drawing.Point(95, 20);
             this.numericUpDown23.Name = "numericUpDown23";
             this.numericUpDown23.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown23.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown23.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown23.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown23.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label38
             // 
@@ -1449,8 +1451,9 @@ namespace DA100.Forms
             this.numericUpDown22.Location = new System.Drawing.Point(95, 44);
             this.numericUpDown22.Name = "numericUpDown22";
             this.numericUpDown22.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown22.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown22.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown22.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown22.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown22.DecimalPlaces = 2;
             // 
             // label37
             // 
@@ -1464,8 +1467,8 @@ namespace DA100.Forms
             this.numericUpDown21.Location = new System.Drawing.Point(95, 68);
             this.numericUpDown21.Name = "numericUpDown21";
             this.numericUpDown21.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown21.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown21.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown21.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown21.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox22
             // 
@@ -1492,8 +1495,8 @@ namespace DA100.Forms
             this.numericUpDown20.Location = new System.Drawing.Point(95, 20);
             this.numericUpDown20.Name = "numericUpDown20";
             this.numericUpDown20.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown20.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown20.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown20.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown20.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label35
             // 
@@ -1507,8 +1510,9 @@ namespace DA100.Forms
             this.numericUpDown19.Location = new System.Drawing.Point(95, 44);
             this.numericUpDown19.Name = "numericUpDown19";
             this.numericUpDown19.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown19.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown19.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown19.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown19.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown19.DecimalPlaces = 2;
             // 
             // label34
             // 
@@ -1522,8 +1526,8 @@ namespace DA100.Forms
             this.numericUpDown18.Location = new System.Drawing.Point(95, 68);
             this.numericUpDown18.Name = "numericUpDown18";
             this.numericUpDown18.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown18.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown18.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown18.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown18.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox27
             // 
@@ -1550,8 +1554,8 @@ namespace DA100.Forms
             this.numericUpDown26.Location = new System.Drawing.Point(95, 20);
             this.numericUpDown26.Name = "numericUpDown26";
             this.numericUpDown26.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown26.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown26.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown26.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown26.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label41
             // 
@@ -1565,8 +1569,9 @@ namespace DA100.Forms
             this.numericUpDown25.Location = new System.Drawing.Point(95, 44);
             this.numericUpDown25.Name = "numericUpDown25";
             this.numericUpDown25.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown25.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown25.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown25.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown25.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown25.DecimalPlaces = 2;
             // 
             // label40
             // 
@@ -1580,8 +1585,8 @@ namespace DA100.Forms
             this.numericUpDown24.Location = new System.Drawing.Point(95, 68);
             this.numericUpDown24.Name = "numericUpDown24";
             this.numericUpDown24.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown24.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown24.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown24.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown24.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label70
             // 
@@ -1595,8 +1600,9 @@ namespace DA100.Forms
             this.numericUpDown28.Location = new System.Drawing.Point(165, 210);
             this.numericUpDown28.Name = "numericUpDown28";
             this.numericUpDown28.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown28.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown28.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown28.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown28.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown28.DecimalPlaces = 1;
             // 
             // label71
             // 
@@ -1625,8 +1631,8 @@ namespace DA100.Forms
             this.numericUpDown10.Location = new System.Drawing.Point(165, 266);
             this.numericUpDown10.Name = "numericUpDown10";
             this.numericUpDown10.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown10.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown10.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown10.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown10.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // label73
             // 
@@ -1640,8 +1646,8 @@ namespace DA100.Forms
             this.numericUpDown17.Location = new System.Drawing.Point(165, 294);
             this.numericUpDown17.Name = "numericUpDown17";
             this.numericUpDown17.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown17.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown17.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown17.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown17.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
             // 
             // groupBox18
             // 
@@ -1717,8 +1723,9 @@ namespace DA100.Forms
             this.numericUpDown35.Location = new System.Drawing.Point(165, 22);
             this.numericUpDown35.Name = "numericUpDown35";
             this.numericUpDown35.Size = new System.Drawing.Size(100, 21);
-            this.numericUpDown35.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown35.Minimum = new decimal(new int[] {1000000, 0, 0, -2147483648});
+            this.numericUpDown35.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
+            this.numericUpDown35.Minimum = new decimal(new int[] {2147483647, 0, 0, -2147483648});
+            this.numericUpDown35.DecimalPlaces = 1;
             // 
             // label79
             // 
