@@ -103,7 +103,7 @@ namespace DA100
         /// <summary>Closing only hides the form: the main window keeps it and shows it again.</summary>
         private void WaveForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason != CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.MdiFormClosing)
             {
                 return;
             }

@@ -368,10 +368,12 @@ namespace DA100.Forms
 
         /// <summary>
         /// Closing is cancelled and the form hidden, so the same instance and its state are reused
-        /// on the next show.
+        /// on the next show. The main window's closing goes through.
         /// </summary>
         private void AppCtrlForm_FormClosing(object sender, FormClosingEventArgs e)
         {// 当某个窗口创建了，但是如果从来没有显示过，那么关闭的动作就会起作用，从而摧毁整个窗口。因此将该构建动作修改如下：
+            if (e.CloseReason == CloseReason.MdiFormClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }
