@@ -271,7 +271,7 @@ namespace DA100
             int j = 0;
             foreach (var v in mymdi.doc.MyComm)
             {
-                if (v.ReadWrite != ObjectProperty.eRWType.RO)
+                if (v.ReadWrite != CommunicateObject.eReadWrite.RO)
                 {
                     if (!mymdi.doc.DecideVisible(v)) continue;
                     DisplayHelper displayHelper = new DisplayHelper(v);
@@ -437,7 +437,7 @@ namespace DA100
             foreach (CommunicateObject obj in objects)
             {
                 // ChangeLanguage relies on this exact skip order to line up its row counter.
-                if (obj.ReadWrite == ObjectProperty.eRWType.RO) continue;
+                if (obj.ReadWrite == CommunicateObject.eReadWrite.RO) continue;
                 if (!mymdi.doc.DecideVisible(obj))
                 {
                     continue;
@@ -452,7 +452,7 @@ namespace DA100
                 }
                 // Bit-pattern parameters show their limits as hex. The limits are cast to int
                 // first, so any fraction is dropped. For example, 255 with "X4" gives "0x00FF".
-                if (obj.DisMode == ObjectProperty.eDisplayMode.PointCtrl)
+                if (obj.DisMode == CommunicateObject.eDisMode.HEX)
                 {
                     string formatSpace = "";
                     switch (obj.DataType)

@@ -269,7 +269,7 @@ namespace DA100
       this.EditTable.Rows.Clear();
       foreach (GeneralObject.CommunicateObject _object in objects)
       {
-        if (_object.ReadWrite == GeneralObject.EnumReadWrite.EnumRead && this.mymdi.doc.DecideVisible(_object))
+        if (_object.ReadWrite == GeneralObject.CommunicateObject.eReadWrite.RO && this.mymdi.doc.DecideVisible(_object))
           this.EditTable.Rows.Add((object) this.Picture1, (object) _object.sFuncCode, (object) _object.Name, (object) 0, (object) _object.Unit, (object) _object.Description);
       }
     }
@@ -348,7 +348,7 @@ namespace DA100
         this.addToToolStripMenuItem.Visible = false;
       if (e.RowHandle < 0 || e.RowHandle >= this.CurrentPage.MyCommucateobjects.Count || this.MonitorView.RowCount <= 0 || ((ColumnView) this.MonitorView).FocusedColumn.FieldName == "Value")
         return;
-      string str = this.mymdi.doc.bChinese ? this.CurrentPage.MyCommucateobjects[e.RowHandle].StorMode.ToString() : (this.CurrentPage.MyCommucateobjects[e.RowHandle].StorMode == GeneralObject.EnumStorMode.EnumSample ? "Save" : "Unsave");
+      string str = this.mymdi.doc.bChinese ? this.CurrentPage.MyCommucateobjects[e.RowHandle].StorMode.ToString() : (this.CurrentPage.MyCommucateobjects[e.RowHandle].StorMode == GeneralObject.CommunicateObject.eStorMode.EEP ? "Save" : "Unsave");
       DataRow dataRow = ((ColumnView) this.MonitorView).GetDataRow(e.RowHandle);
       string text = dataRow["FuncCode"].ToString() + " - [" + dataRow["Name"].ToString() + "](" + str + "," + this.CurrentPage.MyCommucateobjects[e.RowHandle].ReadWrite.ToString() + "," + this.CurrentPage.MyCommucateobjects[e.RowHandle].EffWay.ToString() + ")";
       ToolTipControllerShowEventArgs e1 = new ToolTipControllerShowEventArgs();
@@ -418,7 +418,7 @@ namespace DA100
       int selectedIndex = this.tabPara.SelectedIndex;
       string code = ((ColumnView) this.MonitorView).GetRowCellValue(rowHandle, this.FuntionCode).ToString();
       GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code));
-      if (current == null || current.bSpecialUse || current.EffWay != GeneralObject.EnumEffectiveWay.EnumNull)
+      if (current == null || current.bSpecialUse || current.EffWay != GeneralObject.CommunicateObject.eEffWay.IMM)
         return;
       new DetailForm(current, false).Show();
     }
