@@ -13,14 +13,14 @@ namespace Tests
     /// <summary>The program's start: MainMDI with its document, the config workbook, MSizing.ini and the wizard.</summary>
     public class StartTests
     {
-        static string Ini(bool firstRun)
+        internal static string Ini(bool firstRun)
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ini");
             File.WriteAllText(path, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MSizing.ini")).Replace("FirstRun=true", "FirstRun=" + firstRun.ToString().ToLower()));
             return path;
         }
 
-        static MainMDI Start(string ini)
+        internal static MainMDI Start(string ini)
         {
             MainMDI m = new MainMDI { MSizingfilePath = ini };
             m.Show();
@@ -28,7 +28,7 @@ namespace Tests
             return m;
         }
 
-        static void Close(MainMDI m)
+        internal static void Close(MainMDI m)
         {
             m.Close();
             m.Dispose();

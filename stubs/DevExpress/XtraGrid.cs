@@ -36,6 +36,7 @@ namespace DevExpress.XtraGrid
             };
             Canvas.RowTemplate.Height = 20;
             Controls.Add(Canvas);
+            Canvas.MouseClick += (s, e) => OnMouseClick(e);
             Size = new Size(400, 200);
         }
 

@@ -72,7 +72,7 @@ namespace DA100
             List<ShowPage> pages = new List<ShowPage>();
             foreach (CommunicateObject co in MyComm)
             {
-                if ((co.ReadWrite == CommunicateObject.eReadWrite.RO) != readOnly)
+                if ((co.ReadWrite == CommunicateObject.eReadWrite.RO) != readOnly || !DecideVisible(co))
                     continue;
                 string name = co.sFuncCode.Split('.')[0];
                 ShowPage page = pages.Find(x => x.PageName == name);

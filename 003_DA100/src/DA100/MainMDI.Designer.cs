@@ -23,7 +23,9 @@ namespace DA100
             this.restartMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.functionMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.editorMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.StateMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.historyMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -89,7 +91,9 @@ namespace DA100
             // functionMenu
             // 
             this.functionMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.editorMenu,
             this.StateMenu,
+            this.historyMenu,
             this.analogMenu,
             this.AlarmMenu});
             this.functionMenu.Name = "functionMenu";
@@ -99,6 +103,19 @@ namespace DA100
             // 
             this.StateMenu.Name = "StateMenu";
             this.StateMenu.Tag = "状态监控|Status monitor";
+            this.StateMenu.Click += new System.EventHandler(this.StateMenu_Click);
+            // 
+            // editorMenu
+            // 
+            this.editorMenu.Name = "editorMenu";
+            this.editorMenu.Tag = "参数设置|Parameters";
+            this.editorMenu.Click += new System.EventHandler(this.editorMenu_Click);
+            // 
+            // historyMenu
+            // 
+            this.historyMenu.Name = "historyMenu";
+            this.historyMenu.Tag = "参数修改记录|Parameter history";
+            this.historyMenu.Click += new System.EventHandler(this.historyMenu_Click);
             // 
             // analogMenu
             // 
@@ -218,6 +235,8 @@ namespace DA100
         private System.Windows.Forms.ToolStripMenuItem exitMenu;
         private System.Windows.Forms.ToolStripMenuItem functionMenu;
         public System.Windows.Forms.ToolStripMenuItem StateMenu;
+        private System.Windows.Forms.ToolStripMenuItem editorMenu;
+        private System.Windows.Forms.ToolStripMenuItem historyMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;

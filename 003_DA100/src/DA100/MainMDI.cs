@@ -36,6 +36,11 @@ namespace DA100
         public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+        /// <summary>The parameter editor and the status monitor (MDI children, made once the link exists).</summary>
+        public EditoParaForm editorparaform;
+        public StateForm stateform;
+        /// <summary>The log of parameter writes and warnings.</summary>
+        public ParameterHistoryForm parameterHistoryForm;
 
         private OperateFile MyReadFile = new OperateFile();
         private Form splash;
@@ -85,6 +90,7 @@ namespace DA100
             DisposeSplash();
 
             waveform = new WaveForm { MdiParent = this };
+            parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
             initform.radioEnglish.Checked = !doc.bChinese;
@@ -157,6 +163,11 @@ namespace DA100
             }
             if (initform != null)
                 initform.ChangeShow(chinese);
+            if (editorparaform != null)
+            {
+                editorparaform.ChangeLanguage(chinese);
+                stateform.ChangeLanguage(chinese);
+            }
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
         }
 
@@ -175,6 +186,8 @@ namespace DA100
         /// <summary>(Re)starts the link doc.ChangeComMode chose; the status bar tells how it went.</summary>
         public void IntialManager()
         {
+            if (editorparaform == null && doc.COMManager != null)
+                InitialForms();
             CANopenCommunateManager can = doc.COMManager as CANopenCommunateManager;
             if (can == null)
             {
@@ -187,6 +200,65 @@ namespace DA100
             doc.bCommunateError = result != 0;
             Status.Text = result == 0 ? LanguageTranslater("CAN已连接|CAN connected") + " (" + (Baurate)bordrateIndex + ", node " + nodeid + ")"
                 : LanguageTranslater("CAN连接失败|CAN connection failed") + " (" + result + ")";
+        }
+
+        /// <summary>
+        /// Makes the editor (pages of doc.MyPages plus the differences page) and the monitor (doc.MyMonitorPages),
+        /// with the favourites of record.xml and MonitorRecord.xml. Their page changes set the poll lists of the link.
+        /// </summary>
+        private void InitialForms()
+        {
+            doc.MyPages.Add(new ShowPage { PageName = "不同参数", bUseForCompare = true });
+            editorparaform = new EditoParaForm { MdiParent = this };
+            editorparaform.FillTable(doc.MyComm, 0);
+            editorparaform.Intial(doc.MyPages.Count + 1);
+            editorparaform.InitialPage(doc.MyPages);
+            editorparaform.ReadCommonList();
+            stateform = new StateForm { MdiParent = this };
+            stateform.FillTable(doc.MyComm, 0);
+            stateform.Intial(doc.MyMonitorPages.Count + 1);
+            stateform.InitialPage(doc.MyMonitorPages);
+            stateform.ReadCommonList();
+            ChineseChange(doc.bChinese);
+        }
+
+        /// <summary>Confirms a write: reads the parameter back and logs a warning when the drive holds another value.</summary>
+        public void BeginWatchSend(CommunicateObject co)
+        {
+            co.bReaded = false;
+            doc.COMManager.Readparameter(co);
+            Timer watch = new Timer { Interval = 300 };
+            watch.Tick += (s, e) =>
+            {
+                watch.Dispose();
+                co.bFailed = !co.bReaded || new DisplayHelper(co).ToDouble() != co.dDataTransmit;
+                if (co.bFailed)
+                    parameterHistoryForm.AddInfo(co.sFuncCode + " " + co.Name + LanguageTranslater(": 写入未确认| : write not confirmed"), LanguageTranslater("警告|Warning"), "");
+            };
+            watch.Start();
+        }
+
+        private void editorMenu_Click(object sender, EventArgs e)
+        {
+            if (editorparaform == null)
+                return;
+            editorparaform.Show();
+            editorparaform.Activate();
+        }
+
+        private void StateMenu_Click(object sender, EventArgs e)
+        {
+            if (stateform == null)
+                return;
+            StateMenu.Checked = true;
+            stateform.Show();
+            stateform.Activate();
+        }
+
+        private void historyMenu_Click(object sender, EventArgs e)
+        {
+            parameterHistoryForm.Show();
+            parameterHistoryForm.Activate();
         }
 
         /// <summary>True while a link is open and the drive answers; else says so in the status bar.</summary>
@@ -296,6 +368,8 @@ namespace DA100
         /// <summary>Closes the link before the window goes.</summary>
         private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The editor and the monitor only hide when closed; the program's end closes them all the same.
+            e.Cancel = false;
             linkTimer.Enabled = false;
             if (doc.COMManager != null)
                 doc.COMManager.Stop();

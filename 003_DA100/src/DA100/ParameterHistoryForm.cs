@@ -22,7 +22,7 @@ namespace DA100
             list.Columns.Add(mymdi.LanguageTranslater("内容|Content"), 360);
             list.Columns.Add(mymdi.LanguageTranslater("备注|Note"), 100);
             Controls.Add(list);
-            FormClosing += (s, e) => { e.Cancel = true; Hide(); };
+            FormClosing += (s, e) => { e.Cancel = e.CloseReason == CloseReason.UserClosing; Hide(); };
         }
 
         /// <summary>Logs a message of a level ("Warning" …) with a note.</summary>

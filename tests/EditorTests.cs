@@ -1,0 +1,137 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DA100;
+using DA100.UserClass;
+using DevExpress.XtraGrid.Views.Grid;
+using GeneralObject;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The parameter editor on the simulated drive, started as the program starts (not the first run: the CAN link at once).</summary>
+    public class EditorTests
+    {
+        /// <summary>Runs act while answering the dialogs it opens: a group name, OK to message boxes.</summary>
+        static void Answering(Action act)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f is AddPageForm)
+                    {
+                        f.Controls.OfType<TextBox>().First().Text = "组1";
+                        ((Button)f.AcceptButton).PerformClick();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
+                        f.Close();
+                }
+            };
+            t.Start();
+            try { act(); }
+            finally { t.Dispose(); }
+        }
+
+        static void Click(EditoParaForm ed, string button)
+        {
+            ((ToolStrip)ed.Controls.Find("toolStrip1", true)[0]).Items[button].PerformClick();
+        }
+
+        static double DriveValue(MainMDI m, CommunicateObject co)
+        {
+            co.bReaded = false;
+            m.doc.COMManager.Readparameter(co);
+            for (int i = 0; i < 100 && !co.bReaded; i++) Thread.Sleep(10);
+            return co.dDataReceive;
+        }
+
+        /// <summary>Types value into the Value cell of the parameter's row, then presses the write button.</summary>
+        static CommunicateObject Write(MainMDI m, string page, string code, decimal value)
+        {
+            EditoParaForm ed = m.editorparaform;
+            ed.Show();
+            ed.SelectParament(page, code);
+            GridView view = ed.EditoP0View;
+            view.FocusedColumn = view.Columns["Value"];
+            view.OptionsBehavior.Editable = true;
+            view.ShowEditor();
+            view.ActiveEditor.EditValue = value;
+            Answering(() => Click(ed, "toolStripButton1"));
+            return m.doc.MyComm.Find(x => x.sFuncCode == code);
+        }
+
+        /// <summary>A value in range reaches the drive and is marked unsaved; one above the maximum (30000) is refused and not sent.</summary>
+        [Theory]
+        [InlineData(55, 550, true)]
+        [InlineData(30001, 480, false)]
+        public void AValueTypedInTheEditorIsWrittenOnlyWhenInRange(int typed, int onDrive, bool modified)
+        {
+            MainMDI m = StartTests.Start(StartTests.Ini(false));
+            try
+            {
+                CommunicateObject co = Write(m, "P1", "P1.00", typed);
+                Assert.Equal(onDrive, DriveValue(m, co));
+                Assert.Equal(modified, co.bModified);
+            }
+            finally { StartTests.Close(m); }
+        }
+
+        [Fact]
+        public void FavouritesWithAGroupAreSavedToRecordXmlAndLoadedAtTheNextStart()
+        {
+            string ini = StartTests.Ini(false);
+            MainMDI m = StartTests.Start(ini);
+            EditoParaForm ed = m.editorparaform;
+            try
+            {
+                ed.Show();
+                ed.SelectParament("P1", "P1.01");
+                ed.EditoP0View.SelectRow(0);
+                ed.contextMenuStrip2.Items["addToToolStripMenuItem"].PerformClick();
+                ed.SelectParament(ed.tabPara.TabPages[ed.tabPara.TabCount - 1].Text, "P1.01");
+                ed.EditoP0View.ClearSelection();
+                ed.EditoP0View.SelectRow(1);
+                Answering(() => ed.contextMenuStrip2.Items["addGroupBeforToolStripMenuItem"].PerformClick());
+                Click(ed, "保存SToolStripButton");
+            }
+            finally { StartTests.Close(m); }
+            m = StartTests.Start(ini);
+            try
+            {
+                ShowPage page = m.doc.MyPages.Find(x => x.PageName == "常用参数");
+                Assert.Equal(new[] { "P1.00", "组1", "P1.01" }, page.MyCommucateobjects.Select(x => x.bSpecialUse ? x.Name : x.sFuncCode));
+                Assert.True(page.MyCommucateobjects[2].bTabUse);
+            }
+            finally
+            {
+                StartTests.Close(m);
+                File.Delete(ed.xmlPath);
+            }
+        }
+
+        [Fact]
+        public void TheDifferencesPageListsExactlyTheParametersChangedOnTheDrive()
+        {
+            MainMDI m = StartTests.Start(StartTests.Ini(false));
+            try
+            {
+                EditoParaForm ed = m.editorparaform;
+                ed.Show();
+                m.doc.COMManager.WriteTxtCmd("第1速度环增益", "30");
+                m.doc.COMManager.WriteTxtCmd("惯量辨识可动范围", "2.5");
+                Answering(() =>
+                {
+                    Click(ed, "toolStripButton4");
+                    for (int i = 0; i < 3000 && !ed.tabPara.Enabled; i++) { Application.DoEvents(); Thread.Sleep(10); }
+                });
+                ShowPage page = m.doc.MyPages.Find(x => x.PageName == "不同参数");
+                Assert.Equal(new[] { "P1.01", "P1.11" }, page.MyCommucateobjects.Select(x => x.sFuncCode));
+            }
+            finally { StartTests.Close(m); }
+        }
+    }
+}
