@@ -296,7 +296,8 @@ namespace DevExpress.XtraEditors
         public PopupContainerEdit() : this(new RepositoryItemPopupContainerEdit()) { }
         internal PopupContainerEdit(RepositoryItemPopupContainerEdit p) : base(p, new TextBox())
         {
-            var b = new Button { Text = "▼", Dock = DockStyle.Right, Width = 20 };
+            // A label, not a button: taking the focus from the text box would end a grid's in-place edit.
+            var b = new Label { Text = "▼", Dock = DockStyle.Right, Width = 20, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter };
             b.Click += (s, e) => ShowPopup();
             Controls.Add(b);
             inner.BringToFront();
