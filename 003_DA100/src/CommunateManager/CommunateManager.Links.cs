@@ -142,6 +142,7 @@ namespace CommunateManager
                 }
             }
             waveRead = false;
+            mainform.BeginInvoke((MethodInvoker)mainform.waveform.DestoryTimer);
         }
     }
 }
