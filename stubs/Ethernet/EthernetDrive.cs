@@ -1,5 +1,5 @@
 // Stand-in for the drive's Ethernet port: while the stand-ins are loaded, the simulated drive
-// (stubs/ZLG, powered at the first connection) listens on this machine's loopback, port 5020, and
+// (stubs/ZLG, the one behind its USB and RS-485 ports) listens on this machine's loopback, port 5020, and
 // answers its link frames (SimulatedDrive.Links.cs). MSizing.ini's IP and Port point the program at it.
 using System;
 using System.Collections.Generic;
@@ -21,7 +21,6 @@ namespace SimulatedDevices
     public static class EthernetDrive
     {
         public const int Port = 5020;
-        static SimulatedDrive drive;
 
         /// <summary>Plugs the drive in; when the port is taken (another program's stand-in), that drive answers.</summary>
         [ModuleInitializer]
@@ -41,8 +40,6 @@ namespace SimulatedDevices
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    if (drive == null)
-                        drive = new SimulatedDrive(frame => { });
                     new Thread(() => Serve(client)) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true }.Start();
@@ -59,8 +56,8 @@ namespace SimulatedDevices
                     for (int n; (n = stream.Read(buffer, 0, buffer.Length)) > 0; output.Clear())
                     {
                         input.AddRange(new ArraySegment<byte>(buffer, 0, n));
-                        lock (drive)
-                            drive.LinkFrames(input, output);
+                        lock (SimulatedDrive.Shared)
+                            SimulatedDrive.Shared.LinkFrames(input, output);
                         stream.Write(output.ToArray(), 0, output.Count);
                     }
                 }

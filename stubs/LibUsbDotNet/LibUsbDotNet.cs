@@ -1,6 +1,6 @@
 // Stand-in for LibUsbDotNet (a USB library, not served) and the drive's USB port behind it: only
-// the calls the USB link makes. The device found is the simulated drive (stubs/ZLG), powered while
-// it is open; its bulk pipes carry the drive's link frames (SimulatedDrive.Links.cs).
+// the calls the USB link makes. The device found is the simulated drive (stubs/ZLG, the one behind
+// its Ethernet and RS-485 ports); its bulk pipes carry the drive's link frames (SimulatedDrive.Links.cs).
 using System.Collections.Generic;
 using System.Threading;
 using LibUsbDotNet.Main;
@@ -34,7 +34,7 @@ namespace LibUsbDotNet
         static readonly object sync = new object();
         static UsbDevice opened;
 
-        SimulatedDrive drive = new SimulatedDrive(frame => { });
+        SimulatedDrive drive = SimulatedDrive.Shared;
         /// <summary>Bytes the host sent not yet taken by the drive, and the drive's bytes waiting on the IN pipe.</summary>
         readonly List<byte> toDrive = new List<byte>(), fromDrive = new List<byte>();
 
@@ -66,7 +66,6 @@ namespace LibUsbDotNet
                 {
                     if (drive == null)
                         return false;
-                    drive.Dispose();
                     drive = null;
                     opened = null;
                     Monitor.PulseAll(fromDrive);

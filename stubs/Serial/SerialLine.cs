@@ -1,7 +1,7 @@
 // Stand-in for an RS-485 line to the drive: while the stand-ins are loaded (on Linux), a pseudo-
 // terminal pair whose program side is linked as /dev/ttyS10 (or the next free number), so that the
-// wizard's port list (SerialPort.GetPortNames) shows it; the simulated drive (stubs/ZLG, powered at
-// the first request) answers Modbus RTU on the other side (SimulatedDrive.Links.cs). Needs write
+// wizard's port list (SerialPort.GetPortNames) shows it; the simulated drive (stubs/ZLG, the one behind
+// its USB and Ethernet ports) answers Modbus RTU on the other side (SimulatedDrive.Links.cs). Needs write
 // access to /dev. A pseudo-terminal has no modem lines: Linux refuses the DTR/RTS call with ENOTTY,
 // which Mono's SerialPort.Open (expecting EINVAL from a pseudo-terminal) takes as failure, so under
 // Mono that call is answered as done (isatty) while this line is plugged in.
@@ -19,7 +19,6 @@ namespace SimulatedDevices
     {
         /// <summary>The port name the program sees; null when none could be made.</summary>
         public static string PortName;
-        static SimulatedDrive drive;
 
         [DllImport("libc")] static extern int posix_openpt(int flags);
         [DllImport("libc")] static extern int grantpt(int fd);
@@ -93,9 +92,7 @@ namespace SimulatedDevices
                 int length;
                 while (line.Count >= 8 && line.Count >= (length = line[1] == 0x10 ? 9 + line[6] : 8))
                 {
-                    if (drive == null)
-                        drive = new SimulatedDrive(frame => { });
-                    byte[] reply = drive.Modbus(line.GetRange(0, length).ToArray());
+                    byte[] reply = SimulatedDrive.Shared.Modbus(line.GetRange(0, length).ToArray());
                     if (reply == null)
                     {
                         line.Clear();       // not for this drive, or garbled: wait for the next request

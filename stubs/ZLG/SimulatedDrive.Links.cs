@@ -24,6 +24,17 @@ namespace ZLG
         /// <summary>The last high-speed capture: samples × channels, raw.</summary>
         uint[][] capture = new uint[0][];
         const int CapturePoints = 1000, CapturePeriodUs = 100;
+        static SimulatedDrive shared;
+
+        /// <summary>The drive behind the USB, Ethernet and RS-485 ports, powered at their first use.</summary>
+        public static SimulatedDrive Shared
+        {
+            get
+            {
+                lock (typeof(SimulatedDrive))
+                    return shared ?? (shared = new SimulatedDrive(frame => { }));
+            }
+        }
 
         void Link(IRow row, int key)
         {
