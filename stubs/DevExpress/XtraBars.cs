@@ -201,11 +201,13 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container.Add(this); }
         public string PaintStyleName { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>A dock site the designer adds; the tool strips dock on the form itself.</summary>

@@ -606,7 +606,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 canvas.RowHeadersVisible = OptionsView.ShowIndicator;
                 canvas.MultiSelect = OptionsSelection.MultiSelect;
                 canvas.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-                if (Appearance.Empty.Options.UseBackColor) canvas.BackgroundColor = Appearance.Empty.BackColor;
+                if (Appearance.Empty.Options.UseBackColor && !Appearance.Empty.BackColor.IsEmpty) canvas.BackgroundColor = Appearance.Empty.BackColor;
                 if (Appearance.Row.Options.UseBackColor) canvas.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
                 if (Appearance.Row.Options.UseForeColor) canvas.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
                 if (Appearance.FocusedRow.Options.UseBackColor) canvas.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;

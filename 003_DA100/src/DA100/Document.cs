@@ -32,6 +32,11 @@ namespace DA100
         public Dictionary<string, List<CommonObject>> ModeSetComs = new Dictionary<string, List<CommonObject>>();
         /// <summary>Function codes named as related by some parameter.</summary>
         public List<string> sRelatedComms = new List<string>();
+        /// <summary>Bulk operation: the groups of the loaded file and the groups chosen to read or write.</summary>
+        public List<string> AllGroups = new List<string>();
+        public List<string> SelectGroups = new List<string>();
+        /// <summary>A bulk read or write is running; candidates are chosen by group (else from the favourites page).</summary>
+        public bool bBulkRead, bBulkReadMode = true;
         /// <summary>Motor, driver, encoder, grating, load and brake-resistor tables (sheet 特殊功能配置).</summary>
         public List<Motor> MyMotos = new List<Motor>();
         public List<CommonObject> Drivers = new List<CommonObject>();

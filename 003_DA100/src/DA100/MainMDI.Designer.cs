@@ -26,6 +26,8 @@ namespace DA100
             this.StateMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.bulkMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.resendMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.中文ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.英语ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -91,7 +93,9 @@ namespace DA100
             this.functionMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.StateMenu,
             this.analogMenu,
-            this.AlarmMenu});
+            this.AlarmMenu,
+            this.bulkMenu,
+            this.resendMenu});
             this.functionMenu.Name = "functionMenu";
             this.functionMenu.Tag = "功能|Functions";
             // 
@@ -109,6 +113,18 @@ namespace DA100
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
+            // 
+            // bulkMenu
+            // 
+            this.bulkMenu.Name = "bulkMenu";
+            this.bulkMenu.Tag = "批量操作|Bulk operation";
+            this.bulkMenu.Click += new System.EventHandler(this.bulkMenu_Click);
+            // 
+            // resendMenu
+            // 
+            this.resendMenu.Name = "resendMenu";
+            this.resendMenu.Tag = "历史参数重发|Re-send history";
+            this.resendMenu.Click += new System.EventHandler(this.resendMenu_Click);
             // 
             // languageMenu
             // 
@@ -220,6 +236,8 @@ namespace DA100
         public System.Windows.Forms.ToolStripMenuItem StateMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
+        private System.Windows.Forms.ToolStripMenuItem bulkMenu;
+        private System.Windows.Forms.ToolStripMenuItem resendMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;
         public System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem 英语ToolStripMenuItem;

@@ -36,6 +36,13 @@ namespace DA100
         public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+        /// <summary>Bulk read/write/compare and its group choice (where FuctionTable.BulkOperate allows).</summary>
+        public BulkReadWriteForm bulkReadWriteForm;
+        public Forms.BulkGroupSelectForm BulkGroupselect;
+        /// <summary>Re-sends the values of a saved parameter file.</summary>
+        public Forms.HistoryResendForm historyResendForm;
+        /// <summary>The log of parameter changes and warnings.</summary>
+        public ParameterHistoryForm parameterHistoryForm;
 
         private OperateFile MyReadFile = new OperateFile();
         private Form splash;
@@ -83,6 +90,7 @@ namespace DA100
                 MessageBox.Show(LanguageTranslater("配置文件读取失败|The config file could not be loaded") + ": " + path);
             }
             DisposeSplash();
+            bulkMenu.Visible = doc.FuctionTable.BulkOperate;
 
             waveform = new WaveForm { MdiParent = this };
             initform = new InitForm();
@@ -157,6 +165,8 @@ namespace DA100
             }
             if (initform != null)
                 initform.ChangeShow(chinese);
+            if (bulkReadWriteForm != null)
+                bulkReadWriteForm.ChangeLanguage(chinese);
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
         }
 
@@ -255,6 +265,32 @@ namespace DA100
         {
             initform.Show();
             initform.Activate();
+        }
+
+        /// <summary>Opens the bulk form; the first time its candidates come from all parameters.</summary>
+        private void bulkMenu_Click(object sender, EventArgs e)
+        {
+            if (parameterHistoryForm == null)
+                parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
+            if (bulkReadWriteForm == null)
+            {
+                BulkGroupselect = new Forms.BulkGroupSelectForm();
+                bulkReadWriteForm = new BulkReadWriteForm { MdiParent = this };
+                bulkReadWriteForm.ChangeLanguage(doc.bChinese);
+                bulkReadWriteForm.FilterObjects(doc.MyComm);
+            }
+            bulkReadWriteForm.Show();
+            bulkReadWriteForm.Activate();
+        }
+
+        private void resendMenu_Click(object sender, EventArgs e)
+        {
+            if (parameterHistoryForm == null)
+                parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
+            if (historyResendForm == null)
+                historyResendForm = new Forms.HistoryResendForm { MdiParent = this };
+            historyResendForm.Show();
+            historyResendForm.Activate();
         }
 
         private void saveMenu_Click(object sender, EventArgs e)
