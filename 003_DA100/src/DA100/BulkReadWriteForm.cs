@@ -310,6 +310,8 @@ namespace DA100
             try
             {
                 dt = ReadExcel(FilePath);
+                // A file without the text (4) and numeric (5) value columns is not a bulk file.
+                if (dt.Columns.Count < 6) throw new FormatException(FilePath);
             }
             catch (Exception)
             {
@@ -369,6 +371,8 @@ namespace DA100
             try
             {
                 dt = ReadExcel(FilePath);
+                // A file without the text (4) and numeric (5) value columns is not a bulk file.
+                if (dt.Columns.Count < 6) throw new FormatException(FilePath);
             }
             catch (Exception)
             {
@@ -469,6 +473,8 @@ namespace DA100
         /// </summary>
         private void BulkReadWriteForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The main window closing closes it for good; hiding here would keep the program open.
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             e.Cancel = true;
             this.Hide();
         }

@@ -271,7 +271,7 @@ namespace DA100
         private void bulkMenu_Click(object sender, EventArgs e)
         {
             if (parameterHistoryForm == null)
-                parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
+                parameterHistoryForm = new ParameterHistoryForm();
             if (bulkReadWriteForm == null)
             {
                 BulkGroupselect = new Forms.BulkGroupSelectForm();
@@ -286,7 +286,7 @@ namespace DA100
         private void resendMenu_Click(object sender, EventArgs e)
         {
             if (parameterHistoryForm == null)
-                parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
+                parameterHistoryForm = new ParameterHistoryForm();
             if (historyResendForm == null)
                 historyResendForm = new Forms.HistoryResendForm { MdiParent = this };
             historyResendForm.Show();

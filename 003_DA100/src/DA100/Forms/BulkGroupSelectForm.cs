@@ -133,11 +133,14 @@ namespace DA100.Forms
                     main.doc.SelectGroups.Add(checkedListBox1.Items[i].ToString());
 
             result = DialogResult.OK;
-            Hide();
+            Close();
         }
 
         private void BulkGroupSelectForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Shown as a dialog it closes for real (a closed dialog is kept, not disposed): only then are
+            // the windows it disabled enabled again.
+            if (Modal) return;
             // Cancelling the close and hiding keeps this one instance alive, so checks, the grid
             // and result carry over to the next show.
             e.Cancel = true;

@@ -95,6 +95,8 @@ namespace DA100.Forms
             try
             {
                 table = ReadExcel(FilePath);
+                // Without the value column (4) the file is not a parameter record.
+                if (table.Columns.Count < 5) throw new FormatException(FilePath);
             }
             catch(Exception e1)
             {
@@ -291,6 +293,8 @@ namespace DA100.Forms
 
         private void HistoryResendForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The main window closing closes it for good; hiding here would keep the program open.
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             // Closing only hides the form. The instance and its loaded list are kept for the next
             // show.
             e.Cancel = true;
