@@ -23,9 +23,13 @@ namespace DA100
             this.restartMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.functionMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.editorMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.StateMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.historyMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.waveMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.appCtrlMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.bulkMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.resendMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -91,9 +95,13 @@ namespace DA100
             // functionMenu
             // 
             this.functionMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.editorMenu,
             this.StateMenu,
+            this.historyMenu,
             this.analogMenu,
             this.AlarmMenu,
+            this.waveMenu,
+            this.appCtrlMenu,
             this.bulkMenu,
             this.resendMenu});
             this.functionMenu.Name = "functionMenu";
@@ -103,6 +111,19 @@ namespace DA100
             // 
             this.StateMenu.Name = "StateMenu";
             this.StateMenu.Tag = "状态监控|Status monitor";
+            this.StateMenu.Click += new System.EventHandler(this.StateMenu_Click);
+            // 
+            // editorMenu
+            // 
+            this.editorMenu.Name = "editorMenu";
+            this.editorMenu.Tag = "参数设置|Parameters";
+            this.editorMenu.Click += new System.EventHandler(this.editorMenu_Click);
+            // 
+            // historyMenu
+            // 
+            this.historyMenu.Name = "historyMenu";
+            this.historyMenu.Tag = "参数修改记录|Parameter history";
+            this.historyMenu.Click += new System.EventHandler(this.historyMenu_Click);
             // 
             // analogMenu
             // 
@@ -113,6 +134,18 @@ namespace DA100
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
+            // 
+            // waveMenu
+            // 
+            this.waveMenu.Name = "waveMenu";
+            this.waveMenu.Tag = "示波器|Digital scope";
+            this.waveMenu.Click += new System.EventHandler(this.waveMenu_Click);
+            // 
+            // appCtrlMenu
+            // 
+            this.appCtrlMenu.Name = "appCtrlMenu";
+            this.appCtrlMenu.Tag = "应用控制|Application control";
+            this.appCtrlMenu.Click += new System.EventHandler(this.appCtrlMenu_Click);
             // 
             // bulkMenu
             // 
@@ -234,8 +267,12 @@ namespace DA100
         private System.Windows.Forms.ToolStripMenuItem exitMenu;
         private System.Windows.Forms.ToolStripMenuItem functionMenu;
         public System.Windows.Forms.ToolStripMenuItem StateMenu;
+        private System.Windows.Forms.ToolStripMenuItem editorMenu;
+        private System.Windows.Forms.ToolStripMenuItem historyMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
+        private System.Windows.Forms.ToolStripMenuItem waveMenu;
+        private System.Windows.Forms.ToolStripMenuItem appCtrlMenu;
         private System.Windows.Forms.ToolStripMenuItem bulkMenu;
         private System.Windows.Forms.ToolStripMenuItem resendMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;

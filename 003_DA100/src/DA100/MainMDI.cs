@@ -41,7 +41,14 @@ namespace DA100
         public Forms.BulkGroupSelectForm BulkGroupselect;
         /// <summary>Re-sends the values of a saved parameter file.</summary>
         public Forms.HistoryResendForm historyResendForm;
-        /// <summary>The log of parameter changes and warnings.</summary>
+        /// <summary>The scope's gain bases.</summary>
+        public GainCalculateform GainCalculateform = new GainCalculateform();
+        /// <summary>Application control (wizards for tuning, jog, notch filters, PTP, homing).</summary>
+        public Forms.AppCtrlForm appCtrlForm;
+        /// <summary>The parameter editor and the status monitor (MDI children, made once the link exists).</summary>
+        public EditoParaForm editorparaform;
+        public StateForm stateform;
+        /// <summary>The log of parameter writes and warnings.</summary>
         public ParameterHistoryForm parameterHistoryForm;
 
         private OperateFile MyReadFile = new OperateFile();
@@ -93,6 +100,8 @@ namespace DA100
             bulkMenu.Visible = doc.FuctionTable.BulkOperate;
 
             waveform = new WaveForm { MdiParent = this };
+            waveform.InitialObjects(doc.MyComm);
+            parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
             initform.radioEnglish.Checked = !doc.bChinese;
@@ -165,6 +174,11 @@ namespace DA100
             }
             if (initform != null)
                 initform.ChangeShow(chinese);
+            if (editorparaform != null)
+            {
+                editorparaform.ChangeLanguage(chinese);
+                stateform.ChangeLanguage(chinese);
+            }
             if (bulkReadWriteForm != null)
                 bulkReadWriteForm.ChangeLanguage(chinese);
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
@@ -185,6 +199,8 @@ namespace DA100
         /// <summary>(Re)starts the link doc.ChangeComMode chose; the status bar tells how it went.</summary>
         public void IntialManager()
         {
+            if (editorparaform == null && doc.COMManager != null)
+                InitialForms();
             CANopenCommunateManager can = doc.COMManager as CANopenCommunateManager;
             if (can == null)
             {
@@ -197,6 +213,65 @@ namespace DA100
             doc.bCommunateError = result != 0;
             Status.Text = result == 0 ? LanguageTranslater("CAN已连接|CAN connected") + " (" + (Baurate)bordrateIndex + ", node " + nodeid + ")"
                 : LanguageTranslater("CAN连接失败|CAN connection failed") + " (" + result + ")";
+        }
+
+        /// <summary>
+        /// Makes the editor (pages of doc.MyPages plus the differences page) and the monitor (doc.MyMonitorPages),
+        /// with the favourites of record.xml and MonitorRecord.xml. Their page changes set the poll lists of the link.
+        /// </summary>
+        private void InitialForms()
+        {
+            doc.MyPages.Add(new ShowPage { PageName = "不同参数", bUseForCompare = true });
+            editorparaform = new EditoParaForm { MdiParent = this };
+            editorparaform.FillTable(doc.MyComm, 0);
+            editorparaform.Intial(doc.MyPages.Count + 1);
+            editorparaform.InitialPage(doc.MyPages);
+            editorparaform.ReadCommonList();
+            stateform = new StateForm { MdiParent = this };
+            stateform.FillTable(doc.MyComm, 0);
+            stateform.Intial(doc.MyMonitorPages.Count + 1);
+            stateform.InitialPage(doc.MyMonitorPages);
+            stateform.ReadCommonList();
+            ChineseChange(doc.bChinese);
+        }
+
+        /// <summary>Confirms a write: reads the parameter back and logs a warning when the drive holds another value.</summary>
+        public void BeginWatchSend(CommunicateObject co)
+        {
+            co.bReaded = false;
+            doc.COMManager.Readparameter(co);
+            Timer watch = new Timer { Interval = 300 };
+            watch.Tick += (s, e) =>
+            {
+                watch.Dispose();
+                co.bFailed = !co.bReaded || new DisplayHelper(co).ToDouble() != co.dDataTransmit;
+                if (co.bFailed)
+                    parameterHistoryForm.AddInfo(co.sFuncCode + " " + co.Name + LanguageTranslater(": 写入未确认| : write not confirmed"), LanguageTranslater("警告|Warning"), "");
+            };
+            watch.Start();
+        }
+
+        private void editorMenu_Click(object sender, EventArgs e)
+        {
+            if (editorparaform == null)
+                return;
+            editorparaform.Show();
+            editorparaform.Activate();
+        }
+
+        private void StateMenu_Click(object sender, EventArgs e)
+        {
+            if (stateform == null)
+                return;
+            StateMenu.Checked = true;
+            stateform.Show();
+            stateform.Activate();
+        }
+
+        private void historyMenu_Click(object sender, EventArgs e)
+        {
+            parameterHistoryForm.Show();
+            parameterHistoryForm.Activate();
         }
 
         /// <summary>True while a link is open and the drive answers; else says so in the status bar.</summary>
@@ -243,6 +318,7 @@ namespace DA100
             if (!IsCommunicateStateOK())
                 return;
             doc.COMManager.WriteTxtCmd("软件复位", "使能");
+            doc.RestartFlg = true;
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
             Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
@@ -261,6 +337,37 @@ namespace DA100
         {
         }
 
+        /// <summary>Lets the user pick part of the screen and saves it as a picture.</summary>
+        public void ScreenCapture()
+        {
+            using (CSharpWin.CaptureImageTool capture = new CSharpWin.CaptureImageTool())
+            {
+                if (capture.ShowDialog() != DialogResult.OK || capture.Image == null)
+                    return;
+                using (SaveFileDialog save = new SaveFileDialog { Filter = "PNG|*.png", FileName = "scope.png" })
+                    if (save.ShowDialog() == DialogResult.OK)
+                        capture.Image.Save(save.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+        private void waveMenu_Click(object sender, EventArgs e)
+        {
+            waveform.Show();
+            waveform.Activate();
+        }
+
+        private void appCtrlMenu_Click(object sender, EventArgs e)
+        {
+            if (appCtrlForm == null)
+            {
+                appCtrlForm = new Forms.AppCtrlForm { MdiParent = this };
+                appCtrlForm.ChangeLanguage(doc.bChinese);
+                appCtrlForm.ChangeUserLevel(doc.CurrentUserLevel);
+            }
+            appCtrlForm.Show();
+            appCtrlForm.Activate();
+        }
+
         private void initMenu_Click(object sender, EventArgs e)
         {
             initform.Show();
@@ -270,8 +377,6 @@ namespace DA100
         /// <summary>Opens the bulk form; the first time its candidates come from all parameters.</summary>
         private void bulkMenu_Click(object sender, EventArgs e)
         {
-            if (parameterHistoryForm == null)
-                parameterHistoryForm = new ParameterHistoryForm();
             if (bulkReadWriteForm == null)
             {
                 BulkGroupselect = new Forms.BulkGroupSelectForm();
@@ -285,8 +390,6 @@ namespace DA100
 
         private void resendMenu_Click(object sender, EventArgs e)
         {
-            if (parameterHistoryForm == null)
-                parameterHistoryForm = new ParameterHistoryForm();
             if (historyResendForm == null)
                 historyResendForm = new Forms.HistoryResendForm { MdiParent = this };
             historyResendForm.Show();
@@ -332,6 +435,8 @@ namespace DA100
         /// <summary>Closes the link before the window goes.</summary>
         private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The editor and the monitor only hide when closed; the program's end closes them all the same.
+            e.Cancel = false;
             linkTimer.Enabled = false;
             if (doc.COMManager != null)
                 doc.COMManager.Stop();
