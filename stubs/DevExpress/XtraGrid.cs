@@ -608,11 +608,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 canvas.MultiSelect = OptionsSelection.MultiSelect;
                 canvas.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (Appearance.Empty.Options.UseBackColor && !Appearance.Empty.BackColor.IsEmpty) canvas.BackgroundColor = Appearance.Empty.BackColor;
-                if (Appearance.Row.Options.UseBackColor) canvas.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
-                if (Appearance.Row.Options.UseForeColor) canvas.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
-                if (Appearance.FocusedRow.Options.UseBackColor) canvas.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
-                if (Appearance.FocusedRow.Options.UseForeColor) canvas.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
-                if (OptionsView.EnableAppearanceEvenRow && Appearance.EvenRow.Options.UseBackColor) canvas.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor;
+                if (Appearance.Row.Options.UseBackColor && !Appearance.Row.BackColor.IsEmpty) canvas.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
+                if (Appearance.Row.Options.UseForeColor && !Appearance.Row.ForeColor.IsEmpty) canvas.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
+                if (Appearance.FocusedRow.Options.UseBackColor && !Appearance.FocusedRow.BackColor.IsEmpty) canvas.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
+                if (Appearance.FocusedRow.Options.UseForeColor && !Appearance.FocusedRow.ForeColor.IsEmpty) canvas.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
+                if (OptionsView.EnableAppearanceEvenRow && Appearance.EvenRow.Options.UseBackColor && !Appearance.EvenRow.BackColor.IsEmpty) canvas.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor;
             }
             finally { syncing = false; }
             SyncRowCount();
