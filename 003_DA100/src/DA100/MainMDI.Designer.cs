@@ -30,6 +30,8 @@ namespace DA100
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.waveMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.appCtrlMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.bulkMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.resendMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.中文ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.英语ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -99,7 +101,9 @@ namespace DA100
             this.analogMenu,
             this.AlarmMenu,
             this.waveMenu,
-            this.appCtrlMenu});
+            this.appCtrlMenu,
+            this.bulkMenu,
+            this.resendMenu});
             this.functionMenu.Name = "functionMenu";
             this.functionMenu.Tag = "功能|Functions";
             // 
@@ -142,6 +146,18 @@ namespace DA100
             this.appCtrlMenu.Name = "appCtrlMenu";
             this.appCtrlMenu.Tag = "应用控制|Application control";
             this.appCtrlMenu.Click += new System.EventHandler(this.appCtrlMenu_Click);
+            // 
+            // bulkMenu
+            // 
+            this.bulkMenu.Name = "bulkMenu";
+            this.bulkMenu.Tag = "批量操作|Bulk operation";
+            this.bulkMenu.Click += new System.EventHandler(this.bulkMenu_Click);
+            // 
+            // resendMenu
+            // 
+            this.resendMenu.Name = "resendMenu";
+            this.resendMenu.Tag = "历史参数重发|Re-send history";
+            this.resendMenu.Click += new System.EventHandler(this.resendMenu_Click);
             // 
             // languageMenu
             // 
@@ -257,6 +273,8 @@ namespace DA100
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
         private System.Windows.Forms.ToolStripMenuItem waveMenu;
         private System.Windows.Forms.ToolStripMenuItem appCtrlMenu;
+        private System.Windows.Forms.ToolStripMenuItem bulkMenu;
+        private System.Windows.Forms.ToolStripMenuItem resendMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;
         public System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem 英语ToolStripMenuItem;
