@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
@@ -38,7 +39,7 @@ namespace CommunateManager
                     int got = stream.Read(buffer, offset, buffer.Length - offset);
                     return got > 0 ? got : -1;
                 }
-                catch (IOException)
+                catch (Exception e) when (e is IOException || e is ObjectDisposedException)
                 {
                     return -1;
                 }
@@ -51,10 +52,13 @@ namespace CommunateManager
 
         public override int Stop()
         {
-            if (open != 0)
-                return -1;
-            open = -1;
-            client.Close();
+            lock (this)
+            {
+                if (open != 0)
+                    return -1;
+                open = -1;
+                client.Close();
+            }
             return 0;
         }
 

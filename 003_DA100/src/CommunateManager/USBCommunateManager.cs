@@ -32,9 +32,9 @@ namespace CommunateManager
             writer = device.OpenEndpointWriter(WriteEndpointID.Ep01);
             UsbEndpointReader reader = device.OpenEndpointReader(ReadEndpointID.Ep01);
             open = 0;
+            byte[] packet = new byte[4096];
             ReceiveThread = new Thread(() => ReceiveFrames((buffer, offset) =>
             {
-                byte[] packet = new byte[buffer.Length - offset];
                 int got;
                 ErrorCode result = reader.Read(packet, 100, out got);
                 System.Array.Copy(packet, 0, buffer, offset, got);
