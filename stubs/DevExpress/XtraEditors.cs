@@ -90,6 +90,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); inner.Enabled = Enabled; }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); inner.Focus(); }
 
         public void BeginInit() { }
         public void EndInit() { }

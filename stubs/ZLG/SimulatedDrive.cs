@@ -2,7 +2,8 @@
 // dictionary built from the program's config workbook (sheet 参数表: CAN-enabled rows, each from its
 // default), an expedited SDO server, the heartbeat of object 0x1017, and the 29-bit scope sample
 // frames of the objects named in "示波器通道k参数序号" while the scope is on ("示波器通讯指令" not 0)
-// and in real-time mode ("示波器速度模式" 0).
+// and in real-time mode ("示波器速度模式" 0). It acknowledges each step written to "高速示波器通讯指令" in
+// "示波器高速采样状态", and ends an offline inertia identification ("惯量离线整定") by itself.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -32,6 +33,7 @@ namespace ZLG
         readonly Thread worker;
         volatile bool running = true;
         byte state = 0x7F;
+        long tuningSince = -1;
 
         /// <summary>Powers the drive up; every frame it sends goes to send.</summary>
         public SimulatedDrive(Action<VCI_CAN_OBJ> send)
@@ -109,6 +111,9 @@ namespace ZLG
                         raw |= (uint)request[4 + i] << (8 * i);
                     entry.Raw = raw;
                     reply[0] = 0x60;
+                    int ack;
+                    if (keyOfName.TryGetValue("高速示波器通讯指令", out ack) && ack == key && keyOfName.TryGetValue("示波器高速采样状态", out ack))
+                        od[ack].Raw = raw;      // the capture handshake: the state follows the step asked for
                 }
                 else
                     Abort(reply, 0x05040001);       // command specifier not valid
@@ -139,6 +144,14 @@ namespace ZLG
                 return keyOfName.TryGetValue(name, out key) && od.TryGetValue(key, out entry) ? entry.Raw : 0;
         }
 
+        void Set(string name, uint raw)
+        {
+            int key;
+            lock (od)
+                if (keyOfName.TryGetValue(name, out key))
+                    od[key].Raw = raw;
+        }
+
         uint ValueAt(uint key)
         {
             Entry entry;
@@ -156,6 +169,24 @@ namespace ZLG
                 {
                     lastBeat = clock.ElapsedMilliseconds;
                     Send((uint)(0x700 + NodeId), 0, new byte[] { state });
+                }
+                // Offline inertia identification (application state 11) runs 3 s, then the flag
+                // clears and 第1惯量比 holds the ratio measured, that of the load (负载惯量比).
+                if (Value("惯量离线整定") == 0)
+                {
+                    if (tuningSince >= 0)
+                        Set("应用控制状态", 0);
+                    tuningSince = -1;
+                }
+                else if (tuningSince < 0)
+                {
+                    tuningSince = clock.ElapsedMilliseconds;
+                    Set("应用控制状态", 11);
+                }
+                else if (clock.ElapsedMilliseconds - tuningSince >= 3000)
+                {
+                    Set("第1惯量比", Value("负载惯量比"));
+                    Set("惯量离线整定", 0);
                 }
                 if (state == 0x05 && Value("示波器通讯指令") != 0 && Value("示波器速度模式") == 0)
                 {

@@ -344,6 +344,9 @@ namespace DA100
 
         private void waveMenu_Click(object sender, EventArgs e)
         {
+            // Hiding the scope turned its sampling off (WaveForm_VisibleChanged); showing it turns it on again.
+            if (doc.COMManager != null)
+                doc.COMManager.WriteTxtCmd("示波器通讯指令", "使能");
             waveform.Show();
             waveform.Activate();
         }

@@ -310,7 +310,7 @@ namespace DA100
                 DevExpress.XtraEditors.TextEdit edit = textEdits[i];
                 if (tempbox.Checked)
                 {
-                    string prestr = edit.EditValue.ToString().Contains("0x") ? "" : "0x";
+                    string prestr = labelcontrls[i].Text.Contains("0x") ? "" : "0x";
                     mymdi.doc.ChannelGains[i].Name = prestr + labelcontrls[i].Text.ToString();
                     mymdi.doc.ChannelGains[i].Demical = 0;
                     mymdi.doc.COMManager.lastChanged[i] = false;

@@ -525,7 +525,7 @@ namespace DA100
                 return;
             }
             // This is a toggle: 0 (low) switches to high speed and reloads channel attributes, and
-            // any other value switches to low speed.
+            // any other value switches to low speed, where the samples stream again.
             if (SpeedCmd.dDataReceive == 0)
             {
                 stopWaveThread();
@@ -539,6 +539,7 @@ namespace DA100
                 mymdi.doc.COMManager.WriteTxtCmd("示波器通讯指令", "禁止");
                 System.Threading.Thread.Sleep(50);
                 mymdi.doc.COMManager.WriteTxtCmd("示波器速度模式", "低速");
+                mymdi.doc.COMManager.WriteTxtCmd("示波器通讯指令", "使能");
                 scope1.clicktimes = 0;
             }
             // Set from the last received speed value, which may not yet show the write just made.
