@@ -30,9 +30,9 @@ namespace Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
-        static void Wait(Func<bool> done)
+        static void Wait(Func<bool> done, int tries = 300)
         {
-            for (int i = 0; i < 300 && !done(); i++)
+            for (int i = 0; i < tries && !done(); i++)
             {
                 Thread.Sleep(10);
                 Application.DoEvents();
@@ -59,6 +59,43 @@ namespace Tests
             DigitalScope.Scope.WaveChanel channel = mdi.waveform.scope1.Channels[1];
             Wait(() => channel.PreValue == 500);
             Assert.Equal(500, channel.PreValue);
+        }
+
+        [Fact]
+        public void TheScopeShowsTheSourceTheDriveReportsForEachChannel()
+        {
+            Field<ToolStripMenuItem>(mdi, "waveMenu").PerformClick();
+            DevExpress.XtraEditors.SearchLookUpEdit channel4 = Field<DevExpress.XtraEditors.SearchLookUpEdit>(mdi.waveform, "searchLookUpEdit7");
+            Wait(() => channel4.EditValue != null);
+            Assert.Equal("母线电压", channel4.EditValue);
+        }
+
+        [Fact]
+        public void TheHighSpeedCaptureHandshakeRunsUpToTheUsbFetch()
+        {
+            Field<ToolStripMenuItem>(mdi, "waveMenu").PerformClick();
+            Button capture = Field<Button>(mdi.waveform, "button6");
+            mdi.waveform.button5_Click(null, null);   // to high speed
+            Wait(() => capture.Visible);
+            EditorTests.Answering(() => capture.PerformClick());
+            Wait(() => mdi.Status.Text.Contains("USB"));
+            Assert.Contains("USB", mdi.Status.Text);
+            Assert.Equal(2, ReadBack("示波器高速采样状态"));
+        }
+
+        [Fact]
+        public void OfflineInertiaTuningRunsUntilTheDriveEndsItAndShowsTheRatio()
+        {
+            Field<ToolStripMenuItem>(mdi, "appCtrlMenu").PerformClick();
+            TextBox result = Field<TextBox>(mdi.appCtrlForm, "textBox1");
+            Field<DevExpress.XtraWizard.WizardControl>(mdi.appCtrlForm, "wizardControl1").SelectedPageIndex = 3;   // 运行测量
+            EditorTests.Answering(() =>
+            {
+                Field<Button>(mdi.appCtrlForm, "button5").PerformClick();
+                Wait(() => result.Text != "", 800);
+            });
+            Assert.Equal("100", result.Text);   // the load's ratio, 负载惯量比
+            Assert.Equal(0, ReadBack("惯量离线整定"));
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace Tests
     public class EditorTests
     {
         /// <summary>Runs act while answering the dialogs it opens: a group name, OK to message boxes.</summary>
-        static void Answering(Action act)
+        internal static void Answering(Action act)
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += (s, e) =>
