@@ -307,10 +307,15 @@ namespace DevExpress.XtraEditors
             var pc = ((RepositoryItemPopupContainerEdit)item).PopupControl;
             if (pc == null) return;
             pc.Visible = true;
-            var host = new ToolStripDropDown { Padding = Padding.Empty };
-            host.Items.Add(new ToolStripControlHost(pc) { Size = pc.Size });
-            host.Show(this, new Point(0, Height));
+            // Fixed sizes: Mono sizes an auto-sized control host to nothing.
+            var size = pc.Size;
+            drop = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false, Size = size };
+            drop.Items.Add(new ToolStripControlHost(pc) { AutoSize = false, Size = size });
+            drop.Show(this, new Point(0, Height));
         }
+        ToolStripDropDown drop;
+        /// <summary>The popup closes with its editor.</summary>
+        protected override void Dispose(bool disposing) { if (disposing) drop?.Close(); base.Dispose(disposing); }
     }
 
     public class PictureEdit : BaseEdit

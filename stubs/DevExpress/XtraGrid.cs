@@ -539,8 +539,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (syncing || canvas.CurrentCell == null) return;
                 // Only the user's clicks and keys move the focus; the canvas also moves its current
-                // cell by itself (rebinding), which is put back.
-                if (!canvas.ContainsFocus) { if (canvas.IsHandleCreated) canvas.BeginInvoke((Action)ShowFocus); return; }
+                // cell by itself (rebinding), which is put back. A grid in a popup never holds the focus, so a
+                // click on it counts too.
+                if (!canvas.ContainsFocus && !(Control.MouseButtons != MouseButtons.None && canvas.ClientRectangle.Contains(canvas.PointToClient(Control.MousePosition)))) { if (canvas.IsHandleCreated) canvas.BeginInvoke((Action)ShowFocus); return; }
                 syncing = true;
                 try
                 {

@@ -493,7 +493,7 @@ namespace DA100
             // 
             this.Savebutton.Location = new System.Drawing.Point(420, 0);
             this.Savebutton.Name = "Savebutton";
-            this.Savebutton.Size = new System.Drawing.Size(110, 22);
+            this.Savebutton.Size = new System.Drawing.Size(110, 26);
             this.Savebutton.Text = "保存到EEPROM";
             this.Savebutton.Visible = false;
             this.Savebutton.Click += new System.EventHandler(this.toolStripButton2_Click);

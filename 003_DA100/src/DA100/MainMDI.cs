@@ -296,6 +296,7 @@ namespace DA100
             doc.COMManager.WriteTxtCmd("参数保存", "使能");
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModified = false;
+            editorparaform?.UpdateModified();
             Status.Text = LanguageTranslater("参数已保存|Parameters saved");
         }
 
@@ -307,6 +308,7 @@ namespace DA100
             doc.COMManager.WriteTxtCmd("软件复位", "使能");
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
+            editorparaform?.UpdateModified();
             Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
         }
 
