@@ -497,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try
             {
-                if (!IsValidRowHandle(focusedRow) || focusedRow >= canvas.RowCount) { canvas.ClearSelection(); return; }
+                if (!IsValidRowHandle(focusedRow) || focusedRow >= canvas.RowCount) { canvas.ClearSelection(); canvas.CurrentCell = null; return; }
                 var col = FocusedColumn?.shown ?? canvas.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
                 if (col != null) canvas.CurrentCell = canvas[col.Index, focusedRow];
                 if (!OptionsSelection.MultiSelect || !canvas.Rows[focusedRow].Selected)
