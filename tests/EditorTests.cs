@@ -1,10 +1,12 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DA100;
 using DA100.UserClass;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using GeneralObject;
 using Xunit;
@@ -111,6 +113,33 @@ namespace Tests
                 StartTests.Close(m);
                 File.Delete(ed.xmlPath);
             }
+        }
+
+        /// <summary>In P0.18's bit-field popup a click on group 2 and a double-click on its second field write that field's ID (group 1, 4 bits from bit 4).</summary>
+        [Fact]
+        public void ADoubleClickInTheBitFieldPopupWritesTheFieldsId()
+        {
+            MainMDI m = StartTests.Start(StartTests.Ini(false));
+            try
+            {
+                EditoParaForm ed = m.editorparaform;
+                ed.Show();
+                ed.SelectParament("P0", "P0.18");
+                GridView view = ed.EditoP0View;
+                view.FocusedColumn = view.Columns["Value"];
+                view.OptionsBehavior.Editable = true;
+                view.ShowEditor();
+                ((PopupContainerEdit)view.ActiveEditor).ShowPopup();
+                DataGridView popup = ed.gridView1.GridControl.Controls.OfType<DataGridView>().First();
+                Rectangle group2 = popup.GetCellDisplayRectangle(0, 1, false);
+                Action<string, EventArgs> raise = (name, e) => typeof(Control).GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(popup, new object[] { e });
+                raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, group2.X + 5, group2.Y + 5, 0));
+                ed.gridView1.FocusedRowHandle = 1;
+                ed.gridView1.FocusedColumn = ed.gridView1.Columns["SubFunc"];
+                raise("OnDoubleClick", EventArgs.Empty);
+                Assert.Equal((1 << 10) | (4 << 5) | 4, DriveValue(m, m.doc.MyComm.Find(x => x.sFuncCode == "P0.18")));
+            }
+            finally { StartTests.Close(m); }
         }
 
         [Fact]
