@@ -22,6 +22,8 @@ namespace DA100
         /// <summary>-1 when no form is maximised, else which form's list alone is polled (0..7).</summary>
         public int MaxSizeFormIndex = -1;
         public bool bCommunateError;
+        /// <summary>Set when the drive was restarted (its written values may have been reloaded).</summary>
+        public bool RestartFlg;
 
         /// <summary>The faults of the workbook's 故障表.</summary>
         public List<ErrorObject> MyErrors = new List<ErrorObject>();
@@ -32,6 +34,11 @@ namespace DA100
         public Dictionary<string, List<CommonObject>> ModeSetComs = new Dictionary<string, List<CommonObject>>();
         /// <summary>Function codes named as related by some parameter.</summary>
         public List<string> sRelatedComms = new List<string>();
+        /// <summary>Bulk operation: the groups of the loaded file and the groups chosen to read or write.</summary>
+        public List<string> AllGroups = new List<string>();
+        public List<string> SelectGroups = new List<string>();
+        /// <summary>A bulk read or write is running; candidates are chosen by group (else from the favourites page).</summary>
+        public bool bBulkRead, bBulkReadMode = true;
         /// <summary>Motor, driver, encoder, grating, load and brake-resistor tables (sheet 特殊功能配置).</summary>
         public List<Motor> MyMotos = new List<Motor>();
         public List<CommonObject> Drivers = new List<CommonObject>();
@@ -50,6 +57,8 @@ namespace DA100
 
         public CommunateManager.CommunateManager COMManager;
         public CommunateType Comminicatetype = CommunateType.CANOpen;
+        /// <summary>The USB link (the scope's recorded captures).</summary>
+        public USBCommunateManager MyUSBManager = new USBCommunateManager();
 
         /// <summary>
         /// Loads the config workbook: parameters, faults, tuning-assistant modes and special pages,

@@ -28,6 +28,10 @@ namespace DA100
             this.historyMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.waveMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.appCtrlMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.bulkMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.resendMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.中文ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.英语ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -95,7 +99,11 @@ namespace DA100
             this.StateMenu,
             this.historyMenu,
             this.analogMenu,
-            this.AlarmMenu});
+            this.AlarmMenu,
+            this.waveMenu,
+            this.appCtrlMenu,
+            this.bulkMenu,
+            this.resendMenu});
             this.functionMenu.Name = "functionMenu";
             this.functionMenu.Tag = "功能|Functions";
             // 
@@ -126,6 +134,30 @@ namespace DA100
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
+            // 
+            // waveMenu
+            // 
+            this.waveMenu.Name = "waveMenu";
+            this.waveMenu.Tag = "示波器|Digital scope";
+            this.waveMenu.Click += new System.EventHandler(this.waveMenu_Click);
+            // 
+            // appCtrlMenu
+            // 
+            this.appCtrlMenu.Name = "appCtrlMenu";
+            this.appCtrlMenu.Tag = "应用控制|Application control";
+            this.appCtrlMenu.Click += new System.EventHandler(this.appCtrlMenu_Click);
+            // 
+            // bulkMenu
+            // 
+            this.bulkMenu.Name = "bulkMenu";
+            this.bulkMenu.Tag = "批量操作|Bulk operation";
+            this.bulkMenu.Click += new System.EventHandler(this.bulkMenu_Click);
+            // 
+            // resendMenu
+            // 
+            this.resendMenu.Name = "resendMenu";
+            this.resendMenu.Tag = "历史参数重发|Re-send history";
+            this.resendMenu.Click += new System.EventHandler(this.resendMenu_Click);
             // 
             // languageMenu
             // 
@@ -239,6 +271,10 @@ namespace DA100
         private System.Windows.Forms.ToolStripMenuItem historyMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
+        private System.Windows.Forms.ToolStripMenuItem waveMenu;
+        private System.Windows.Forms.ToolStripMenuItem appCtrlMenu;
+        private System.Windows.Forms.ToolStripMenuItem bulkMenu;
+        private System.Windows.Forms.ToolStripMenuItem resendMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;
         public System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem 英语ToolStripMenuItem;

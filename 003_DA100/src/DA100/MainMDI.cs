@@ -36,6 +36,15 @@ namespace DA100
         public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+        /// <summary>Bulk read/write/compare and its group choice (where FuctionTable.BulkOperate allows).</summary>
+        public BulkReadWriteForm bulkReadWriteForm;
+        public Forms.BulkGroupSelectForm BulkGroupselect;
+        /// <summary>Re-sends the values of a saved parameter file.</summary>
+        public Forms.HistoryResendForm historyResendForm;
+        /// <summary>The scope's gain bases.</summary>
+        public GainCalculateform GainCalculateform = new GainCalculateform();
+        /// <summary>Application control (wizards for tuning, jog, notch filters, PTP, homing).</summary>
+        public Forms.AppCtrlForm appCtrlForm;
         /// <summary>The parameter editor and the status monitor (MDI children, made once the link exists).</summary>
         public EditoParaForm editorparaform;
         public StateForm stateform;
@@ -88,8 +97,10 @@ namespace DA100
                 MessageBox.Show(LanguageTranslater("配置文件读取失败|The config file could not be loaded") + ": " + path);
             }
             DisposeSplash();
+            bulkMenu.Visible = doc.FuctionTable.BulkOperate;
 
             waveform = new WaveForm { MdiParent = this };
+            waveform.InitialObjects(doc.MyComm);
             parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
@@ -168,6 +179,8 @@ namespace DA100
                 editorparaform.ChangeLanguage(chinese);
                 stateform.ChangeLanguage(chinese);
             }
+            if (bulkReadWriteForm != null)
+                bulkReadWriteForm.ChangeLanguage(chinese);
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
         }
 
@@ -306,6 +319,7 @@ namespace DA100
             if (!IsCommunicateStateOK())
                 return;
             doc.COMManager.WriteTxtCmd("软件复位", "使能");
+            doc.RestartFlg = true;
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
             editorparaform?.UpdateModified();
@@ -325,10 +339,63 @@ namespace DA100
         {
         }
 
+        /// <summary>Lets the user pick part of the screen and saves it as a picture.</summary>
+        public void ScreenCapture()
+        {
+            using (CSharpWin.CaptureImageTool capture = new CSharpWin.CaptureImageTool())
+            {
+                if (capture.ShowDialog() != DialogResult.OK || capture.Image == null)
+                    return;
+                using (SaveFileDialog save = new SaveFileDialog { Filter = "PNG|*.png", FileName = "scope.png" })
+                    if (save.ShowDialog() == DialogResult.OK)
+                        capture.Image.Save(save.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+        private void waveMenu_Click(object sender, EventArgs e)
+        {
+            waveform.Show();
+            waveform.Activate();
+        }
+
+        private void appCtrlMenu_Click(object sender, EventArgs e)
+        {
+            if (appCtrlForm == null)
+            {
+                appCtrlForm = new Forms.AppCtrlForm { MdiParent = this };
+                appCtrlForm.ChangeLanguage(doc.bChinese);
+                appCtrlForm.ChangeUserLevel(doc.CurrentUserLevel);
+            }
+            appCtrlForm.Show();
+            appCtrlForm.Activate();
+        }
+
         private void initMenu_Click(object sender, EventArgs e)
         {
             initform.Show();
             initform.Activate();
+        }
+
+        /// <summary>Opens the bulk form; the first time its candidates come from all parameters.</summary>
+        private void bulkMenu_Click(object sender, EventArgs e)
+        {
+            if (bulkReadWriteForm == null)
+            {
+                BulkGroupselect = new Forms.BulkGroupSelectForm();
+                bulkReadWriteForm = new BulkReadWriteForm { MdiParent = this };
+                bulkReadWriteForm.ChangeLanguage(doc.bChinese);
+                bulkReadWriteForm.FilterObjects(doc.MyComm);
+            }
+            bulkReadWriteForm.Show();
+            bulkReadWriteForm.Activate();
+        }
+
+        private void resendMenu_Click(object sender, EventArgs e)
+        {
+            if (historyResendForm == null)
+                historyResendForm = new Forms.HistoryResendForm { MdiParent = this };
+            historyResendForm.Show();
+            historyResendForm.Activate();
         }
 
         private void saveMenu_Click(object sender, EventArgs e)
