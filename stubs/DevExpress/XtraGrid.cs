@@ -497,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try
             {
-                if (!IsValidRowHandle(focusedRow) || focusedRow >= canvas.RowCount) { canvas.ClearSelection(); return; }
+                if (!IsValidRowHandle(focusedRow) || focusedRow >= canvas.RowCount) { canvas.ClearSelection(); canvas.CurrentCell = null; return; }
                 var col = FocusedColumn?.shown ?? canvas.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
                 if (col != null) canvas.CurrentCell = canvas[col.Index, focusedRow];
                 if (!OptionsSelection.MultiSelect || !canvas.Rows[focusedRow].Selected)
@@ -539,8 +539,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (syncing || canvas.CurrentCell == null) return;
                 // Only the user's clicks and keys move the focus; the canvas also moves its current
-                // cell by itself (rebinding), which is put back.
-                if (!canvas.ContainsFocus) { if (canvas.IsHandleCreated) canvas.BeginInvoke((Action)ShowFocus); return; }
+                // cell by itself (rebinding), which is put back. A grid in a popup never holds the focus, so a
+                // click on it counts too.
+                if (!canvas.ContainsFocus && !(Control.MouseButtons != MouseButtons.None && canvas.ClientRectangle.Contains(canvas.PointToClient(Control.MousePosition)))) { if (canvas.IsHandleCreated) canvas.BeginInvoke((Action)ShowFocus); return; }
                 syncing = true;
                 try
                 {
@@ -607,12 +608,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 canvas.RowHeadersVisible = OptionsView.ShowIndicator;
                 canvas.MultiSelect = OptionsSelection.MultiSelect;
                 canvas.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-                if (Appearance.Empty.Options.UseBackColor) canvas.BackgroundColor = Appearance.Empty.BackColor;
-                if (Appearance.Row.Options.UseBackColor) canvas.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
-                if (Appearance.Row.Options.UseForeColor) canvas.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
-                if (Appearance.FocusedRow.Options.UseBackColor) canvas.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
-                if (Appearance.FocusedRow.Options.UseForeColor) canvas.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
-                if (OptionsView.EnableAppearanceEvenRow && Appearance.EvenRow.Options.UseBackColor) canvas.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor;
+                if (Appearance.Empty.Options.UseBackColor && !Appearance.Empty.BackColor.IsEmpty) canvas.BackgroundColor = Appearance.Empty.BackColor;
+                if (Appearance.Row.Options.UseBackColor && !Appearance.Row.BackColor.IsEmpty) canvas.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
+                if (Appearance.Row.Options.UseForeColor && !Appearance.Row.ForeColor.IsEmpty) canvas.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
+                if (Appearance.FocusedRow.Options.UseBackColor && !Appearance.FocusedRow.BackColor.IsEmpty) canvas.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
+                if (Appearance.FocusedRow.Options.UseForeColor && !Appearance.FocusedRow.ForeColor.IsEmpty) canvas.DefaultCellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
+                if (OptionsView.EnableAppearanceEvenRow && Appearance.EvenRow.Options.UseBackColor && !Appearance.EvenRow.BackColor.IsEmpty) canvas.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor;
             }
             finally { syncing = false; }
             SyncRowCount();
