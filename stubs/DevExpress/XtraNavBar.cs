@@ -108,9 +108,12 @@ namespace DevExpress.XtraNavBar
                 foreach (var l in g.ItemLinks)
                 {
                     var link = l;
-                    var ll = new LinkLabel { Text = l.Item.Caption ?? l.Item.Name, Dock = DockStyle.Top, Height = 22, Padding = new Padding(14, 3, 0, 0) };
+                    // The indent is the row's: Mono draws a LinkLabel's own left padding over its text.
+                    var row = new Panel { Dock = DockStyle.Top, Height = 22, Padding = new Padding(14, 3, 0, 0) };
+                    var ll = new LinkLabel { Text = l.Item.Caption ?? l.Item.Name, Dock = DockStyle.Fill };
                     ll.LinkClicked += (s, e) => { link.Item.Click(link); LinkClicked?.Invoke(link.Item, new NavBarLinkEventArgs(link)); };
-                    rows.Add(ll);
+                    row.Controls.Add(ll);
+                    rows.Add(row);
                 }
             }
             // Docked Top in reverse so the first row is on top.
