@@ -15,8 +15,15 @@ namespace Tests
             File.WriteAllText(source, "update");
             File.WriteAllText(target, "old");
             new OneKeyUpdate.DownloadClass().Start(source, target);
-            for (int i = 0; i < 100 && File.ReadAllText(target) != "update"; i++) Thread.Sleep(20);
+            // The copy runs on its own thread and may replace the target while it is read here.
+            for (int i = 0; i < 100 && Read(target) != "update"; i++) Thread.Sleep(20);
             Assert.Equal("update", File.ReadAllText(target));
+        }
+
+        static string Read(string path)
+        {
+            try { return File.ReadAllText(path); }
+            catch (IOException) { return null; }
         }
 
         [Fact]
