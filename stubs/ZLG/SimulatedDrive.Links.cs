@@ -62,17 +62,14 @@ namespace ZLG
             return keyOfName.TryGetValue(name, out key) ? key : -1;
         }
 
-        /// <summary>A write from USB, Ethernet or Modbus; the high-speed scope's state follows its command, 1 takes a capture.</summary>
+        /// <summary>A write from USB, Ethernet or Modbus; the high-speed scope's state follows its step, 1 takes a capture.</summary>
         void Store(int key, Entry entry, uint raw)
         {
             lock (od)
                 entry.Raw = entry.Size == 4 ? raw : raw & ((1u << (8 * entry.Size)) - 1);
             if (key != Key("高速示波器通讯指令"))
                 return;
-            Entry state;
-            lock (od)
-                if (od.TryGetValue(Key("示波器高速采样状态"), out state))
-                    state.Raw = raw;
+            Set("示波器高速采样状态", raw);
             if (raw != 1)
                 return;
             int channels = 1 << (int)Math.Min(2, Value("示波器高速采样通道数"));

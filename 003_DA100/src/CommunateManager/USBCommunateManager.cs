@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Threading;
+using System.Windows.Forms;
+using DA100;
 using GeneralObject;
 using LibUsbDotNet;
 using LibUsbDotNet.Main;
@@ -73,12 +75,22 @@ namespace CommunateManager
                 return open == 0 && writer.Write(frame, 100, out sent) == ErrorCode.None ? 0 : -1;
         }
 
-        /// <summary>true: fetches the drive's high-speed capture into the scope (the drive has reached state 2); false: drops a fetch under way.</summary>
+        /// <summary>
+        /// true: fetches the drive's high-speed capture into the scope (the drive has reached state 2);
+        /// without a USB link the status bar says so and the scope form stops waiting. false: drops a
+        /// fetch under way.
+        /// </summary>
         public void startWaveQuanity(bool start)
         {
             waveRead = start && open == 0;
             if (waveRead)
                 Send(new[] { (byte)'Q' });
+            else if (start)
+            {
+                mainform = (MainMDI)Application.OpenForms["MainMDI"];
+                Report("没有USB连接，无法读取高速采样数据|No USB link: the capture data can't be fetched");
+                mainform.BeginInvoke((MethodInvoker)mainform.waveform.DestoryTimer);
+            }
         }
 
         /// <summary>The fault records the drive sends from now on go to the alarm window.</summary>
