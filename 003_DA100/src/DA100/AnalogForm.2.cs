@@ -254,7 +254,7 @@ namespace DA100
                     analog.SetRefAsSend(tabControl1.SelectedIndex == 0);
                 }
                 this.Text = mymdi.LanguageTranslater("模拟量配置 - [只写]|Analog Configration - [Writeonly]");
-                toolStripButton5.Text = mymdi.LanguageTranslater("结束编辑|Edit editing");
+                toolStripButton5.Text = mymdi.LanguageTranslater("结束编辑|End editing");
             }
             else
             {//结束编辑

@@ -290,7 +290,7 @@ namespace DA100
                    this.repositoryItemSpinEdit9.Mask.EditMask = "f" + a.FilterTimeObject.iDecimalPoint.ToString();
                     // The values go into the row by position, so their order has to follow the
                     // column order set in InitialTable.
-                    InTable.Rows.Add(new object[] { mymdi.LanguageTranslater("模拟量输入|Analog input")+(Inid+1).ToString(), sFunc,sOffset,sDeadZone,a.Gain,sGain,sPolar,sfilterTime,a.communicateObject.Description }); 
+                    InTable.Rows.Add(new object[] { mymdi.LanguageTranslater("模拟量输入|Analog input")+(Inid+1).ToString(), sFunc,sOffset,sDeadZone,sGain,sPolar,new DisplayHelper(a.OverVoltageObject).ToStr(),sfilterTime,a.communicateObject.Description }); 
                     // Only as many inputs as there are layout items get a caption and a graph. Any
                     // further inputs still get a grid row.
                     if (Inid < layoutItems.Count)
@@ -478,8 +478,7 @@ namespace DA100
                 int id = Ch + 3;
                 AnalogStruct analog = mymdi.doc.Alalogs[id];
                 DisplayHelper DH = new DisplayHelper(analog.OutputModeObject);
-                OutTable.Rows[0]["OutputMode"] = (string)DH.ToStr();
-                OutTable.Rows[1]["OutputMode"] = (string)DH.ToStr();
+                OutTable.Rows[Ch]["OutputMode"] = (string)DH.ToStr();
                 // The stored value is the combo position. It equals the list key only when the
                 // keys enumerate as 0, 1, 2 in order.
                 analog.OutputModeObject.dDataTransmit = Convert.ToUInt32(cbe.SelectedIndex);

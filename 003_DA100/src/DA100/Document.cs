@@ -39,6 +39,14 @@ namespace DA100
         public List<CommonObject> rasterdoor = new List<CommonObject>();
         public List<CommonObject> Burders = new List<CommonObject>();
         public List<CommonObject> Resistants = new List<CommonObject>();
+        /// <summary>The analog channels: 3 inputs, then 2 outputs.</summary>
+        public List<AnalogStruct> Alalogs = new List<AnalogStruct>();
+        /// <summary>The fault-history group last received, and whether a history read is under way.</summary>
+        public ErrorRecordUnits errorUnits = new ErrorRecordUnits();
+        public bool ErrorReadEnable;
+        /// <summary>The USB and Ethernet links' bulk requests (the fault history).</summary>
+        public USBCommunateManager MyUSBManager = new USBCommunateManager();
+        public EthernetCommunateManager MyEthernetManager = new EthernetCommunateManager();
         public ProjectName MyprojectName;
         public string CsvVertion = "";
         public FunctionTable FuctionTable = new FunctionTable();
@@ -64,6 +72,8 @@ namespace DA100
                 return false;
             MyPages = Pages(false);
             MyMonitorPages = Pages(true);
+            if (FuctionTable.AnalogIO)
+                Alalogs = AnalogStruct.FromParameters(MyComm);
             return true;
         }
 

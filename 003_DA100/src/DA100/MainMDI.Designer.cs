@@ -104,11 +104,13 @@ namespace DA100
             // 
             this.analogMenu.Name = "analogMenu";
             this.analogMenu.Tag = "模拟量|Analog IO";
+            this.analogMenu.Click += new System.EventHandler(this.analogMenu_Click);
             // 
             // AlarmMenu
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
+            this.AlarmMenu.Click += new System.EventHandler(this.AlarmMenu_Click);
             // 
             // languageMenu
             // 

@@ -36,6 +36,9 @@ namespace DA100
         public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+        /// <summary>Analog IO and alarms (MDI children, hidden until opened).</summary>
+        public AnalogForm analogform;
+        public AlarmForm alarmform;
 
         private OperateFile MyReadFile = new OperateFile();
         private Form splash;
@@ -85,6 +88,8 @@ namespace DA100
             DisposeSplash();
 
             waveform = new WaveForm { MdiParent = this };
+            analogform = new AnalogForm { MdiParent = this };
+            alarmform = new AlarmForm { MdiParent = this };
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
             initform.radioEnglish.Checked = !doc.bChinese;
@@ -157,6 +162,8 @@ namespace DA100
             }
             if (initform != null)
                 initform.ChangeShow(chinese);
+            if (analogform != null)
+                analogform.ChangeLanguage(chinese);
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
         }
 
@@ -249,6 +256,24 @@ namespace DA100
         /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
         public void SpecialLoadArlamFunc()
         {
+        }
+
+        /// <summary>Shows a function window and ticks its menu item.</summary>
+        private void ShowChild(Form form, ToolStripMenuItem menu)
+        {
+            menu.Checked = true;
+            form.Show();
+            form.Activate();
+        }
+
+        private void analogMenu_Click(object sender, EventArgs e)
+        {
+            ShowChild(analogform, analogMenu);
+        }
+
+        private void AlarmMenu_Click(object sender, EventArgs e)
+        {
+            ShowChild(alarmform, AlarmMenu);
         }
 
         private void initMenu_Click(object sender, EventArgs e)
