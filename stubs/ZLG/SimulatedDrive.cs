@@ -2,7 +2,9 @@
 // dictionary built from the program's config workbook (sheet 参数表: CAN-enabled rows, each from its
 // default), an expedited SDO server, the heartbeat of object 0x1017, and the 29-bit scope sample
 // frames of the objects named in "示波器通道k参数序号" while the scope is on ("示波器通讯指令" not 0)
-// and in real-time mode ("示波器速度模式" 0).
+// and in real-time mode ("示波器速度模式" 0). A fault (RaiseFault, since none happens on its own)
+// sets the drive's fault-code object and sends an EMCY frame 0x080+node. The motor store reports
+// each command of "电机参数存储命令" done in "电机参数存储状态".
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -32,6 +34,7 @@ namespace ZLG
         readonly Thread worker;
         volatile bool running = true;
         byte state = 0x7F;
+        static SimulatedDrive current;
 
         /// <summary>Powers the drive up; every frame it sends goes to send.</summary>
         public SimulatedDrive(Action<VCI_CAN_OBJ> send)
@@ -42,6 +45,7 @@ namespace ZLG
                 path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DA100.xls");
             if (File.Exists(path))
                 Load(path);
+            current = this;
             worker = new Thread(Run) { IsBackground = true };
             worker.Start();
         }
@@ -109,6 +113,11 @@ namespace ZLG
                         raw |= (uint)request[4 + i] << (8 * i);
                     entry.Raw = raw;
                     reply[0] = 0x60;
+                    // The motor store carries out a command (1 to flash, 2 read back, 3 finish) at once
+                    // and reports it done in its state object.
+                    int state;
+                    if (keyOfName.TryGetValue("电机参数存储命令", out state) && state == key && keyOfName.TryGetValue("电机参数存储状态", out state))
+                        od[state].Raw = raw;
                 }
                 else
                     Abort(reply, 0x05040001);       // command specifier not valid
@@ -173,6 +182,23 @@ namespace ZLG
             }
         }
 
+        /// <summary>
+        /// The powered drive raises a fault: the object named faultObject takes the value bits (its
+        /// active sub-code bits; 0 clears) and an EMCY frame carries the value as error code, with
+        /// the error register's generic bit set while a fault is active. False when no drive is on.
+        /// </summary>
+        public static bool RaiseFault(string faultObject, ushort bits)
+        {
+            SimulatedDrive drive = current;
+            int key;
+            if (drive == null || !drive.running || !drive.keyOfName.TryGetValue(faultObject, out key))
+                return false;
+            lock (drive.od)
+                drive.od[key].Raw = bits;
+            drive.Send((uint)(0x80 + NodeId), 0, new byte[] { (byte)bits, (byte)(bits >> 8), (byte)(bits != 0 ? 1 : 0), 0, 0, 0, 0, 0 });
+            return true;
+        }
+
         void Send(uint id, byte extern29, byte[] data)
         {
             VCI_CAN_OBJ frame = new VCI_CAN_OBJ();
@@ -189,6 +215,7 @@ namespace ZLG
         public void Dispose()
         {
             running = false;
+            current = null;
             worker.Join();
         }
     }

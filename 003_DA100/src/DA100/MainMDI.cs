@@ -88,8 +88,6 @@ namespace DA100
             DisposeSplash();
 
             waveform = new WaveForm { MdiParent = this };
-            analogform = new AnalogForm { MdiParent = this };
-            alarmform = new AlarmForm { MdiParent = this };
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
             initform.radioEnglish.Checked = !doc.bChinese;
@@ -253,14 +251,24 @@ namespace DA100
             restartMenu.Enabled = !stop;
         }
 
-        /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
+        /// <summary>
+        /// Runs on the window's thread when the drive reports a fault (EMCY): the fault parameters
+        /// are polled again on every pass, and the alarm window comes up to list the fault.
+        /// </summary>
         public void SpecialLoadArlamFunc()
         {
+            doc.COMManager.AskForErrorTimes = -1;
+            AlarmMenu_Click(null, EventArgs.Empty);
         }
 
-        /// <summary>Shows a function window and ticks its menu item.</summary>
+        /// <summary>
+        /// Shows a function window and ticks its menu item. The windows poll the drive, so they
+        /// are made on first use, once the link is up.
+        /// </summary>
         private void ShowChild(Form form, ToolStripMenuItem menu)
         {
+            if (form == null || !IsCommunicateStateOK())
+                return;
             menu.Checked = true;
             form.Show();
             form.Activate();
@@ -268,11 +276,18 @@ namespace DA100
 
         private void analogMenu_Click(object sender, EventArgs e)
         {
+            if (analogform == null && IsCommunicateStateOK())
+            {
+                analogform = new AnalogForm { MdiParent = this };
+                analogform.ChangeLanguage(doc.bChinese);
+            }
             ShowChild(analogform, analogMenu);
         }
 
         private void AlarmMenu_Click(object sender, EventArgs e)
         {
+            if (alarmform == null && IsCommunicateStateOK())
+                alarmform = new AlarmForm { MdiParent = this };
             ShowChild(alarmform, AlarmMenu);
         }
 
@@ -321,6 +336,9 @@ namespace DA100
         /// <summary>Closes the link before the window goes.</summary>
         private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The function windows only hide when closed, which cancels by default; the main
+            // window closes anyway.
+            e.Cancel = false;
             linkTimer.Enabled = false;
             if (doc.COMManager != null)
                 doc.COMManager.Stop();

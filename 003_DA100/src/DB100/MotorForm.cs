@@ -10,7 +10,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System.Xml.Serialization;
-using DB100.UserClass;
+using DA100.UserClass;
+using UserClass = DA100.UserClass;
+using DA100;
 using System.Threading;
 using DevExpress.XtraEditors.Repository;
 using CommunateManager;
@@ -29,7 +31,7 @@ namespace DB100
         /// </summary>
         public void ChangeUserLevel(UserClass.UserLevel level)
         {
-            if (level == UserClass.UserLevel.USER)
+            if (level == UserClass.UserLevel.用户)
             {
                 barButtonItem1.Visibility = BarItemVisibility.Never;
                 barButtonItem2.Visibility = BarItemVisibility.Never;

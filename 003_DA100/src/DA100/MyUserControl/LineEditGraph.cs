@@ -41,7 +41,10 @@ namespace DA100.MyUserControl
             RefreshEx(true);
         }
 
-        /// <summary>Takes the ranges and decimals of the channel's gain, offset and dead-zone parameters.</summary>
+        /// <summary>
+        /// Takes the ranges and decimals of the channel's gain, offset and dead-zone parameters; the
+        /// range takes in 0 too, the value shown before the drive's first answer.
+        /// </summary>
         public void SetAnalog(AnalogStruct analog)
         {
             Range(GainEdit, analog.GainObject);
@@ -54,8 +57,8 @@ namespace DA100.MyUserControl
         {
             edit.DecimalPlaces = co.iDecimalPoint;
             edit.Increment = (decimal)Math.Pow(10, -co.iDecimalPoint);
-            edit.Minimum = (decimal)co.dMin;
-            edit.Maximum = (decimal)co.dMax;
+            edit.Minimum = (decimal)Math.Min(co.dMin, 0);
+            edit.Maximum = (decimal)Math.Max(co.dMax, 0);
         }
 
         /// <summary>Captions in Chinese or English, and a redraw.</summary>
