@@ -23,9 +23,17 @@ namespace DA100
             this.restartMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.functionMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.editorMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.StateMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.historyMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.modeSetMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.motorMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.waveMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.appCtrlMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.bulkMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.resendMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.languageMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.中文ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.英语ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -89,9 +97,17 @@ namespace DA100
             // functionMenu
             // 
             this.functionMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.editorMenu,
             this.StateMenu,
+            this.historyMenu,
+            this.modeSetMenu,
+            this.motorMenu,
             this.analogMenu,
-            this.AlarmMenu});
+            this.AlarmMenu,
+            this.waveMenu,
+            this.appCtrlMenu,
+            this.bulkMenu,
+            this.resendMenu});
             this.functionMenu.Name = "functionMenu";
             this.functionMenu.Tag = "功能|Functions";
             // 
@@ -99,6 +115,19 @@ namespace DA100
             // 
             this.StateMenu.Name = "StateMenu";
             this.StateMenu.Tag = "状态监控|Status monitor";
+            this.StateMenu.Click += new System.EventHandler(this.StateMenu_Click);
+            // 
+            // editorMenu
+            // 
+            this.editorMenu.Name = "editorMenu";
+            this.editorMenu.Tag = "参数设置|Parameters";
+            this.editorMenu.Click += new System.EventHandler(this.editorMenu_Click);
+            // 
+            // historyMenu
+            // 
+            this.historyMenu.Name = "historyMenu";
+            this.historyMenu.Tag = "参数修改记录|Parameter history";
+            this.historyMenu.Click += new System.EventHandler(this.historyMenu_Click);
             // 
             // analogMenu
             // 
@@ -106,11 +135,47 @@ namespace DA100
             this.analogMenu.Tag = "模拟量|Analog IO";
             this.analogMenu.Click += new System.EventHandler(this.analogMenu_Click);
             // 
+            // modeSetMenu
+            // 
+            this.modeSetMenu.Name = "modeSetMenu";
+            this.modeSetMenu.Tag = "调试助手|Tuning assistant";
+            this.modeSetMenu.Click += new System.EventHandler(this.modeSetMenu_Click);
+            // 
+            // motorMenu
+            // 
+            this.motorMenu.Name = "motorMenu";
+            this.motorMenu.Tag = "电机参数|Motor tables";
+            this.motorMenu.Click += new System.EventHandler(this.motorMenu_Click);
+            // 
             // AlarmMenu
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
             this.AlarmMenu.Click += new System.EventHandler(this.AlarmMenu_Click);
+            // 
+            // waveMenu
+            // 
+            this.waveMenu.Name = "waveMenu";
+            this.waveMenu.Tag = "示波器|Digital scope";
+            this.waveMenu.Click += new System.EventHandler(this.waveMenu_Click);
+            // 
+            // appCtrlMenu
+            // 
+            this.appCtrlMenu.Name = "appCtrlMenu";
+            this.appCtrlMenu.Tag = "应用控制|Application control";
+            this.appCtrlMenu.Click += new System.EventHandler(this.appCtrlMenu_Click);
+            // 
+            // bulkMenu
+            // 
+            this.bulkMenu.Name = "bulkMenu";
+            this.bulkMenu.Tag = "批量操作|Bulk operation";
+            this.bulkMenu.Click += new System.EventHandler(this.bulkMenu_Click);
+            // 
+            // resendMenu
+            // 
+            this.resendMenu.Name = "resendMenu";
+            this.resendMenu.Tag = "历史参数重发|Re-send history";
+            this.resendMenu.Click += new System.EventHandler(this.resendMenu_Click);
             // 
             // languageMenu
             // 
@@ -220,8 +285,16 @@ namespace DA100
         private System.Windows.Forms.ToolStripMenuItem exitMenu;
         private System.Windows.Forms.ToolStripMenuItem functionMenu;
         public System.Windows.Forms.ToolStripMenuItem StateMenu;
+        private System.Windows.Forms.ToolStripMenuItem editorMenu;
+        private System.Windows.Forms.ToolStripMenuItem historyMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
+        public System.Windows.Forms.ToolStripMenuItem modeSetMenu;
+        public System.Windows.Forms.ToolStripMenuItem motorMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
+        private System.Windows.Forms.ToolStripMenuItem waveMenu;
+        private System.Windows.Forms.ToolStripMenuItem appCtrlMenu;
+        private System.Windows.Forms.ToolStripMenuItem bulkMenu;
+        private System.Windows.Forms.ToolStripMenuItem resendMenu;
         private System.Windows.Forms.ToolStripMenuItem languageMenu;
         public System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem 英语ToolStripMenuItem;

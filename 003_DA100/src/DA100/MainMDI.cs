@@ -39,6 +39,23 @@ namespace DA100
         /// <summary>Analog IO and alarms (MDI children, hidden until opened).</summary>
         public AnalogForm analogform;
         public AlarmForm alarmform;
+        /// <summary>Bulk read/write/compare and its group choice (where FuctionTable.BulkOperate allows).</summary>
+        public BulkReadWriteForm bulkReadWriteForm;
+        public Forms.BulkGroupSelectForm BulkGroupselect;
+        /// <summary>Re-sends the values of a saved parameter file.</summary>
+        public Forms.HistoryResendForm historyResendForm;
+        /// <summary>The scope's gain bases.</summary>
+        public GainCalculateform GainCalculateform = new GainCalculateform();
+        /// <summary>Application control (wizards for tuning, jog, notch filters, PTP, homing).</summary>
+        public Forms.AppCtrlForm appCtrlForm;
+        /// <summary>The parameter editor and the status monitor (MDI children, made once the link exists).</summary>
+        public EditoParaForm editorparaform;
+        public StateForm stateform;
+        /// <summary>The log of parameter writes and warnings.</summary>
+        public ParameterHistoryForm parameterHistoryForm;
+        /// <summary>The tuning assistant and the motor tables (made with the editor, whose writes they follow).</summary>
+        public ModeSetForm Modesetform;
+        public MotorForm motorform;
 
         private OperateFile MyReadFile = new OperateFile();
         private Form splash;
@@ -86,8 +103,11 @@ namespace DA100
                 MessageBox.Show(LanguageTranslater("配置文件读取失败|The config file could not be loaded") + ": " + path);
             }
             DisposeSplash();
+            bulkMenu.Visible = doc.FuctionTable.BulkOperate;
 
             waveform = new WaveForm { MdiParent = this };
+            waveform.InitialObjects(doc.MyComm);
+            parameterHistoryForm = new ParameterHistoryForm { MdiParent = this };
             initform = new InitForm();
             initform.radioChinese.Checked = doc.bChinese;
             initform.radioEnglish.Checked = !doc.bChinese;
@@ -162,6 +182,14 @@ namespace DA100
                 initform.ChangeShow(chinese);
             if (analogform != null)
                 analogform.ChangeLanguage(chinese);
+            if (editorparaform != null)
+            {
+                editorparaform.ChangeLanguage(chinese);
+                stateform.ChangeLanguage(chinese);
+                Modesetform.ChangeLanguage(chinese);
+            }
+            if (bulkReadWriteForm != null)
+                bulkReadWriteForm.ChangeLanguage(chinese);
             toolStripStatusLabel1.Text = doc.Comminicatetype + LanguageTranslater("通讯| Com");
         }
 
@@ -180,6 +208,8 @@ namespace DA100
         /// <summary>(Re)starts the link doc.ChangeComMode chose; the status bar tells how it went.</summary>
         public void IntialManager()
         {
+            if (editorparaform == null && doc.COMManager != null)
+                InitialForms();
             CANopenCommunateManager can = doc.COMManager as CANopenCommunateManager;
             if (can == null)
             {
@@ -192,6 +222,69 @@ namespace DA100
             doc.bCommunateError = result != 0;
             Status.Text = result == 0 ? LanguageTranslater("CAN已连接|CAN connected") + " (" + (Baurate)bordrateIndex + ", node " + nodeid + ")"
                 : LanguageTranslater("CAN连接失败|CAN connection failed") + " (" + result + ")";
+        }
+
+        /// <summary>
+        /// Makes the editor (pages of doc.MyPages plus the differences page) and the monitor (doc.MyMonitorPages),
+        /// with the favourites of record.xml and MonitorRecord.xml. Their page changes set the poll lists of the link.
+        /// </summary>
+        private void InitialForms()
+        {
+            doc.MyPages.Add(new ShowPage { PageName = "不同参数", bUseForCompare = true });
+            editorparaform = new EditoParaForm { MdiParent = this };
+            editorparaform.FillTable(doc.MyComm, 0);
+            editorparaform.Intial(doc.MyPages.Count + 1);
+            editorparaform.InitialPage(doc.MyPages);
+            editorparaform.ReadCommonList();
+            stateform = new StateForm { MdiParent = this };
+            stateform.FillTable(doc.MyComm, 0);
+            stateform.Intial(doc.MyMonitorPages.Count + 1);
+            stateform.InitialPage(doc.MyMonitorPages);
+            stateform.ReadCommonList();
+            Modesetform = new ModeSetForm { MdiParent = this };
+            motorform = new MotorForm { MdiParent = this };
+            motorform.LoadTable(doc.Drivers, doc.Encorders, doc.rasterdoor, doc.Burders, doc.Resistants);
+            motorform.LoadTable(doc.MyMotos);
+            ChineseChange(doc.bChinese);
+        }
+
+        /// <summary>Confirms a write: reads the parameter back and logs a warning when the drive holds another value.</summary>
+        public void BeginWatchSend(CommunicateObject co)
+        {
+            co.bReaded = false;
+            doc.COMManager.Readparameter(co);
+            Timer watch = new Timer { Interval = 300 };
+            watch.Tick += (s, e) =>
+            {
+                watch.Dispose();
+                co.bFailed = !co.bReaded || new DisplayHelper(co).ToDouble() != co.dDataTransmit;
+                if (co.bFailed)
+                    parameterHistoryForm.AddInfo(co.sFuncCode + " " + co.Name + LanguageTranslater(": 写入未确认| : write not confirmed"), LanguageTranslater("警告|Warning"), "");
+            };
+            watch.Start();
+        }
+
+        private void editorMenu_Click(object sender, EventArgs e)
+        {
+            if (editorparaform == null)
+                return;
+            editorparaform.Show();
+            editorparaform.Activate();
+        }
+
+        private void StateMenu_Click(object sender, EventArgs e)
+        {
+            if (stateform == null)
+                return;
+            StateMenu.Checked = true;
+            stateform.Show();
+            stateform.Activate();
+        }
+
+        private void historyMenu_Click(object sender, EventArgs e)
+        {
+            parameterHistoryForm.Show();
+            parameterHistoryForm.Activate();
         }
 
         /// <summary>True while a link is open and the drive answers; else says so in the status bar.</summary>
@@ -238,6 +331,7 @@ namespace DA100
             if (!IsCommunicateStateOK())
                 return;
             doc.COMManager.WriteTxtCmd("软件复位", "使能");
+            doc.RestartFlg = true;
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
             Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
@@ -284,6 +378,22 @@ namespace DA100
             ShowChild(analogform, analogMenu);
         }
 
+        private void modeSetMenu_Click(object sender, EventArgs e)
+        {
+            ShowChild(Modesetform, modeSetMenu);
+        }
+
+        private void motorMenu_Click(object sender, EventArgs e)
+        {
+            ShowChild(motorform, motorMenu);
+        }
+
+        /// <summary>Back from the tuning assistant to the parameter editor.</summary>
+        public void ShowEdit()
+        {
+            editorMenu_Click(null, EventArgs.Empty);
+        }
+
         private void AlarmMenu_Click(object sender, EventArgs e)
         {
             if (alarmform == null && IsCommunicateStateOK())
@@ -291,10 +401,63 @@ namespace DA100
             ShowChild(alarmform, AlarmMenu);
         }
 
+        /// <summary>Lets the user pick part of the screen and saves it as a picture.</summary>
+        public void ScreenCapture()
+        {
+            using (CSharpWin.CaptureImageTool capture = new CSharpWin.CaptureImageTool())
+            {
+                if (capture.ShowDialog() != DialogResult.OK || capture.Image == null)
+                    return;
+                using (SaveFileDialog save = new SaveFileDialog { Filter = "PNG|*.png", FileName = "scope.png" })
+                    if (save.ShowDialog() == DialogResult.OK)
+                        capture.Image.Save(save.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+        private void waveMenu_Click(object sender, EventArgs e)
+        {
+            waveform.Show();
+            waveform.Activate();
+        }
+
+        private void appCtrlMenu_Click(object sender, EventArgs e)
+        {
+            if (appCtrlForm == null)
+            {
+                appCtrlForm = new Forms.AppCtrlForm { MdiParent = this };
+                appCtrlForm.ChangeLanguage(doc.bChinese);
+                appCtrlForm.ChangeUserLevel(doc.CurrentUserLevel);
+            }
+            appCtrlForm.Show();
+            appCtrlForm.Activate();
+        }
+
         private void initMenu_Click(object sender, EventArgs e)
         {
             initform.Show();
             initform.Activate();
+        }
+
+        /// <summary>Opens the bulk form; the first time its candidates come from all parameters.</summary>
+        private void bulkMenu_Click(object sender, EventArgs e)
+        {
+            if (bulkReadWriteForm == null)
+            {
+                BulkGroupselect = new Forms.BulkGroupSelectForm();
+                bulkReadWriteForm = new BulkReadWriteForm { MdiParent = this };
+                bulkReadWriteForm.ChangeLanguage(doc.bChinese);
+                bulkReadWriteForm.FilterObjects(doc.MyComm);
+            }
+            bulkReadWriteForm.Show();
+            bulkReadWriteForm.Activate();
+        }
+
+        private void resendMenu_Click(object sender, EventArgs e)
+        {
+            if (historyResendForm == null)
+                historyResendForm = new Forms.HistoryResendForm { MdiParent = this };
+            historyResendForm.Show();
+            historyResendForm.Activate();
         }
 
         private void saveMenu_Click(object sender, EventArgs e)
@@ -336,8 +499,7 @@ namespace DA100
         /// <summary>Closes the link before the window goes.</summary>
         private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The function windows only hide when closed, which cancels by default; the main
-            // window closes anyway.
+            // The function windows only hide when closed; the program's end closes them all the same.
             e.Cancel = false;
             linkTimer.Enabled = false;
             if (doc.COMManager != null)

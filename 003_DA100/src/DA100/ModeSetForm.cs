@@ -275,6 +275,7 @@ namespace DA100
                 foreach (CommonObject group in mainform.doc.ModeSetComs[pagename])
                 {
                     mainform.doc.COMManager.MyCommucateObjsModePage.AddRange(group.Members);
+                    group.Members.ForEach(x => x.bShow = true);   // the link polls shown objects only
                 }
             }
         }
@@ -291,7 +292,7 @@ namespace DA100
         private void DriverView_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
         {
             DriverView.OptionsBehavior.Editable = false;
-            if (e.FocusedColumn.FieldName == "value")
+            if (e.FocusedColumn.FieldName == "Value")
             {
                 DriverView.OptionsBehavior.Editable = true;
             }
