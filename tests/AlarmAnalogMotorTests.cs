@@ -140,5 +140,24 @@ namespace Tests
             Assert.False(loaded);
             Assert.Equal(2, m.doc.MyMotos.Count);
         }
+        [Fact]
+        public void WritingTheMotorsStoresEachOneThroughTheCommandSequence()
+        {
+            string csv = Path.GetTempFileName();
+            File.WriteAllText(csv, "电机型号,电机配置文件,,M1,M2\n基本参数|Basic,电机额定电流,,2.8,3.5\n,电机额定转速,,3000,2000\nend,,,,\n", System.Text.Encoding.GetEncoding("gb2312"));
+            Assert.True(new CsvReader(csv).TableToMotorStruct(ref m.doc.MyMotos, m.doc.MyComm));
+            m.motorMenu.PerformClick();
+            DB100.MotorForm form = m.motorform;
+            form.LoadTable(m.doc.MyMotos);
+            form.Controls.OfType<TabControl>().First().SelectedIndex = 1;
+            // The load button's file dialog sets this; the test loaded the file itself.
+            typeof(DB100.MotorForm).GetField("csvFileLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, true);
+            Assert.Equal(1, ClosingMessageBoxes(() => form.Controls.OfType<ToolStrip>().First().Items.Cast<ToolStripItem>().First(b => b.Text == "烧写电机").PerformClick()));
+            Assert.Equal(350, ReadBack("电机额定电流"));
+            Assert.Equal(2000, ReadBack("电机额定转速"));
+            Assert.Equal(1, ReadBack("电机参数存储组号"));
+            Assert.Equal(3, ReadBack("电机参数存储状态"));
+            Assert.Equal(1, ReadBack("软件复位"));
+        }
     }
 }
