@@ -2,9 +2,10 @@
 // dictionary built from the program's config workbook (sheet 参数表: CAN-enabled rows, each from its
 // default), an expedited SDO server, the heartbeat of object 0x1017, and the 29-bit scope sample
 // frames of the objects named in "示波器通道k参数序号" while the scope is on ("示波器通讯指令" not 0)
-// and in real-time mode ("示波器速度模式" 0). A fault (RaiseFault, since none happens on its own)
-// sets the drive's fault-code object and sends an EMCY frame 0x080+node. The motor store reports
-// each command of "电机参数存储命令" done in "电机参数存储状态".
+// and in real-time mode ("示波器速度模式" 0). It acknowledges each step written to "高速示波器通讯指令" in
+// "示波器高速采样状态" and each command of "电机参数存储命令" in "电机参数存储状态", and ends an offline inertia
+// identification ("惯量离线整定") by itself. A fault (RaiseFault, since none happens on its own) sets the
+// drive's fault-code object and sends an EMCY frame 0x080+node.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -35,6 +36,9 @@ namespace ZLG
         volatile bool running = true;
         byte state = 0x7F;
         static SimulatedDrive current;
+        long tuningSince = -1;
+        /// <summary>Command objects and the state objects that report a written step done.</summary>
+        static readonly string[][] Acks = { new[] { "高速示波器通讯指令", "示波器高速采样状态" }, new[] { "电机参数存储命令", "电机参数存储状态" } };
 
         /// <summary>Powers the drive up; every frame it sends goes to send.</summary>
         public SimulatedDrive(Action<VCI_CAN_OBJ> send)
@@ -113,11 +117,10 @@ namespace ZLG
                         raw |= (uint)request[4 + i] << (8 * i);
                     entry.Raw = raw;
                     reply[0] = 0x60;
-                    // The motor store carries out a command (1 to flash, 2 read back, 3 finish) at once
-                    // and reports it done in its state object.
-                    int state;
-                    if (keyOfName.TryGetValue("电机参数存储命令", out state) && state == key && keyOfName.TryGetValue("电机参数存储状态", out state))
-                        od[state].Raw = raw;
+                    int ack;
+                    foreach (string[] pair in Acks)     // the capture handshake and the motor store
+                        if (keyOfName.TryGetValue(pair[0], out ack) && ack == key && keyOfName.TryGetValue(pair[1], out ack))
+                            od[ack].Raw = raw;
                 }
                 else
                     Abort(reply, 0x05040001);       // command specifier not valid
@@ -148,6 +151,14 @@ namespace ZLG
                 return keyOfName.TryGetValue(name, out key) && od.TryGetValue(key, out entry) ? entry.Raw : 0;
         }
 
+        void Set(string name, uint raw)
+        {
+            int key;
+            lock (od)
+                if (keyOfName.TryGetValue(name, out key))
+                    od[key].Raw = raw;
+        }
+
         uint ValueAt(uint key)
         {
             Entry entry;
@@ -165,6 +176,24 @@ namespace ZLG
                 {
                     lastBeat = clock.ElapsedMilliseconds;
                     Send((uint)(0x700 + NodeId), 0, new byte[] { state });
+                }
+                // Offline inertia identification (application state 11) runs 3 s, then the flag
+                // clears and 第1惯量比 holds the ratio measured, that of the load (负载惯量比).
+                if (Value("惯量离线整定") == 0)
+                {
+                    if (tuningSince >= 0)
+                        Set("应用控制状态", 0);
+                    tuningSince = -1;
+                }
+                else if (tuningSince < 0)
+                {
+                    tuningSince = clock.ElapsedMilliseconds;
+                    Set("应用控制状态", 11);
+                }
+                else if (clock.ElapsedMilliseconds - tuningSince >= 3000)
+                {
+                    Set("第1惯量比", Value("负载惯量比"));
+                    Set("惯量离线整定", 0);
                 }
                 if (state == 0x05 && Value("示波器通讯指令") != 0 && Value("示波器速度模式") == 0)
                 {

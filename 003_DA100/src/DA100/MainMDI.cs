@@ -322,6 +322,7 @@ namespace DA100
             doc.COMManager.WriteTxtCmd("参数保存", "使能");
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModified = false;
+            editorparaform?.UpdateModified();
             Status.Text = LanguageTranslater("参数已保存|Parameters saved");
         }
 
@@ -334,6 +335,7 @@ namespace DA100
             doc.RestartFlg = true;
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
+            editorparaform?.UpdateModified();
             Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
         }
 
@@ -416,6 +418,9 @@ namespace DA100
 
         private void waveMenu_Click(object sender, EventArgs e)
         {
+            // Hiding the scope turned its sampling off (WaveForm_VisibleChanged); showing it turns it on again.
+            if (doc.COMManager != null)
+                doc.COMManager.WriteTxtCmd("示波器通讯指令", "使能");
             waveform.Show();
             waveform.Activate();
         }
