@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using CommunateManager;
@@ -49,6 +51,22 @@ namespace Tests
             Assert.Equal(0, m.doc.COMManager.WriteTxtCmd("第1速度积分时间常数", "3.75"));
             Assert.Equal(-123456, new DisplayHelper(ReadBack("程序JOG移动量设定")).ToDouble());
             Assert.Equal(3.75, new DisplayHelper(ReadBack("第1速度积分时间常数")).ToDouble());
+        }
+
+        [Fact]
+        public void FaultHistoryReadOverUsbFillsTheHistoryRows()
+        {
+            Connect(CommunateType.USB);
+            m.AlarmMenu.PerformClick();
+            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
+            answer.Start();
+            ((ToolStrip)m.alarmform.Controls.Find("toolStrip1", true)[0]).Items["toolStripButton3"].PerformClick();
+            answer.Dispose();
+            DataTable history = (DataTable)m.alarmform.ErrorView.GridControl.DataSource;
+            Assert.Equal(110, history.Rows.Count);
+            Assert.Equal("反馈转速", history.Rows[0]["Name"]);
+            Assert.Equal("No Error", history.Rows[109]["ErrorName"]);
         }
 
         [Fact]

@@ -32,7 +32,15 @@ namespace ZLG
             get
             {
                 lock (typeof(SimulatedDrive))
-                    return shared ?? (shared = new SimulatedDrive(frame => { }));
+                {
+                    if (shared == null)
+                    {
+                        SimulatedDrive powered = current;
+                        shared = new SimulatedDrive(frame => { });
+                        current = powered ?? shared;    // RaiseFault stays with the drive on the CAN bus while one is on
+                    }
+                    return shared;
+                }
             }
         }
 

@@ -3,8 +3,10 @@
 // default), an expedited SDO server, the heartbeat of object 0x1017, and the 29-bit scope sample
 // frames of the objects named in "示波器通道k参数序号" while the scope is on ("示波器通讯指令" not 0)
 // and in real-time mode ("示波器速度模式" 0). It acknowledges each step written to "高速示波器通讯指令" in
-// "示波器高速采样状态", and ends an offline inertia identification ("惯量离线整定") by itself. SimulatedDrive.Links.cs: the
-// same drive over USB, Ethernet and Modbus.
+// "示波器高速采样状态" and each command of "电机参数存储命令" in "电机参数存储状态", and ends an offline inertia
+// identification ("惯量离线整定") by itself. A fault (RaiseFault, since none happens on its own) sets the
+// drive's fault-code object and sends an EMCY frame 0x080+node.
+// SimulatedDrive.Links.cs: the same drive over USB, Ethernet and Modbus.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -34,7 +36,10 @@ namespace ZLG
         readonly Thread worker;
         volatile bool running = true;
         byte state = 0x7F;
+        static SimulatedDrive current;
         long tuningSince = -1;
+        /// <summary>Command objects and the state objects that report a written step done.</summary>
+        static readonly string[][] Acks = { new[] { "高速示波器通讯指令", "示波器高速采样状态" }, new[] { "电机参数存储命令", "电机参数存储状态" } };
 
         /// <summary>Powers the drive up; every frame it sends goes to send.</summary>
         public SimulatedDrive(Action<VCI_CAN_OBJ> send)
@@ -45,6 +50,7 @@ namespace ZLG
                 path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DA100.xls");
             if (File.Exists(path))
                 Load(path);
+            current = this;
             worker = new Thread(Run) { IsBackground = true };
             worker.Start();
         }
@@ -114,8 +120,9 @@ namespace ZLG
                     entry.Raw = raw;
                     reply[0] = 0x60;
                     int ack;
-                    if (keyOfName.TryGetValue("高速示波器通讯指令", out ack) && ack == key && keyOfName.TryGetValue("示波器高速采样状态", out ack))
-                        od[ack].Raw = raw;      // the capture handshake: the state follows the step asked for
+                    foreach (string[] pair in Acks)     // the capture handshake and the motor store
+                        if (keyOfName.TryGetValue(pair[0], out ack) && ack == key && keyOfName.TryGetValue(pair[1], out ack))
+                            od[ack].Raw = raw;
                 }
                 else
                     Abort(reply, 0x05040001);       // command specifier not valid
@@ -206,6 +213,23 @@ namespace ZLG
             }
         }
 
+        /// <summary>
+        /// The powered drive raises a fault: the object named faultObject takes the value bits (its
+        /// active sub-code bits; 0 clears) and an EMCY frame carries the value as error code, with
+        /// the error register's generic bit set while a fault is active. False when no drive is on.
+        /// </summary>
+        public static bool RaiseFault(string faultObject, ushort bits)
+        {
+            SimulatedDrive drive = current;
+            int key;
+            if (drive == null || !drive.running || !drive.keyOfName.TryGetValue(faultObject, out key))
+                return false;
+            lock (drive.od)
+                drive.od[key].Raw = bits;
+            drive.Send((uint)(0x80 + NodeId), 0, new byte[] { (byte)bits, (byte)(bits >> 8), (byte)(bits != 0 ? 1 : 0), 0, 0, 0, 0, 0 });
+            return true;
+        }
+
         void Send(uint id, byte extern29, byte[] data)
         {
             VCI_CAN_OBJ frame = new VCI_CAN_OBJ();
@@ -222,6 +246,7 @@ namespace ZLG
         public void Dispose()
         {
             running = false;
+            current = null;
             worker.Join();
         }
     }

@@ -110,6 +110,13 @@ namespace CommunateManager
                         return 0;
                     Report("驱动器无此参数: USB " + BitConverter.ToUInt16(b, 1).ToString("X4") + "|No such parameter on the drive: USB " + BitConverter.ToUInt16(b, 1).ToString("X4"));
                     return 3;
+                case 'F':
+                    int elements = count < 3 ? 0 : b[2];
+                    if (count < 3 || count < 3 + 6 * elements)
+                        return 0;
+                    if (errorRead)
+                        Record(b, elements);
+                    return 3 + 6 * elements;
                 case 'S':
                     int channels = count < 6 ? 0 : b[1], points = count < 6 ? 0 : BitConverter.ToUInt16(b, 2);
                     if (count < 6 || count < 6 + 4 * channels * points)
@@ -120,6 +127,29 @@ namespace CommunateManager
                 default:
                     return 1;
             }
+        }
+
+        /// <summary>
+        /// One group of the fault history as doc.errorUnits, handed to the alarm window: the recorded
+        /// parameters and their values, and per fault of the table the recorded value of its parameter.
+        /// </summary>
+        private void Record(byte[] b, int elements)
+        {
+            ErrorRecordUnits eu = new ErrorRecordUnits { bIndex = b[1], errors = MyErrorObjects };
+            Dictionary<CommunicateObject, uint> values = new Dictionary<CommunicateObject, uint>();
+            for (int i = 0; i < elements; i++)
+            {
+                CommunicateObject co = MyCommucateObjs.Find(x => x.USBData.bIndex == BitConverter.ToUInt16(b, 3 + 6 * i));
+                if (co == null)
+                    continue;
+                values[co] = BitConverter.ToUInt32(b, 5 + 6 * i);
+                eu.Elements.Add(co);
+                eu.ElemenStr.Add(values[co].ToString());
+            }
+            foreach (ErrorObject err in MyErrorObjects)
+                eu.errorStr.Add((ushort)(err.Communicateobject != null && values.ContainsKey(err.Communicateobject) ? values[err.Communicateobject] : 0));
+            mainform.doc.errorUnits = eu;
+            mainform.BeginInvoke((MethodInvoker)(() => mainform.alarmform.AddElement(eu)));
         }
 
         /// <summary>The high-speed capture into the scope's channels, scaled as the channel gains say; then the scope's wait ends.</summary>

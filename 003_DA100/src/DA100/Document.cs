@@ -46,6 +46,11 @@ namespace DA100
         public List<CommonObject> rasterdoor = new List<CommonObject>();
         public List<CommonObject> Burders = new List<CommonObject>();
         public List<CommonObject> Resistants = new List<CommonObject>();
+        /// <summary>The analog channels: 3 inputs, then 2 outputs.</summary>
+        public List<AnalogStruct> Alalogs = new List<AnalogStruct>();
+        /// <summary>The fault-history group last received, and whether a history read is under way.</summary>
+        public ErrorRecordUnits errorUnits = new ErrorRecordUnits();
+        public bool ErrorReadEnable;
         public ProjectName MyprojectName;
         public string CsvVertion = "";
         public FunctionTable FuctionTable = new FunctionTable();
@@ -80,6 +85,8 @@ namespace DA100
                 return false;
             MyPages = Pages(false);
             MyMonitorPages = Pages(true);
+            if (FuctionTable.AnalogIO)
+                Alalogs = AnalogStruct.FromParameters(MyComm);
             return true;
         }
 

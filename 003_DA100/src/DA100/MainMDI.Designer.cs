@@ -27,6 +27,8 @@ namespace DA100
             this.StateMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.historyMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.analogMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.modeSetMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.motorMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.AlarmMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.waveMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.appCtrlMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,6 +100,8 @@ namespace DA100
             this.editorMenu,
             this.StateMenu,
             this.historyMenu,
+            this.modeSetMenu,
+            this.motorMenu,
             this.analogMenu,
             this.AlarmMenu,
             this.waveMenu,
@@ -129,11 +133,25 @@ namespace DA100
             // 
             this.analogMenu.Name = "analogMenu";
             this.analogMenu.Tag = "模拟量|Analog IO";
+            this.analogMenu.Click += new System.EventHandler(this.analogMenu_Click);
+            // 
+            // modeSetMenu
+            // 
+            this.modeSetMenu.Name = "modeSetMenu";
+            this.modeSetMenu.Tag = "调试助手|Tuning assistant";
+            this.modeSetMenu.Click += new System.EventHandler(this.modeSetMenu_Click);
+            // 
+            // motorMenu
+            // 
+            this.motorMenu.Name = "motorMenu";
+            this.motorMenu.Tag = "电机参数|Motor tables";
+            this.motorMenu.Click += new System.EventHandler(this.motorMenu_Click);
             // 
             // AlarmMenu
             // 
             this.AlarmMenu.Name = "AlarmMenu";
             this.AlarmMenu.Tag = "故障信息|Alarms";
+            this.AlarmMenu.Click += new System.EventHandler(this.AlarmMenu_Click);
             // 
             // waveMenu
             // 
@@ -270,6 +288,8 @@ namespace DA100
         private System.Windows.Forms.ToolStripMenuItem editorMenu;
         private System.Windows.Forms.ToolStripMenuItem historyMenu;
         public System.Windows.Forms.ToolStripMenuItem analogMenu;
+        public System.Windows.Forms.ToolStripMenuItem modeSetMenu;
+        public System.Windows.Forms.ToolStripMenuItem motorMenu;
         public System.Windows.Forms.ToolStripMenuItem AlarmMenu;
         private System.Windows.Forms.ToolStripMenuItem waveMenu;
         private System.Windows.Forms.ToolStripMenuItem appCtrlMenu;

@@ -37,6 +37,9 @@ namespace DA100
         public InitForm initform;
         /// <summary>The digital scope (an MDI child, hidden until opened).</summary>
         public WaveForm waveform;
+        /// <summary>Analog IO and alarms (MDI children, hidden until opened).</summary>
+        public AnalogForm analogform;
+        public AlarmForm alarmform;
         /// <summary>Bulk read/write/compare and its group choice (where FuctionTable.BulkOperate allows).</summary>
         public BulkReadWriteForm bulkReadWriteForm;
         public Forms.BulkGroupSelectForm BulkGroupselect;
@@ -51,6 +54,9 @@ namespace DA100
         public StateForm stateform;
         /// <summary>The log of parameter writes and warnings.</summary>
         public ParameterHistoryForm parameterHistoryForm;
+        /// <summary>The tuning assistant and the motor tables (made with the editor, whose writes they follow).</summary>
+        public ModeSetForm Modesetform;
+        public MotorForm motorform;
 
         private OperateFile MyReadFile = new OperateFile();
         private Form splash;
@@ -175,10 +181,13 @@ namespace DA100
             }
             if (initform != null)
                 initform.ChangeShow(chinese);
+            if (analogform != null)
+                analogform.ChangeLanguage(chinese);
             if (editorparaform != null)
             {
                 editorparaform.ChangeLanguage(chinese);
                 stateform.ChangeLanguage(chinese);
+                Modesetform.ChangeLanguage(chinese);
             }
             if (bulkReadWriteForm != null)
                 bulkReadWriteForm.ChangeLanguage(chinese);
@@ -254,6 +263,10 @@ namespace DA100
             stateform.Intial(doc.MyMonitorPages.Count + 1);
             stateform.InitialPage(doc.MyMonitorPages);
             stateform.ReadCommonList();
+            Modesetform = new ModeSetForm { MdiParent = this };
+            motorform = new MotorForm { MdiParent = this };
+            motorform.LoadTable(doc.Drivers, doc.Encorders, doc.rasterdoor, doc.Burders, doc.Resistants);
+            motorform.LoadTable(doc.MyMotos);
             ChineseChange(doc.bChinese);
         }
 
@@ -356,9 +369,60 @@ namespace DA100
             restartMenu.Enabled = !stop;
         }
 
-        /// <summary>Runs on the window's thread when the drive reports a fault (EMCY).</summary>
+        /// <summary>
+        /// Runs on the window's thread when the drive reports a fault (EMCY): the fault parameters
+        /// are polled again on every pass, and the alarm window comes up to list the fault.
+        /// </summary>
         public void SpecialLoadArlamFunc()
         {
+            doc.COMManager.AskForErrorTimes = -1;
+            AlarmMenu_Click(null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Shows a function window and ticks its menu item. The windows poll the drive, so they
+        /// are made on first use, once the link is up.
+        /// </summary>
+        private void ShowChild(Form form, ToolStripMenuItem menu)
+        {
+            if (form == null || !IsCommunicateStateOK())
+                return;
+            menu.Checked = true;
+            form.Show();
+            form.Activate();
+        }
+
+        private void analogMenu_Click(object sender, EventArgs e)
+        {
+            if (analogform == null && IsCommunicateStateOK())
+            {
+                analogform = new AnalogForm { MdiParent = this };
+                analogform.ChangeLanguage(doc.bChinese);
+            }
+            ShowChild(analogform, analogMenu);
+        }
+
+        private void modeSetMenu_Click(object sender, EventArgs e)
+        {
+            ShowChild(Modesetform, modeSetMenu);
+        }
+
+        private void motorMenu_Click(object sender, EventArgs e)
+        {
+            ShowChild(motorform, motorMenu);
+        }
+
+        /// <summary>Back from the tuning assistant to the parameter editor.</summary>
+        public void ShowEdit()
+        {
+            editorMenu_Click(null, EventArgs.Empty);
+        }
+
+        private void AlarmMenu_Click(object sender, EventArgs e)
+        {
+            if (alarmform == null && IsCommunicateStateOK())
+                alarmform = new AlarmForm { MdiParent = this };
+            ShowChild(alarmform, AlarmMenu);
         }
 
         /// <summary>Lets the user pick part of the screen and saves it as a picture.</summary>
@@ -462,7 +526,7 @@ namespace DA100
         /// <summary>Closes the link before the window goes.</summary>
         private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The editor and the monitor only hide when closed; the program's end closes them all the same.
+            // The function windows only hide when closed; the program's end closes them all the same.
             e.Cancel = false;
             linkTimer.Enabled = false;
             if (doc.COMManager != null)
