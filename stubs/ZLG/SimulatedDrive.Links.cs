@@ -24,23 +24,13 @@ namespace ZLG
         /// <summary>The last high-speed capture: samples × channels, raw.</summary>
         uint[][] capture = new uint[0][];
         const int CapturePoints = 1000, CapturePeriodUs = 100;
-        static SimulatedDrive shared;
-
-        /// <summary>The drive behind the USB, Ethernet and RS-485 ports, powered at their first use.</summary>
+        /// <summary>The drive behind the USB, Ethernet and RS-485 ports: the powered one (also on the CAN bus), else powered now.</summary>
         public static SimulatedDrive Shared
         {
             get
             {
                 lock (typeof(SimulatedDrive))
-                {
-                    if (shared == null)
-                    {
-                        SimulatedDrive powered = current;
-                        shared = new SimulatedDrive(frame => { });
-                        current = powered ?? shared;    // RaiseFault stays with the drive on the CAN bus while one is on
-                    }
-                    return shared;
-                }
+                    return current ?? new SimulatedDrive(frame => { });
             }
         }
 

@@ -41,7 +41,10 @@ namespace ZLG
         /// <summary>Command objects and the state objects that report a written step done.</summary>
         static readonly string[][] Acks = { new[] { "高速示波器通讯指令", "示波器高速采样状态" }, new[] { "电机参数存储命令", "电机参数存储状态" } };
 
-        /// <summary>Powers the drive up; every frame it sends goes to send.</summary>
+        /// <summary>
+        /// Powers the drive up; every frame it sends goes to send. There is one drive: a drive powered
+        /// before (behind the other ports) is powered down, and all ports reach this one.
+        /// </summary>
         public SimulatedDrive(Action<VCI_CAN_OBJ> send)
         {
             this.send = send;
@@ -50,7 +53,14 @@ namespace ZLG
                 path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DA100.xls");
             if (File.Exists(path))
                 Load(path);
-            current = this;
+            SimulatedDrive before;
+            lock (typeof(SimulatedDrive))
+            {
+                before = current;
+                current = this;
+            }
+            if (before != null)
+                before.PowerDown();
             worker = new Thread(Run) { IsBackground = true };
             worker.Start();
         }
@@ -245,8 +255,15 @@ namespace ZLG
         /// <summary>Powers the drive down.</summary>
         public void Dispose()
         {
+            lock (typeof(SimulatedDrive))
+                if (current == this)
+                    current = null;
+            PowerDown();
+        }
+
+        void PowerDown()
+        {
             running = false;
-            current = null;
             worker.Join();
         }
     }
