@@ -67,6 +67,8 @@ namespace Tests
             Assert.Equal(110, history.Rows.Count);
             Assert.Equal("反馈转速", history.Rows[0]["Name"]);
             Assert.Equal("No Error", history.Rows[109]["ErrorName"]);
+            DataGridView shown = m.alarmform.ErrorView.GridControl.Controls.OfType<DataGridView>().Single();
+            Assert.Contains("反馈转速", shown.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue));
         }
 
         [Fact]

@@ -531,7 +531,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // ---- layout ----
         internal override void Attach()
         {
-            if (canvas == GridControl?.Canvas) return;
+            // Only the grid's main view draws on it; other views in its ViewCollection stay off the canvas.
+            if (canvas == GridControl?.Canvas || GridControl?.MainView != this) return;
             canvas = GridControl?.Canvas;
             if (canvas == null) return;
             canvas.CellValueNeeded += (s, e) => e.Value = CellValue(e.RowIndex, (GridColumn)canvas.Columns[e.ColumnIndex].Tag);
