@@ -36,6 +36,21 @@ namespace Tests
         }
 
         [Fact]
+        public void TrippleGivesTheClampedSplineSecondDerivatives()
+        {
+            // y = x^3 has y'' = 6x; its end slopes at 0 and 3 are 0 and 27.
+            double[] m = DA100.MyTrip.Tripple(new double[] { 0, 1, 2, 3 }, new double[] { 0, 1, 8, 27 }, 0, 27);
+            Assert.Equal(new[] { 0.0, 6.0, 12.0, 18.0 }, m, new ToleranceComparer());
+        }
+
+        [Fact]
+        public void SignedDictionaryValuesAreSignExtended()
+        {
+            Assert.Equal((short)-2, new CanOpenDef.ComplexData(CanOpenDef.eDataType.int16, new byte[] { 0xFE, 0xFF }).Value);
+            Assert.Equal((sbyte)-1, new CanOpenDef.ComplexData(CanOpenDef.eDataType.int8, new byte[] { 0xFF }).Value);
+        }
+
+        [Fact]
         public void SeqQueueKeepsPointsInOrderAndFindsTheIntervalOfATime()
         {
             CSeqQueue q = new CSeqQueue(10);

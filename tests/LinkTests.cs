@@ -57,6 +57,7 @@ namespace Tests
         public void FaultHistoryReadOverUsbFillsTheHistoryRows()
         {
             Connect(CommunateType.USB);
+            Assert.True(ZLG.SimulatedDrive.RaiseFault("当前故障码", 4));
             m.AlarmMenu.PerformClick();
             System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
             answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
@@ -66,6 +67,7 @@ namespace Tests
             DataTable history = (DataTable)m.alarmform.ErrorView.GridControl.DataSource;
             Assert.Equal(110, history.Rows.Count);
             Assert.Equal("反馈转速", history.Rows[0]["Name"]);
+            Assert.StartsWith("2-2 : 过压", (string)history.Rows[0]["ErrorName"]);
             Assert.Equal("No Error", history.Rows[109]["ErrorName"]);
             DataGridView shown = m.alarmform.ErrorView.GridControl.Controls.OfType<DataGridView>().Single();
             Assert.Contains("反馈转速", shown.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue));

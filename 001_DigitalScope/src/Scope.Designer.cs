@@ -177,6 +177,7 @@ namespace DigitalScope
             barEditItem6.Caption = "缩放/Zoom"; barEditItem6.Edit = repositoryItemCheckEdit6;
             barButtonItem9.Caption = "<"; barButtonItem10.Caption = ">";
             barButtonItem28.Caption = "傅立叶分析(1024)"; barButtonItem29.Caption = "傅立叶分析";
+            barButtonItem15.Caption = "保存图片/Save Figure";
             popupMenu1.Manager = popupMenu2.Manager = barManager1;
             popupMenu1.ItemLinks.AddRange(new BarItem[] { barSubItem1, barSubItem2, barSubItem3, barSubItem7, barButtonItem12, barButtonItem13,
                 barButtonItem21, barButtonItem22, barButtonItem27, barButtonItem11, barButtonItem9, barButtonItem10, barEditItem1, barEditItem4,

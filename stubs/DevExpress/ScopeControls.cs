@@ -165,7 +165,7 @@ namespace DevExpress.XtraBars
             else
             {
                 if (item is BarCheckItem c) m.Checked = c.Checked;
-                m.Click += (s, e) => item.PerformClick();
+                m.Click += (s, e) => { if (item is BarCheckItem k) k.Click(); else item.PerformClick(); };
             }
             item.shown.Add(m);
             return m;

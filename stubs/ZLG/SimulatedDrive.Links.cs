@@ -1,6 +1,8 @@
 // Stand-in for the servo drive's USB, Ethernet and RS-485 ports (the same drive and object dictionary
 // as its CAN port): parameters addressed by the workbook's USB index (col 24) and Modbus address
-// (col 32), the fault history, and the high-speed scope capture.
+// (col 32), the fault history, and the high-speed scope capture. Each fault raised (RaiseFault) is
+// recorded, newest first, up to ten groups: the recorded objects' values at that moment, the fault
+// code among them; a group without a fault reads zeros; "故障记录清除使能" = 1 clears the records.
 //   Link frames (USB, Ethernet), little-endian: R idx16 → V idx16 val32 (A idx16: no such index);
 //   W idx16 val32 → V (the stored value), and when it sets "上位机故障记录读取使能" to 1, the fault
 //   record of group "故障记录读取组号": F group n (idx16 val32)×n; H → the ten records; Q → the capture:
@@ -19,8 +21,9 @@ namespace ZLG
         readonly Dictionary<int, int> keyOfUsb = new Dictionary<int, int>(), keyOfModbus = new Dictionary<int, int>();
         /// <summary>What a fault record holds: the first eleven read-only objects (the monitor values).</summary>
         readonly List<int> recorded = new List<int>();
-        /// <summary>The fault records kept; this drive has not faulted, so they hold zeros.</summary>
+        /// <summary>The fault records kept, newest first: the recorded objects' values.</summary>
         const int Groups = 10;
+        readonly List<uint[]> records = new List<uint[]>();
         /// <summary>The last high-speed capture: samples × channels, raw.</summary>
         uint[][] capture = new uint[0][];
         const int CapturePoints = 1000, CapturePeriodUs = 100;
@@ -65,6 +68,7 @@ namespace ZLG
         {
             lock (od)
                 entry.Raw = entry.Size == 4 ? raw : raw & ((1u << (8 * entry.Size)) - 1);
+            ClearRecords(key, entry.Raw);
             if (key != Key("高速示波器通讯指令"))
                 return;
             Set("示波器高速采样状态", raw);
@@ -124,15 +128,37 @@ namespace ZLG
             }
         }
 
+        /// <summary>Records the recorded objects' values as the newest fault.</summary>
+        void KeepRecord()
+        {
+            lock (od)
+            {
+                records.Insert(0, recorded.ConvertAll(key => Extended(od[key])).ToArray());
+                if (records.Count > Groups)
+                    records.RemoveAt(Groups);
+            }
+        }
+
+        /// <summary>A write of 1 to "故障记录清除使能" clears the fault records.</summary>
+        void ClearRecords(int key, uint raw)
+        {
+            if (key == Key("故障记录清除使能") && raw == 1)
+                lock (od)
+                    records.Clear();
+        }
+
         List<byte> Record(int group)
         {
+            uint[] values;
+            lock (od)
+                values = group < records.Count ? records[group] : new uint[recorded.Count];
             List<byte> f = new List<byte> { (byte)'F', (byte)group, (byte)recorded.Count };
             for (int i = 0; i < recorded.Count; i++)
             {
                 foreach (KeyValuePair<int, int> usb in keyOfUsb)
                     if (usb.Value == recorded[i])
                         f.AddRange(BitConverter.GetBytes((ushort)usb.Key));
-                f.AddRange(BitConverter.GetBytes(0u));
+                f.AddRange(BitConverter.GetBytes(values[i]));
             }
             return f;
         }

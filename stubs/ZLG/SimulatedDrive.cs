@@ -5,7 +5,7 @@
 // and in real-time mode ("示波器速度模式" 0). It acknowledges each step written to "高速示波器通讯指令" in
 // "示波器高速采样状态" and each command of "电机参数存储命令" in "电机参数存储状态", and ends an offline inertia
 // identification ("惯量离线整定") by itself. A fault (RaiseFault, since none happens on its own) sets the
-// drive's fault-code object and sends an EMCY frame 0x080+node.
+// drive's fault-code object, is kept in the fault records and sends an EMCY frame 0x080+node.
 // SimulatedDrive.Links.cs: the same drive over USB, Ethernet and Modbus.
 using System;
 using System.Collections.Generic;
@@ -128,6 +128,7 @@ namespace ZLG
                     for (int i = 0; i < size; i++)
                         raw |= (uint)request[4 + i] << (8 * i);
                     entry.Raw = raw;
+                    ClearRecords(key, raw);
                     reply[0] = 0x60;
                     int ack;
                     foreach (string[] pair in Acks)     // the capture handshake and the motor store
@@ -236,6 +237,8 @@ namespace ZLG
                 return false;
             lock (drive.od)
                 drive.od[key].Raw = bits;
+            if (bits != 0)
+                drive.KeepRecord();
             drive.Send((uint)(0x80 + NodeId), 0, new byte[] { (byte)bits, (byte)(bits >> 8), (byte)(bits != 0 ? 1 : 0), 0, 0, 0, 0, 0 });
             return true;
         }

@@ -206,7 +206,7 @@ namespace CanOpenDef
                     if (datastruct.CurrentCommunicationState.csHeartbeat == 1)
                     {
                         nmt.proceedNODE_GUARD(message);
-                        return CanopenCommunateObject.EMCY;
+                        return CanopenCommunateObject.NODEGUARD;
                     }
                     break;
                 default:

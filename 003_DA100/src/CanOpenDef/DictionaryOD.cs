@@ -182,14 +182,11 @@ namespace CanOpenDef
                 case eDataType.boolean:
                     break;
                 case eDataType.int8:
-                    // int8 is stored as an unsigned Byte, so 0xFF gives 255 rather than -1.
-                    Value = (Byte)(data[0]);
+                    Value = (SByte)(data[0]);
                     length = 1;
                     break;
                 case eDataType.int16:
-                    // This is built as an int and not sign-extended, so bytes FF FF give 65535
-                    // rather than -1.
-                    Value = data[0] + (data[1] << 8);
+                    Value = (Int16)(data[0] + (data[1] << 8));
                     length = 2;
                     break;
                 case eDataType.int32:

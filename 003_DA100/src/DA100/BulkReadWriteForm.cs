@@ -839,6 +839,8 @@ namespace DA100
 
         private void barButtonItem8_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (bCompare)
+                toolStripButton7_Click(null, null);
         }
 
         /// <summary>

@@ -207,7 +207,7 @@ namespace DA100
         }
 
         /// <summary>
-        /// (Re)starts the link doc.ChangeComMode chose: CAN at the INI's bit rate and node, USB, Ethernet
+        /// (Re)starts the link doc.ChangeComMode chose: CAN at the wizard's bit rate and the node, USB, Ethernet
         /// at the INI's IP and Port, Modbus on the wizard's port, baud rate, parity and stop bits (read
         /// from the INI into it at the start) at the slave id; the status bar tells how it went.
         /// </summary>
@@ -221,6 +221,8 @@ namespace DA100
             int result, port, baud;
             if (can != null)
             {
+                if (initform.BaudRateBox.SelectedIndex >= 0)
+                    bordrateIndex = initform.BaudRateBox.SelectedIndex;
                 result = can.Start((Baurate)bordrateIndex, nodeid);
                 where = (Baurate)bordrateIndex + ", node " + nodeid;
             }
@@ -345,6 +347,8 @@ namespace DA100
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModified = false;
             editorparaform?.UpdateModified();
+            Modesetform?.UpdateModified();
+            motorform?.UpdateModified();
             Status.Text = LanguageTranslater("参数已保存|Parameters saved");
         }
 
@@ -358,6 +362,8 @@ namespace DA100
             foreach (CommunicateObject co in doc.MyComm)
                 co.bModifiedUnRestart = false;
             editorparaform?.UpdateModified();
+            Modesetform?.UpdateModified();
+            motorform?.UpdateModified();
             Status.Text = LanguageTranslater("驱动器已复位|Drive restarted");
         }
 

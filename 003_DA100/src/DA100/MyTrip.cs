@@ -6,7 +6,7 @@ namespace DA100
        /// Builds the tridiagonal system for clamped cubic spline second derivatives; a and b are
        /// end slopes. Needs at least two points with strictly increasing x, since h is a divisor.
        /// </summary>
-       public  static void Tripple(double[] xArray, double[] yArray, double a, double b)
+       public  static double[] Tripple(double[] xArray, double[] yArray, double a, double b)
         {
             int n = xArray.Length;
             double[] h = new double[n];
@@ -40,6 +40,7 @@ namespace DA100
             }
             // C and D are overwritten in place, so miu and cp hold solver state afterwards.
             TDMA(ref M, n, u, d, miu, cp);
+            return M;
         }
 
         /// <summary>

@@ -710,6 +710,19 @@ namespace DA100.Forms
 
         private void button16_Click(object sender, EventArgs e)
         {
+            mainform.doc.COMManager.WriteTxtCmd("原点设定", numericUpDown29.Value.ToString());
+            mainform.doc.COMManager.WriteTxtCmd("回原点方式选择", numericUpDown7.Value.ToString());
+            mainform.doc.COMManager.WriteTxtCmd("上电自动回原点", comboBox3.SelectedIndex.ToString());
+            mainform.doc.COMManager.WriteTxtCmd("回原点第1段高速速度", numericUpDown8.Value.ToString());
+            mainform.doc.COMManager.WriteTxtCmd("回原点第2段低速速度", numericUpDown9.Value.ToString());
+            CurrentProgessBar = progressBar6;
+            WriteParaments = new List<CommunicateObject>();
+            AddCommsToList(ref WriteParaments, "原点设定");
+            AddCommsToList(ref WriteParaments, "回原点方式选择");
+            AddCommsToList(ref WriteParaments, "上电自动回原点");
+            AddCommsToList(ref WriteParaments, "回原点第1段高速速度");
+            AddCommsToList(ref WriteParaments, "回原点第2段低速速度");
+            StartWriteConfirm();
         }
 
         private void button18_Click(object sender, EventArgs e)
