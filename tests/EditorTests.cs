@@ -115,6 +115,30 @@ namespace Tests
             }
         }
 
+        /// <summary>In the tuning assistant, 30001 typed into P1.00's row (maximum 30000) and entered with Enter is refused, not sent, and the editor stays open.</summary>
+        [Fact]
+        public void TheTuningAssistantDoesNotWriteAValueAboveTheRowsMaximumEnteredWithEnter()
+        {
+            MainMDI m = StartTests.Start(StartTests.Ini(false));
+            try
+            {
+                m.modeSetMenu.PerformClick();
+                for (int i = 0; i < 100 && (m.doc.COMManager.MyCommucateObjsModePage?.Count ?? 0) == 0; i++) { Application.DoEvents(); Thread.Sleep(10); }
+                GridView view = m.Modesetform.DriverView;
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["Value"];
+                view.ShowEditor();
+                Control typed = view.ActiveEditor.Controls.OfType<NumericUpDown>().Single();
+                typed.Text = "30001";
+                Answering(() => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(typed, new object[] { new KeyEventArgs(Keys.Enter) }));
+                CommunicateObject co = m.doc.MyComm.Find(x => x.sFuncCode == "P1.00");
+                Assert.Equal(480, DriveValue(m, co));
+                Assert.False(co.bModified);
+                Assert.NotNull(view.ActiveEditor);
+            }
+            finally { StartTests.Close(m); }
+        }
+
         /// <summary>In P0.18's bit-field popup a click on group 2 and a double-click on its second field write that field's ID (group 1, 4 bits from bit 4).</summary>
         [Fact]
         public void ADoubleClickInTheBitFieldPopupWritesTheFieldsId()

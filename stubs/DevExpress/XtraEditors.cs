@@ -23,6 +23,8 @@ namespace DevExpress.XtraEditors
         internal Control inner;
         object editValue;
         internal bool loading;
+        /// <summary>How the current value's validation went; null until it is validated.</summary>
+        internal bool? validated;
         public event EventHandler EditValueChanged;
 
         protected BaseEdit(RepositoryItem properties, Control innerControl)
@@ -49,6 +51,7 @@ namespace DevExpress.XtraEditors
             {
                 if (Equals(editValue, value)) return;
                 editValue = value;
+                validated = null;
                 ShowValue();
                 RaiseEditValueChanged();
             }
@@ -61,6 +64,7 @@ namespace DevExpress.XtraEditors
         {
             if (loading || Equals(editValue, value)) return;
             editValue = value;
+            validated = null;
             RaiseEditValueChanged();
         }
 
@@ -79,6 +83,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter && item is RepositoryItemTextEdit t && t.ValidateOnEnterKey) { validated = null; Validate(); }
             item.RaiseKeyDown(this, e);
             AfterKeyDown?.Invoke(e);
         }
@@ -86,7 +91,20 @@ namespace DevExpress.XtraEditors
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            item.RaiseValidating(this, e);
+            if (!Validate()) e.Cancel = true;
+        }
+
+        /// <summary>Raises Validating once for the current value (a value is committed once); false when it was cancelled.</summary>
+        internal bool Validate()
+        {
+            if (validated == null)
+            {
+                validated = true;   // one raised while this one runs (its message box takes the focus) adds no second message
+                var v = new CancelEventArgs();
+                item.RaiseValidating(this, v);
+                validated = !v.Cancel;
+            }
+            return validated.Value;
         }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); inner.Enabled = Enabled; }
@@ -155,12 +173,12 @@ namespace DevExpress.XtraEditors
             set => EditValue = value;
         }
 
-        /// <summary>Includes text typed but not yet taken by the spin box (Enter closes a grid editor before it is).</summary>
+        /// <summary>Includes text typed but not yet taken by the spin box (Enter, Tab or a click elsewhere closes a grid editor before it is).</summary>
         public override object EditValue
         {
             get
             {
-                if (!loading && Spin.Focused && decimal.TryParse(Spin.Text, out decimal typed) && typed != Spin.Value)
+                if (!loading && decimal.TryParse(Spin.Text, out decimal typed) && typed != Spin.Value)
                     Spin.Value = Math.Min(Spin.Maximum, Math.Max(Spin.Minimum, typed));
                 return base.EditValue;
             }

@@ -672,7 +672,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ed.AfterKeyDown = k =>
             {
                 if (k.Handled) return;
-                if (k.KeyCode == Keys.Enter) CloseEditor();
+                if (k.KeyCode == Keys.Enter && ed.validated != false) CloseEditor();
                 else if (k.KeyCode == Keys.Escape) HideEditor();
             };
             ed.Leave += EditorLeave;
@@ -701,9 +701,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var ed = activeEditor;
             if (ed == null) return;
             activeEditor = null;
-            var v = new CancelEventArgs();
-            ed.Properties.RaiseValidating(ed, v);
-            if (!v.Cancel)
+            if (ed.Validate())
             {
                 object now = ed.EditValue, before = GetRowCellValue(editRow, editColumn);
                 if (!Equals(DisplayText(editColumn, now), DisplayText(editColumn, before))) SetRowCellValue(editRow, editColumn, now);
