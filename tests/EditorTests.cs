@@ -115,7 +115,8 @@ namespace Tests
             }
         }
 
-        /// <summary>In the tuning assistant, 30001 typed into P1.00's row (maximum 30000) and entered with Enter is refused, not sent, and the editor stays open.</summary>
+        /// <summary>In the tuning assistant, 30001 typed into P1.00's row (maximum 30000) and entered with Enter is refused, not sent, and the editor stays open;
+        /// once it is left, the window can be hidden (参数编辑) and shown again.</summary>
         [Fact]
         public void TheTuningAssistantDoesNotWriteAValueAboveTheRowsMaximumEnteredWithEnter()
         {
@@ -135,6 +136,12 @@ namespace Tests
                 Assert.Equal(480, DriveValue(m, co));
                 Assert.False(co.bModified);
                 Assert.NotNull(view.ActiveEditor);
+                view.GridControl.Controls.OfType<DataGridView>().Single().Focus();
+                Application.DoEvents();
+                ((ToolStrip)m.Modesetform.Controls.Find("toolStrip1", true)[0]).Items["toolStripButton5"].PerformClick();
+                m.modeSetMenu.PerformClick();
+                Assert.True(m.Modesetform.Visible);
+                Assert.Equal(480, DriveValue(m, co));
             }
             finally { StartTests.Close(m); }
         }

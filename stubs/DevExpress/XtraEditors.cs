@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (!Validate()) e.Cancel = true;
+            if (!IsDisposed && !Validate()) e.Cancel = true;   // a grid's closed editor keeps no focus
         }
 
         /// <summary>Raises Validating once for the current value (a value is committed once); false when it was cancelled.</summary>
