@@ -38,9 +38,10 @@ namespace Tests
             finally { t.Dispose(); }
         }
 
-        static void Click(EditoParaForm ed, string button)
+        /// <summary>Presses a button of the form's toolbar.</summary>
+        internal static void Click(Form form, string button)
         {
-            ((ToolStrip)ed.Controls.Find("toolStrip1", true)[0]).Items[button].PerformClick();
+            ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items[button].PerformClick();
         }
 
         static double DriveValue(MainMDI m, CommunicateObject co)
@@ -138,7 +139,7 @@ namespace Tests
                 Assert.NotNull(view.ActiveEditor);
                 view.GridControl.Controls.OfType<DataGridView>().Single().Focus();
                 Application.DoEvents();
-                ((ToolStrip)m.Modesetform.Controls.Find("toolStrip1", true)[0]).Items["toolStripButton5"].PerformClick();
+                Click(m.Modesetform, "toolStripButton5");
                 m.modeSetMenu.PerformClick();
                 Assert.True(m.Modesetform.Visible);
                 Assert.Equal(480, DriveValue(m, co));

@@ -59,11 +59,7 @@ namespace Tests
             Connect(CommunateType.USB);
             Assert.True(ZLG.SimulatedDrive.RaiseFault("当前故障码", 4));
             m.AlarmMenu.PerformClick();
-            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
-            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
-            answer.Start();
-            ((ToolStrip)m.alarmform.Controls.Find("toolStrip1", true)[0]).Items["toolStripButton3"].PerformClick();
-            answer.Dispose();
+            EditorTests.Answering(() => EditorTests.Click(m.alarmform, "toolStripButton3"));
             DataTable history = (DataTable)m.alarmform.ErrorView.GridControl.DataSource;
             Assert.Equal(110, history.Rows.Count);
             Assert.Equal("反馈转速", history.Rows[0]["Name"]);
