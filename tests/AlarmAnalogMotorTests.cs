@@ -34,16 +34,13 @@ namespace Tests
             using (FileStream f = File.Create(temp + ".xls"))
                 book.Write(f);
             Environment.SetEnvironmentVariable("DA100_CONFIG", temp + ".xls");
-            File.WriteAllText(temp + ".ini", File.ReadAllText(Path.Combine(dir, "MSizing.ini")).Replace("FirstRun=true", "FirstRun=false"));
-            m = new MainMDI { MSizingfilePath = temp + ".ini" };
-            m.Show();
+            m = StartTests.Start(StartTests.Ini(false));
             Until(() => m.IsCommunicateStateOK() && m.doc.heartbeatTimes > 0);
         }
 
         public void Dispose()
         {
-            m.Close();
-            m.Dispose();
+            StartTests.Close(m);
             Environment.SetEnvironmentVariable("DA100_CONFIG", null);
         }
 

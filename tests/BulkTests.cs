@@ -40,10 +40,9 @@ namespace Tests
                 if (code == "P1.00")
                     row.GetCell(28, MissingCellPolicy.CREATE_NULL_AS_BLANK).SetCellValue("P1.01");
             }
-            string config = Temp(".xls"), ini = Temp(".ini");
+            string config = Temp(".xls");
             using (FileStream f = File.Create(config))
                 book.Write(f);
-            File.WriteAllText(ini, File.ReadAllText(Path.Combine(dir, "MSizing.ini")).Replace("FirstRun=true", "FirstRun=false"));
             Environment.SetEnvironmentVariable("DA100_CONFIG", config);
             // Answers the modal dialogs the jobs open: group choice OK, the compare files, message boxes No/OK.
             answer.Tick += (s, e) =>
@@ -66,16 +65,14 @@ namespace Tests
                 }
             };
             answer.Start();
-            m = new MainMDI { MSizingfilePath = ini };
-            m.Show();
+            m = StartTests.Start(StartTests.Ini(false));
             Wait(() => m.IsCommunicateStateOK());
         }
 
         public void Dispose()
         {
             answer.Stop();
-            m.Close();
-            m.Dispose();
+            StartTests.Close(m);
             Environment.SetEnvironmentVariable("DA100_CONFIG", null);
         }
 
