@@ -36,13 +36,17 @@ namespace DigitalScope
         {
             get
             {
-                // When empty, or with one item, this gives 0, so the count is one less than the
-                // number of stored points.
+                // When empty this gives 0; otherwise it counts the slots from front to rear
+                // inclusive.
+                if (this.front == -1)
+                {
+                    return 0;
+                }
                 if (this.rear >= this.front)
                 {
-                    return this.rear - this.front;
+                    return this.rear - this.front + 1;
                 }
-                return (this.rear - this.front + this.maxsize) % this.maxsize;
+                return (this.rear - this.front + this.maxsize) % this.maxsize + 1;
             }
         }
 
@@ -79,9 +83,8 @@ namespace DigitalScope
         /// </summary>
         public PointD GetData(int point)
         {
-            // These getters return default while the ring is full, and the ring reports full as
-            // soon as it wraps.
-            if (this.IsFull)
+            // These getters return default while the ring is empty.
+            if (this.front == -1)
             {
                 return default(PointD);
             }
@@ -90,7 +93,7 @@ namespace DigitalScope
 
         public PointD GetFirst()
         {
-            if (this.IsFull)
+            if (this.front == -1)
             {
                 return default(PointD);
             }
@@ -99,7 +102,7 @@ namespace DigitalScope
 
         public PointD GetLast()
         {
-            if (this.IsFull)
+            if (this.front == -1)
             {
                 return default(PointD);
             }
@@ -108,7 +111,7 @@ namespace DigitalScope
 
         public PointD GetLastSecond()
         {
-            if (this.IsFull)
+            if (this.front == -1)
             {
                 return default(PointD);
             }
@@ -227,17 +230,15 @@ namespace DigitalScope
                 }
                 this.rear = this.rear + 1;
                 // If the new rear hits front, the oldest point is dropped by moving front forward.
-                if (this.IsFull)
+                if (this.rear > 0 && this.rear == this.front)
                 {
                     this.front = this.front + 1;
                 }
             }
-            // When front reaches the last slot it wraps to 0 and rear is set to 99, which fits the
-            // ring only when maxsize is 100.
-            if (this.front == this.maxsize - 1)
+            // When front moves past the last slot it wraps to 0.
+            if (this.front == this.maxsize)
             {
                 this.front = 0;
-                this.rear = 99;
             }
             this.data[this.rear] = item;
         }
