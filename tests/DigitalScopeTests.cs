@@ -37,7 +37,8 @@ namespace Tests
             for (int c = 0; c < 4; c++)
             {
                 var ch = new WaveChanel(DataType.None, "ch" + c, "V", 10, -10, 2, c);
-                for (int i = 0; i < 50; i++) ch.AddData(i * 0.5, c * 100 + i * 0.25);
+                // The channels hold different numbers of points, the last one the fewest.
+                for (int i = 0; i < 50 - 10 * c; i++) ch.AddData(i * 0.5, c * 100 + i * 0.25);
                 channels.Add(ch);
             }
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
@@ -49,8 +50,8 @@ namespace Tests
             {
                 Assert.Equal("ch" + c, read[c].Name);
                 Assert.Equal(c, read[c].Offset);
-                Assert.Equal(50, read[c].Length);
-                for (int i = 0; i < 50; i++)
+                Assert.Equal(50 - 10 * c, read[c].Length);
+                for (int i = 0; i < 50 - 10 * c; i++)
                     Assert.Equal(channels[c].orignQuene.ToList()[i], read[c].orignQuene.ToList()[i]);
             }
         }

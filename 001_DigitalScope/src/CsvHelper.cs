@@ -79,8 +79,8 @@ namespace DigitalScope
             try
             {
                 DataTable dt = new DataTable();
-                // PointCount keeps only the last channel's value, so every channel is written with
-                // that row count even when its own count differs.
+                // PointCount keeps the largest channel count, which sets the row count; each
+                // channel writes only its own points.
                 int PointCount = -1;
                 int MaxPointCount = 5000000;
                 foreach (var itemchanel in chanels)
@@ -98,7 +98,7 @@ namespace DigitalScope
                     }
                     else
                     {
-                        PointCount = itemchanel.Tear;
+                        PointCount = Math.Max(PointCount, itemchanel.Tear);
                         itemchanel.Head = 0;
                     }
                     // Each channel takes three columns: x, y and an empty separator column.
@@ -135,7 +135,7 @@ namespace DigitalScope
                     // ToList returns the backing array itself, so indices here are raw array slots
                     // and not positions in queue order.
                     PointD[] temp = chanels[i].orignQuene.ToList();
-                    for (int j = 0; j < PointCount; j++)
+                    for (int j = 0; j < chanels[i].Tear - chanels[i].Head; j++)
                     {
                         dt.Rows[8 + j][3 * i] = temp[j + chanels[i].Head].X.ToString();
                         dt.Rows[8 + j][3 * i + 1] = temp[j + chanels[i].Head].Y.ToString();
@@ -171,7 +171,7 @@ namespace DigitalScope
                     return false;
                 }
                 WaveChanel chanel = null;
-                chanels = new List<WaveChanel>();
+                List<WaveChanel> loaded = new List<WaveChanel>();
                 string name = "";
                 string units = "";
                 string tigger = "";
@@ -192,15 +192,18 @@ namespace DigitalScope
                     // Loaded channels always get the None data type.
                     tigger = "None";
                     chanel = new WaveChanel((DataType)Enum.Parse(typeof(DataType), tigger), name, units, max, min, gain, offset);
-                    chanels.Add(chanel);
+                    loaded.Add(chanel);
                     for (int j = 8; j < dt.Rows.Count; j++)
                     {
+                        // A channel with fewer points than the longest one ends at its first blank cell.
+                        if (dt.Rows[j][3 * i].ToString() == "") break;
                         float x = (float)Convert.ToDouble(dt.Rows[j][3 * i]);
                         float y = (float)Convert.ToDouble(dt.Rows[j][3 * i + 1]);
                         chanel.AddDataWithOutCheck(x, y);
                     }
 
                 }
+                chanels = loaded;
             }
             catch
             {
@@ -224,19 +227,20 @@ namespace DigitalScope
                 foreach (var itemchanel in chanels)
                 {
                     // The visible section runs from Head to Tear. Math.Abs makes the count
-                    // positive even when Head is past Tear, but reading still starts at Head and
-                    // moves up.
+                    // positive even when Head is past Tear, and reading starts at the lower end
+                    // and moves up.
                     if (Math.Abs(itemchanel.Tear - itemchanel.Head) > MaxPointCount)
                     {
                         PointCount = MaxPointCount;
-                        // Only the newest 5,000,000 points of the section are kept, and Head is
-                        // changed on the caller's object.
-                        itemchanel.Head = itemchanel.Tear - PointCount;
+                        // Only the newest 5,000,000 points of the section are kept, and when Head
+                        // is before Tear it is changed on the caller's object.
+                        if (itemchanel.Head < itemchanel.Tear)
+                            itemchanel.Head = itemchanel.Tear - PointCount;
 
                     }
                     else
                     {
-                        PointCount = Math.Abs(itemchanel.Tear - itemchanel.Head);
+                        PointCount = Math.Max(PointCount, Math.Abs(itemchanel.Tear - itemchanel.Head));
                     }
                     for (int i = 0; i < 3; i++)
                     {
@@ -267,10 +271,12 @@ namespace DigitalScope
                     dt.Rows[7][i * 3] = "x";
                     dt.Rows[7][i * 3 + 1] = "y";
                     PointD[] temp = chanels[i].orignQuene.ToList();
-                    for (int j = 0; j < PointCount; j++)
+                    int count = Math.Min(Math.Abs(chanels[i].Tear - chanels[i].Head), MaxPointCount);
+                    int start = Math.Max(chanels[i].Head, chanels[i].Tear) - count;
+                    for (int j = 0; j < count; j++)
                     {
-                        dt.Rows[8 + j][3 * i] = temp[j + chanels[i].Head].X.ToString();
-                        dt.Rows[8 + j][3 * i + 1] = temp[j + chanels[i].Head].Y.ToString();
+                        dt.Rows[8 + j][3 * i] = temp[j + start].X.ToString();
+                        dt.Rows[8 + j][3 * i + 1] = temp[j + start].Y.ToString();
                     }
                 }
                 WriteCsv(dt, path);
