@@ -335,7 +335,7 @@ namespace DigitalScope
             ch.TriggleEnalbed = comboBox.Checked;
             for (int i = 0; i < Triggletable.Rows.Count; i++)
             {
-                if (ch.TriggleEnalbed) { MyScope.SetTriggleInfo("通道触发中..."); return; }
+                if (MyScope.Channels[i].TriggleEnalbed) { MyScope.SetTriggleInfo("通道触发中..."); return; }
             }
             MyScope.SetTriggleInfo("通道触发未开启！");
         }
