@@ -66,8 +66,8 @@ namespace CANOpenLib
             dictionary = new Dictionary("COB-ID TIME message", (byte)1, 4114);
             dictionary.SubIndex.Add(subindex);
             objdic.dictionaries.Add(dictionary);
-            // 4115 is 0x1018. Subindex 0 holds the count of entries that follow, here 3.
-            dictionary = new Dictionary("Identity object", (byte)3, 4115);
+            // 4120 is 0x1018. Subindex 0 holds the count of entries that follow, here 3.
+            dictionary = new Dictionary("Identity object", (byte)3, 4120);
             subindex = new Dic_Subindex(eDataType.uint8, eAccessType.RO, "Number of supported entries", 4, 1, true, 3);
             dictionary.SubIndex.Add(subindex);
             subindex = new Dic_Subindex(eDataType.uint32, eAccessType.RO, "Vendor-ID", 0xffffffff, 0, true, 0);
