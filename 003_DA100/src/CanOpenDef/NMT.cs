@@ -47,9 +47,9 @@ namespace CanOpenDef
             message.Data[1] = nodeid;
             message.DataLen = 2;
             message.ExternFlag = 0;
-            // This frame goes out as a remote frame with a data length of 2, while
-            // masterSendNMTstateChange sends the same command as a data frame.
-            message.RemoteFlag = 1;
+            // This frame goes out as a data frame with a data length of 2, as
+            // masterSendNMTstateChange also sends the same command as a data frame.
+            message.RemoteFlag = 0;
             message.SendType = 1;
             // An eNMTCS value not listed here leaves byte 0 at the value Init gave it, and the
             // frame is still sent.
@@ -110,7 +110,7 @@ namespace CanOpenDef
                     tmpMessage.Init();
                     tmpMessage.ID = datastruct.uDeviceId + 0x700u;
                     tmpMessage.DataLen = 1;
-                    tmpMessage.RemoteFlag = 1;
+                    tmpMessage.RemoteFlag = 0;
                     tmpMessage.Data[0] = (byte)datastruct.nodeState;
 
                     // The toggle bit alternates on each reply: 0x80 is set on every second answer,
@@ -315,7 +315,7 @@ namespace CanOpenDef
                 UInt64 heartBeatTime;
                 heartBeatTime = datastruct.ConsumerHeartbeatEntries[i] & 0xFFFF;
                 if (heartBeatTime > 0)
-                    datastruct.ConsumerHeartBeatTimers[i] = timer.SetAlarm(i, 0, heartBeatTime, null);
+                    datastruct.ConsumerHeartBeatTimers[i] = timer.SetAlarm(i, 0, heartBeatTime, ConsumerHearbeatAlarm);
             }
 
             /* init the producer part */
