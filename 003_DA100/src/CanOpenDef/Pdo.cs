@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 
 namespace CanOpenDef
@@ -63,9 +64,9 @@ namespace CanOpenDef
             for (i = 0; i < 8; i++)
                 data[i] = (byte)((pdoDataProcess >> (8 * i)) & 0xFF);
 
-            // The length is counted in whole bytes; for example, 12 mapped bits give 1 byte, so
-            // leftover bits are dropped.
-            datalen = (byte)(offset / 8);
+            // The length is counted in whole bytes; for example, 12 mapped bits give 2 bytes, so
+            // a partly used byte is still sent.
+            datalen = (byte)((offset + 7) / 8);
             return 1;
         }
 
@@ -203,7 +204,7 @@ namespace CanOpenDef
                         case 1:
                             pdoprocess =
                                 datastruct.dictionaries.Find(x => x.uID == offsetObjdict);
-                            tmpPdoInfo = Convert.ToUInt32(pdoprocess.SubIndex[1].Value);
+                            tmpPdoInfo = Convert.ToUInt32(pdoprocess.SubIndex[1].Value) + datastruct.uDeviceId;
                             if (tmpPdoInfo != (obj.ID & 0xFFFF))
                             {
                                 tempnumpdo++;
@@ -294,7 +295,8 @@ namespace CanOpenDef
             }
             if (datastruct.pdostatuses[pdoNum].last_message.ID == ready_to_send.ID &&
                 datastruct.pdostatuses[pdoNum].last_message.DataLen == ready_to_send.DataLen &&
-                datastruct.pdostatuses[pdoNum].last_message.Data == ready_to_send.Data)
+                datastruct.pdostatuses[pdoNum].last_message.Data != null &&
+                datastruct.pdostatuses[pdoNum].last_message.Data.SequenceEqual(ready_to_send.Data))
                 return 0;
             /* if event timer*/
             UInt64 inhibit_time;
@@ -348,10 +350,10 @@ namespace CanOpenDef
                     case 3:
                         Dictionary pdoprocess =
                             datastruct.dictionaries.Find(x => x.uID == offsetObjdict);
-                        // TPDOs are processed only when bit 31 of the COB-ID is set; tempStatus 1
-                        // falls to default, so the first such entry ends the whole pass.
-                        if ((Convert.ToUInt32(pdoprocess.SubIndex[1].Value) & 0x80000000) == 0)
-                            tempStatus = 1;
+                        // TPDOs are processed only when bit 31 of the COB-ID is clear; entries
+                        // with it set are skipped.
+                        if ((Convert.ToUInt32(pdoprocess.SubIndex[1].Value) & 0x80000000) != 0)
+                            tempStatus = 11;
                         else
                         {
                             /* see which transmit_type_parameter */
