@@ -40,7 +40,7 @@ namespace CanOpenDef
 
             // A SYNC timer is armed only when bit 30 of the COB-ID is set and the period is above
             // 0; otherwise SYNC stays stopped after the earlier stop.
-            if (((datastruct.COB_ID_Sync & 0x10000000) != 0) && (datastruct.Sync_Cycle_Period > 0))
+            if (((datastruct.COB_ID_Sync & 0x40000000) != 0) && (datastruct.Sync_Cycle_Period > 0))
 
                 datastruct.syncTimer = timer.SetAlarm(0, 0, datastruct.Sync_Cycle_Period, SyncAlarm);
         }
