@@ -436,11 +436,15 @@ namespace DA100
                         // DoEvents lets queued messages run while the loop blocks the UI thread,
                         // including ticks of the timeout timer.
                         Application.DoEvents();
+                        if (!timer.Enabled)
+                            return;
                         mymdi.doc.COMManager.WriteTxtCmd//上位机读故障记录使能
                                ("上位机故障记录读取使能", "1");
 
                         Thread.Sleep(300);
                         Application.DoEvents();
+                        if (!timer.Enabled)
+                            return;
                         if (mymdi.doc.errorUnits.bIndex != i)
                         {
                             errorCnt++;
