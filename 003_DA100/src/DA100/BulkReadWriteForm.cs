@@ -400,9 +400,9 @@ namespace DA100
                             bulk.bWriteAllowed = true;
                             bulk.sValue = stringvlaue;
                             bulk.bShow = true;
-                            if (dt.Rows[i][5].ToString() != "NULL")
+                            double doublevalue;
+                            if (dt.Rows[i][5].ToString() != "NULL" && double.TryParse(dt.Rows[i][5].ToString(), out doublevalue))
                             {
-                                double doublevalue = Convert.ToDouble(dt.Rows[i][5]);
                                 bulk.dValue = doublevalue;
                                 WriteobjectsReal.Add(bulk);
                             }
@@ -593,6 +593,7 @@ namespace DA100
             List<string> groups = new List<string>();
             int progressValue = 0;
             WriteCnt = 0;
+            WriteErrorcnt = 0;
             UserClass.DisplayHelper device;
             bool isRelated;
             this.WriteobjectsActRelated = new List<UserClass.BulkWriteObject>();
@@ -626,14 +627,13 @@ namespace DA100
                         // parameter.
                         if (t >= 200)
                         {
-                            // An entry that is not related just gives up without being counted.
-                            // Only related entries are flagged as failed here, and they get
-                            // retried in pass two.
+                            // Every entry that gives up is flagged as failed. Only entries that
+                            // are not related are counted here; related ones are retried and
+                            // counted in pass two.
                             if (!isRelated)
                             {
-                                break;
+                                WriteErrorcnt++;
                             }
-                            WriteErrorcnt++;
                             c.bFailed = true;
                             readShowError = true;
                             break;
@@ -665,9 +665,8 @@ namespace DA100
                 }
             }
             WriteCnt++;
-            // The error count is cleared between passes. The total shown at the end therefore
-            // covers only the related retry pass.
-            WriteErrorcnt = 0;
+            // The error count is kept across passes. The total shown at the end covers failures
+            // of unrelated entries in pass one and of the related retry pass.
             progressValue = 0;
             // -1 is not a percentage. The progress handler treats it as the start of pass two and
             // sets the bar range to the related count.
