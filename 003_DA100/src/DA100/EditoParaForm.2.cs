@@ -149,6 +149,7 @@ namespace DA100
             comtemp.sChineseName = o.Name;
 
             int[] SelectedRows = EditoP0View.GetSelectedRows();
+            if (SpecialPage == null || SelectedRows.Length == 0) return;
             for (int i = 0; i < SelectedRows.GetLength(0); i++)
             {
                 if (SpecialPage.MyCommucateobjects.Count > SelectedRows[i])
