@@ -99,6 +99,18 @@ namespace Tests
         }
 
         [Fact]
+        public void OfflineTuningIsRefusedWhileEasyJogRuns()
+        {
+            mdi.doc.COMManager.WriteTxtCmd("应用控制状态", "10");
+            Field<ToolStripMenuItem>(mdi, "appCtrlMenu").PerformClick();
+            Field<DevExpress.XtraWizard.WizardControl>(mdi.appCtrlForm, "wizardControl1").SelectedPageIndex = 3;
+            CommunicateObject state = mdi.doc.MyComm.Find(x => x.sChineseName == "应用控制状态");
+            Wait(() => state.dDataReceive == 10);
+            EditorTests.Answering(() => Field<Button>(mdi.appCtrlForm, "button5").PerformClick());
+            Assert.Equal(0, ReadBack("惯量离线整定"));
+        }
+
+        [Fact]
         public void TheProgramJogWizardsWriteIsConfirmedByReadBack()
         {
             Field<ToolStripMenuItem>(mdi, "appCtrlMenu").PerformClick();

@@ -392,14 +392,14 @@ namespace DA100.Forms
         {
             mainform = Application.OpenForms["MainMDI"] as MainMDI;
             decimal currentAppCtrlValue = GetCurrentValue("应用控制状态");
-            // Only state 0 (standby) reaches the write silently. State 10 shows its message but
-            // then also continues to the write, and every other state shows a message and returns.
+            // Only state 0 (standby) reaches the write. Every other state, 10 included, shows a
+            // message and returns.
             switch ((int)currentAppCtrlValue)
             {
                 case 10:
                     //10:Easy jog
                     MessageBox.Show(mainform.LanguageTranslater("Easy jog正在运行，该功能不能启动!|Easy jog is running, this function can't be used!"));
-                    break;
+                    return;
                 case 2:
                     //2：相序测试
                     MessageBox.Show(mainform.LanguageTranslater("相序测试正在运行，该功能不能启动!|Phase order auto-tuning is running, this function can't be used!"));
@@ -559,13 +559,13 @@ namespace DA100.Forms
                 mainform = Application.OpenForms["MainMDI"] as MainMDI;
                 decimal currentAppCtrlValue = GetCurrentValue("应用控制状态");
                 // This uses the same busy check as the offline tuning start, with state 10 again
-                // continuing after its message.
+                // refused after its message.
                 switch ((int)currentAppCtrlValue)
                 {
                     case 10:
                         //10:Easy jog
                         MessageBox.Show(mainform.LanguageTranslater("Easy jog正在运行，该功能不能启动!|Easy jog is running, this function can't be used!"));
-                        break;
+                        return;
                     case 2:
                         //2：相序测试
                         MessageBox.Show(mainform.LanguageTranslater("相序测试正在运行，该功能不能启动!|Phase order auto-tuning is running, this function can't be used!"));
@@ -614,7 +614,7 @@ namespace DA100.Forms
                     case 10:
                         //10:Easy jog
                         MessageBox.Show(mainform.LanguageTranslater("Easy jog正在运行，该功能不能启动!|Easy jog is running, this function can't be used!"));
-                        break;
+                        return;
                     case 2:
                         //2：相序测试
                         MessageBox.Show(mainform.LanguageTranslater("相序测试正在运行，该功能不能启动!|Phase order auto-tuning is running, this function can't be used!"));
@@ -766,8 +766,8 @@ namespace DA100.Forms
             }
             int index = 00;
             // The active group selects which editors to fill, with the same suffix rule as the
-            // group change, so ActiveGroup must not be null here.
-            index = Convert.ToInt32(navBarControl1.ActiveGroup.Name.Replace("navBarGroup", "")) - 1;
+            // group change, falling back to the first group when none is active.
+            index = Convert.ToInt32((navBarControl1.ActiveGroup ?? navBarGroup1).Name.Replace("navBarGroup", "")) - 1;
             string str;
             DisplayHelper helper;
             switch (index)
