@@ -111,8 +111,7 @@ namespace DA100.Forms
 
         private void BulkGroupSelectForm_Load(object sender, EventArgs e)
         {
-            // Load fires only on the first show, so later shows keep the result from the previous
-            // choice.
+            // Load fires only on the first show; VisibleChanged resets the result on later shows.
             result = DialogResult.Cancel;
         }
 
@@ -141,8 +140,8 @@ namespace DA100.Forms
             // Shown as a dialog it closes for real (a closed dialog is kept, not disposed): only then are
             // the windows it disabled enabled again.
             if (Modal) return;
-            // Cancelling the close and hiding keeps this one instance alive, so checks, the grid
-            // and result carry over to the next show.
+            // Cancelling the close and hiding keeps this one instance alive, so checks and the grid
+            // carry over to the next show.
             e.Cancel = true;
             Hide();
         }
@@ -169,6 +168,8 @@ namespace DA100.Forms
         private void BulkGroupSelectForm_VisibleChanged(object sender, EventArgs e)
         {
             main = (MainMDI)Application.OpenForms["MainMDI"];
+            // Every show starts as a cancel; only the OK button sets OK.
+            if (Visible) result = DialogResult.Cancel;
 
             // Re-showing with the second tab already selected raises no tab change, so the grid is
             // refreshed here.
