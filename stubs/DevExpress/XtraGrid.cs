@@ -439,6 +439,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public DataRow GetDataRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle].Row : null;
         public DataRow GetFocusedDataRow() => GetDataRow(focusedRow);
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rows.Table.Rows.IndexOf(rows[rowHandle].Row) : GridControl.InvalidRowHandle;
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName)

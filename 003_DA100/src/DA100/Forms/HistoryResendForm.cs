@@ -169,14 +169,14 @@ namespace DA100.Forms
         private void repositoryItemCheckEdit1_EditValueChanged(object sender, EventArgs e)
         {
             CheckEdit update = sender as CheckEdit;
-            int selectedRow = parameterView.FocusedRowHandle;
+            int selectedRow = parameterView.GetDataSourceRowIndex(parameterView.FocusedRowHandle);
             // Ignores focus on a row with no list entry.
             if (selectedRow >= parametersToSend.Count)
             {
                 return;
             }
-            // The focused row handle is used directly as a list index. This works only while grid
-            // rows stay in the same order as parametersToSend.
+            // The focused row handle is mapped to its data source row, which matches the list
+            // index even when the grid is sorted.
             parametersToSend[selectedRow].bUse = Convert.ToBoolean(update.EditValue);
         }
         /// <summary>
@@ -317,8 +317,9 @@ namespace DA100.Forms
             {
                 // The row is removed from the table and the list at the same index, which keeps
                 // the two aligned.
-                ResendTable.Rows.RemoveAt(selectRow);
-                parametersToSend.RemoveAt(selectRow);
+                int dataRow = this.parameterView.GetDataSourceRowIndex(selectRow);
+                ResendTable.Rows.RemoveAt(dataRow);
+                parametersToSend.RemoveAt(dataRow);
             }
         }
 
@@ -326,7 +327,7 @@ namespace DA100.Forms
         {
             int selectRow = this.parameterView.FocusedRowHandle;
             // Row 0 cannot move up.
-            if (selectRow != 0)//第一行不能上移
+            if (selectRow > 0)//第一行不能上移
             {
                 // The list is reordered and the table rebuilt from it. As a result, each tick box
                 // shows the entry's bUse value.
@@ -350,7 +351,7 @@ namespace DA100.Forms
         {
             int selectRow = this.parameterView.FocusedRowHandle;
             // The last row cannot move down.
-            if (selectRow != (this.parameterView.RowCount - 1))//最后一行不能下移
+            if (selectRow >= 0 && selectRow != (this.parameterView.RowCount - 1))//最后一行不能下移
             {
                 System.Data.DataRow newRow = ResendTable.Rows[selectRow];
                 if (newRow != null)
