@@ -274,7 +274,11 @@ namespace DA100
             {
                 foreach (CommonObject group in mainform.doc.ModeSetComs[pagename])
                 {
-                    mainform.doc.COMManager.MyCommucateObjsModePage.AddRange(group.Members);
+                    foreach (CommunicateObject mem in group.Members)
+                    {
+                        if (mem.sFuncCode == "P10.49" || mem.sFuncCode == "P10.50" || mem.sFuncCode == "P10.51" || mainform.doc.DecideVisible(mem))
+                            mainform.doc.COMManager.MyCommucateObjsModePage.Add(mem);
+                    }
                     group.Members.ForEach(x => x.bShow = true);   // the link polls shown objects only
                 }
             }
