@@ -494,6 +494,8 @@ namespace DA100
         communicateObject.bSpecialUse = true;
         communicateObject.sChineseName = groupName.Name;
         int[] selectedRows = ((ColumnView) this.MonitorView).GetSelectedRows();
+        if (this.SpecialPage == null || selectedRows.Length == 0)
+          return;
         for (int index = 0; index < selectedRows.GetLength(0); ++index)
         {
           if (this.SpecialPage.MyCommucateobjects.Count > selectedRows[index])
