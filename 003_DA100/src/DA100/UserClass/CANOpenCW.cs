@@ -127,7 +127,7 @@ namespace DA100.UserClass
         public int WriteSDO(int NodeId, CommunicateObject co)
         {
             // Returns -2 when the entry is missing or disabled, and -1 when the value needs more
-            // than 4 bytes. Otherwise it returns the SendData result.
+            // than 4 bytes or its type has no conversion. Otherwise it returns the SendData result.
             if (co.CANOpenData == null || !co.CANOpenData.bEnable)
                 return -2;
             // The length comes from DataConvert in the constructor, so an 8-byte type such as
@@ -142,7 +142,7 @@ namespace DA100.UserClass
             send.RemoteFlag = 0;
             send.DataLen = 8;
 
-            if(data.length > 4)
+            if(data.length > 4 || data.length == 0)
                 return  -1;               
             else if (data.length <= 4)
                 send.Data[0] = (byte)(0x20 | ((4 - data.length) << 2) | 0x03);
@@ -227,7 +227,7 @@ namespace DA100.UserClass
                 {
                     case eDataType.int8:
                         val = new Byte[1];
-                        val[0] = (Byte)((Convert.ToSByte(Value)) & 0xff);
+                        val[0] = (Byte)(Convert.ToUInt64(Value) & 0xff);
                         length = 1;
                         break;
                     case eDataType.int16:
