@@ -57,11 +57,11 @@ namespace DA100
                     myhelp = new DA100.UserClass.DisplayHelper(FuncStrs[i]);
                     string sfunc = myhelp.ToStr();
                     CommunicateObject item1 = mymdi.doc.MyComm.Find(x => x.sFuncCode == sfunc);//增加引用空置判断，如果项目变了
-                    // This return ends the whole tick. Labels, bit widths, mode buttons and
-                    // channel enabling are not refreshed until every channel's function code is
-                    // found in MyComm.
+                    // This continue skips only the channel whose function code is not
+                    // found in MyComm. The other channels and the rest of the tick are
+                    // still refreshed.
                     if (item1 == null)   //可能出现运行时内部空置的情况
-                        return;          //通讯列表与调试列表不一致
+                        continue;        //通讯列表与调试列表不一致
                     lookupSelectEdits[i].EditValue = item1.Name;
                     if (!AdressesBoxes[i].Checked)
                     {
