@@ -592,6 +592,8 @@ namespace DA100
         {
             int i;
             int askTimes = 0;
+            // Set before the start is sent, so CmdChange (1) and DestoryTimer (0) are not overwritten.
+            WaveQuanityDataReceive = -1;//等待通讯完成
             do
             {
                 mymdi.doc.COMManager.WriteTxtCmd("高速示波器通讯指令", "2");//start transmit 
@@ -627,8 +629,9 @@ namespace DA100
             QuanityAsktimes = 1;
             Disposetimer = new System.Windows.Forms.Timer();
             Disposetimer.Interval = 2000;
-            WaveQuanityDataReceive = -1;//等待通讯完成
             Disposetimer.Tick += new EventHandler(timer_Tick);
+            // Not when DestoryTimer has already ended the transfer during the wait above.
+            Disposetimer.Enabled = WaveQuanityDataReceive != 0;
         }
 
         private void button6_Click(object sender, EventArgs e)
@@ -723,6 +726,7 @@ namespace DA100
             {
                 SampleConfirmtimer.Dispose();
             }
+            SampleConfirmtimer = new System.Windows.Forms.Timer();
             SampleConfirmtimer.Interval = 300;
             SampleConfirmtimer.Tick += new EventHandler(SampleConfirmtimer_Tick);
             SampleConfirmtimer.Enabled = true;
@@ -839,7 +843,7 @@ namespace DA100
                     ResertAskQuanityWave();//没接受到，继续请求
                 }
             }
-            Disposetimer.Dispose();
+            ((System.Windows.Forms.Timer)sender).Dispose();
         }
 
         private void button7_Click(object sender, EventArgs e)
