@@ -538,13 +538,13 @@ namespace DB100
         }
         private void SelectMotor(Motor mg)
         {
-            for (int i = 0; i < MonitorSelectTable.Rows.Count; i++)
+            for (int i = 0; i < mg.MotorMembers.Count; i++)
             {
                 // The progress value runs ahead of the counter by one, so it shows the parameter
                 // being written as counted.
                 barEditItem1.EditValue = Elementcount + 1;
-                // Row i and member i are paired by position. The loop runs over the grid's row
-                // count, not the member count.
+                // The loop runs over every member of the motor set, whether or not its row is
+                // shown in the grid.
                 GeneralObject.CommunicateObject comobj = mg.MotorMembers[i].communicateObject;
                 WriteparameterHelper write = new WriteparameterHelper(comobj, main.doc.COMManager);
                 // LIST parameters are written from their text setting. DEC parameters are parsed
@@ -847,14 +847,17 @@ namespace DB100
             switch (tabControl2.SelectedIndex)
             {
                 case 1://Motor
-                    // Row ii is paired with member ii of the motor in use by position.
+                    // Rows follow the visible members of the motor in use, in order.
                     if (MonitorSelectTable.Rows.Count == 0 || CurrentMotorInuse == null) { return; }
-                    for (int ii = 0; ii < MonitorSelectTable.Rows.Count; ii++)
+                    index = 0;
+                    for (int ii = 0; ii < CurrentMotorInuse.MotorMembers.Count; ii++)
                     {
                         CommunicateObject comob = CurrentMotorInuse.MotorMembers[ii].communicateObject;
+                        if (!main.doc.DecideVisible(comob)) { continue; }
                         DisplayHelper dp = new DisplayHelper(comob);
-                        MonitorSelectTable.Rows[ii]["value"] = dp.ToStr();
-                        RefreshPic(comob, MonitorSelectTable, ii);
+                        MonitorSelectTable.Rows[index]["value"] = dp.ToStr();
+                        RefreshPic(comob, MonitorSelectTable, index);
+                        index++;
                     }
                     break;
                 case 0://Driver
@@ -864,6 +867,7 @@ namespace DB100
                     {
                         foreach (CommunicateObject comob in dri.Members)
                         {
+                            if (!main.doc.DecideVisible(comob)) { continue; }
                             DisplayHelper dp = new DisplayHelper(comob);
                             DriverTable.Rows[index]["value"] = dp.ToStr();
                             RefreshPic(comob, DriverTable, index);
@@ -878,6 +882,7 @@ namespace DB100
                     {
                         foreach (CommunicateObject comob in enc.Members)
                         {
+                            if (!main.doc.DecideVisible(comob)) { continue; }
                             DisplayHelper dp = new DisplayHelper(comob);
                             EncoderTable.Rows[index]["value"] = dp.ToStr();
                             RefreshPic(comob, EncoderTable, index);
@@ -892,6 +897,7 @@ namespace DB100
                     {
                         foreach (CommunicateObject comob in enc.Members)
                         {
+                            if (!main.doc.DecideVisible(comob)) { continue; }
                             DisplayHelper dp = new DisplayHelper(comob);
                             RaserTable.Rows[index]["value"] = dp.ToStr();
                             RefreshPic(comob, RaserTable, index);
@@ -906,6 +912,7 @@ namespace DB100
                     {
                         foreach (CommunicateObject comob in enc.Members)
                         {
+                            if (!main.doc.DecideVisible(comob)) { continue; }
                             DisplayHelper dp = new DisplayHelper(comob);
                             RestaintTable.Rows[index]["value"] = dp.ToStr();
                             RefreshPic(comob, RestaintTable, index);
@@ -920,6 +927,7 @@ namespace DB100
                     {
                         foreach (CommunicateObject comob in enc.Members)
                         {
+                            if (!main.doc.DecideVisible(comob)) { continue; }
                             DisplayHelper dp = new DisplayHelper(comob);
                             BurderTable.Rows[index]["value"] = dp.ToStr();
                             RefreshPic(comob, BurderTable, index);
