@@ -672,7 +672,7 @@ namespace DB100
                 this.MonitorView.FocusedRowHandle = rowHandle;
                 this.mymdi = (MainMDI) Application.OpenForms["MainMDI"];
                 string func = this.MonitorView.GetRowCellValue(rowHandle, this.FuntionCode).ToString();
-                CommunicateObject obj2 = this.CurrentPage.MyCommucateobjects.Find(x => (x.sFuncCode == func));
+                CommunicateObject obj2 = this.CurrentPage.MyCommucateobjects.Find(x => (x.sFuncCode == func.Trim()));
                 // Detail view opens only for parameter rows with EffWay 0, never for group
                 // headers.
                 if (((obj2 != null) && !obj2.bSpecialUse) && (obj2.EffWay == 0))
