@@ -88,6 +88,8 @@ namespace DigitalScope
             {
                 DataTable dt = new DataTable();
                 int len = -1;
+                int maxLen = -1;
+                List<int> lens = new List<int>();
                 int MaxOutLen = 100 * 1000;
                 foreach ( WaveChanel item in chanels )
                 {
@@ -103,14 +105,16 @@ namespace DigitalScope
                         len = item.Tear;
                         item.Head = 0;
                     }
+                    lens.Add( len );
+                    maxLen = Math.Max( maxLen, len );
                     // Each channel takes three columns: label, value, and one left empty as a
                     // spacer between channels.
                     for ( int i = 0; i < 3; i++ )
                         dt.Columns.Add();
                 }
-                // Row count uses len from the last channel in the loop, so every channel writes
-                // that many points.
-                for ( int i = 0; i < 8 + len; i++ )
+                // Row count uses the longest channel; each channel writes its own number of
+                // points.
+                for ( int i = 0; i < 8 + maxLen; i++ )
                 {
                     dt.Rows.Add();
                 }
@@ -129,7 +133,7 @@ namespace DigitalScope
                     // Points are indexed from Head, so the queue must hold at least Head + len
                     // items or the write is abandoned and false is returned.
                     PointD[] pt = chanels[i].orignQuene.ToList();
-                    for ( int k = 0; k < len; k++ )
+                    for ( int k = 0; k < lens[i]; k++ )
                     {
                         dt.Rows[8 + k][3 * i] = pt[( k + chanels[i].Head )].X.ToString();
                         dt.Rows[8 + k][3 * i + 1] = pt[( k + chanels[i].Head )].Y.ToString();
@@ -195,6 +199,8 @@ namespace DigitalScope
             {
                 DataTable dt = new DataTable();
                 int len = -1;
+                int maxLen = -1;
+                List<int> lens = new List<int>();
                 int MaxOutLen = 100 * 1000;
                 foreach ( WaveChanel item in chanels )
                 {
@@ -209,10 +215,12 @@ namespace DigitalScope
                     {
                         len = Math.Abs( item.Tear - item.Head );
                     }
+                    lens.Add( len );
+                    maxLen = Math.Max( maxLen, len );
                     for ( int i = 0; i < 3; i++ )
                         dt.Columns.Add();
                 }
-                for ( int i = 0; i < 8 + len; i++ )
+                for ( int i = 0; i < 8 + maxLen; i++ )
                 {
                     dt.Rows.Add();
                 }
@@ -227,7 +235,7 @@ namespace DigitalScope
                     dt.Rows[6][3 * i] = "偏置"; dt.Rows[6][3 * i + 1] = chanels[i].Offset.ToString();
                     dt.Rows[7][3 * i] = "x"; dt.Rows[7][3 * i + 1] = "y";
                     PointD[] pt = chanels[i].orignQuene.ToList();
-                    for ( int k = 0; k < len; k++ )
+                    for ( int k = 0; k < lens[i]; k++ )
                     {
                         dt.Rows[8 + k][3 * i] = pt[( k + chanels[i].Head )].X.ToString();
                         dt.Rows[8 + k][3 * i + 1] = pt[( k + chanels[i].Head )].Y.ToString();
