@@ -203,7 +203,7 @@ namespace DA100
 
             string func = EditoP0View.GetRowCellValue(rowHandle, FuncCode).ToString();
 
-            CommunicateObject co = CurrentPage.MyCommucateobjects.Find(x => x.sFuncCode == func);
+            CommunicateObject co = CurrentPage.MyCommucateobjects.Find(x => x.sFuncCode == func.Trim());
             string strCol = EditoP0View.FocusedColumn.FieldName;
 
             // Double-clicking the Value column switches the grid into in-place editing instead of

@@ -417,7 +417,7 @@ namespace DA100
       this.mymdi = (MainMDI) System.Windows.Forms.Application.OpenForms["MainMDI"];
       int selectedIndex = this.tabPara.SelectedIndex;
       string code = ((ColumnView) this.MonitorView).GetRowCellValue(rowHandle, this.FuntionCode).ToString();
-      GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code));
+      GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code.Trim()));
       if (current == null || current.bSpecialUse || current.EffWay != GeneralObject.CommunicateObject.eEffWay.IMM)
         return;
       new DetailForm(current, false).Show();
