@@ -394,10 +394,10 @@ namespace DA100
                     else
                     {
                         //shuju专项修改受保护的参数最大值最小值是区分类型的不能所有的都强转int
-                        string fuck = v.bTabUse ? "    " : "";
+                        string indent = v.bTabUse ? "    " : "";
                         // Tab-use entries are indented with four spaces. The indent becomes part
                         // of the key, so it does not collide with the same code unindented.
-                        string code = fuck + v.sFuncCode;
+                        string code = indent + v.sFuncCode;
 
                         string strMax = v.dMax.ToString();
                         string strMin = v.dMin.ToString();
