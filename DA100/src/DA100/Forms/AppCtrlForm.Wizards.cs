@@ -245,7 +245,7 @@ namespace DA100.Forms
             }
             #endregion
 
-            CosPlayActiveProcessBar(false, CurrentProgessBar);
+            DisplayActiveProcessBar(false, CurrentProgessBar);
 
             // An empty queue, for instance when no name matched, stops the timer at once and never
             // fills the bar.
@@ -271,7 +271,7 @@ namespace DA100.Forms
             if (flg)
             {
                 ParamenWriterConfirmTimer.Enabled = false;
-                CosPlayActiveProcessBar(true, CurrentProgessBar);
+                DisplayActiveProcessBar(true, CurrentProgessBar);
             }
 
 
@@ -451,7 +451,7 @@ namespace DA100.Forms
         /// <summary>
         /// A null bar means no tracked write is in progress, so nothing is drawn.
         /// </summary>
-        private void CosPlayActiveProcessBar(bool finished, ProgressBar CurrentBar)
+        private void DisplayActiveProcessBar(bool finished, ProgressBar CurrentBar)
         {
             if (CurrentBar == null)
             {// 当不是读写参数时，禁止显示
@@ -488,12 +488,12 @@ namespace DA100.Forms
         {
             if (GetCurrentValue("惯量离线整定") != 0)
             {
-                CosPlayActiveProcessBar(false, progressBar2);
+                DisplayActiveProcessBar(false, progressBar2);
             }
             else
             {
                 
-                CosPlayActiveProcessBar(true, progressBar2);
+                DisplayActiveProcessBar(true, progressBar2);
                 timer2.Enabled = false;
                 textBox1.Text = GetCurrentValue("第1惯量比").ToString();
                 MessageBox.Show(mainform.LanguageTranslater("辨识成功|Diagnose successfully"));
