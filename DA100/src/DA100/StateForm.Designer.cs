@@ -152,18 +152,18 @@ namespace DA100
 
     public void ReIntialElement()
     {
-      this.SpecialTabPage = (TabPage) null;
-      this.CurrentPage = (DA100.UserClass.ShowPage) null;
+      this.SpecialTabPage = null;
+      this.CurrentPage = null;
       this.tabPara.SelectedIndex = 0;
     }
 
     public static byte[] BitmapToBytes(Bitmap Bitmap)
     {
-      MemoryStream memoryStream = (MemoryStream) null;
+      MemoryStream memoryStream = null;
       try
       {
         memoryStream = new MemoryStream();
-        Bitmap.Save((Stream) memoryStream, Bitmap.RawFormat);
+        Bitmap.Save(memoryStream, Bitmap.RawFormat);
         byte[] buffer = new byte[memoryStream.Length];
         return memoryStream.ToArray();
       }
@@ -211,12 +211,12 @@ namespace DA100
         return;
       for (int rowHandle = 0; rowHandle < this.MonitorView.RowCount; ++rowHandle)
       {
-        if (code == ((ColumnView) this.MonitorView).GetRowCellValue(rowHandle, this.FuntionCode).ToString())
+        if (code == this.MonitorView.GetRowCellValue(rowHandle, this.FuntionCode).ToString())
         {
-          ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = false;
-          ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = true;
-          ((ColumnView) this.MonitorView).SelectRow(rowHandle);
-          ((ColumnView) this.MonitorView).FocusedRowHandle = rowHandle;
+          this.MonitorView.OptionsSelection.MultiSelect = false;
+          this.MonitorView.OptionsSelection.MultiSelect = true;
+          this.MonitorView.SelectRow(rowHandle);
+          this.MonitorView.FocusedRowHandle = rowHandle;
           break;
         }
       }
@@ -226,7 +226,7 @@ namespace DA100
     {
       if (this.SpecialPage != null)
         this.mymdi.doc.MyMonitorPages.Remove(this.SpecialPage);
-      this.SpecialPage = (DA100.UserClass.ShowPage) null;
+      this.SpecialPage = null;
       this.InitialPage(this.mymdi.doc.MyMonitorPages);
     }
 
@@ -239,7 +239,7 @@ namespace DA100
       this.EditTable.Columns.Add("Value");
       this.EditTable.Columns.Add("Unit");
       this.EditTable.Columns.Add("Description");
-      this.Monitor.DataSource = (object) this.EditTable;
+      this.Monitor.DataSource = this.EditTable;
     }
 
     public void ReInitialSpecialTable()
@@ -256,11 +256,11 @@ namespace DA100
       foreach (GeneralObject.CommunicateObject myCommucateobject in this.SpecialPage.MyCommucateobjects)
       {
         if (myCommucateobject.bSpecialUse)
-          this.SpecialEditTable.Rows.Add((object) this.Picture1, (object) myCommucateobject.Name, (object) "", (object) 0, (object) "", (object) "");
+          this.SpecialEditTable.Rows.Add(this.Picture1, myCommucateobject.Name, "", 0, "", "");
         else
-          this.SpecialEditTable.Rows.Add((object) this.Picture1, (object) ((myCommucateobject.bTabUse ? "    " : "") + myCommucateobject.sFuncCode), (object) myCommucateobject.Name, (object) 0, (object) myCommucateobject.Unit, (object) myCommucateobject.Description);
+          this.SpecialEditTable.Rows.Add(this.Picture1, ((myCommucateobject.bTabUse ? "    " : "") + myCommucateobject.sFuncCode), myCommucateobject.Name, 0, myCommucateobject.Unit, myCommucateobject.Description);
       }
-      this.Monitor.DataSource = (object) this.SpecialEditTable;
+      this.Monitor.DataSource = this.SpecialEditTable;
     }
 
     public void FillTable(List<GeneralObject.CommunicateObject> objects, int index)
@@ -270,7 +270,7 @@ namespace DA100
       foreach (GeneralObject.CommunicateObject _object in objects)
       {
         if (_object.ReadWrite == GeneralObject.CommunicateObject.eReadWrite.RO && this.mymdi.doc.DecideVisible(_object))
-          this.EditTable.Rows.Add((object) this.Picture1, (object) _object.sFuncCode, (object) _object.Name, (object) 0, (object) _object.Unit, (object) _object.Description);
+          this.EditTable.Rows.Add(this.Picture1, _object.sFuncCode, _object.Name, 0, _object.Unit, _object.Description);
       }
     }
 
@@ -280,7 +280,7 @@ namespace DA100
       this.tabPara.SuspendLayout();
       if (index < 0)
         return;
-      this.SpecialPage = this.mymdi.doc.MyMonitorPages.Find((Predicate<DA100.UserClass.ShowPage>) (x => x.PageName == this.mymdi.LanguageTranslater("常用参数")));
+      this.SpecialPage = this.mymdi.doc.MyMonitorPages.Find(x => x.PageName == this.mymdi.LanguageTranslater("常用参数"));
       TabPage tabPage = this.tabPara.TabPages[index];
       if (tabPage.Tag != null)
       {
@@ -301,24 +301,24 @@ namespace DA100
         this.CurrentEditTable.Columns.Add("Value");
         this.CurrentEditTable.Columns.Add("Unit");
         this.CurrentEditTable.Columns.Add("Description");
-        foreach (DataRow row in (InternalDataCollectionBase) this.EditTable.Rows)
+        foreach (DataRow row in this.EditTable.Rows)
         {
           string str = this.tabPara.TabPages[index].Text + ".";
           if (row["FuncCode"].ToString().Contains(str))
           {
-            GeneralObject.CommunicateObject communicateObject = this.Myobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == row["FuncCode"].ToString()));
+            GeneralObject.CommunicateObject communicateObject = this.Myobjects.Find(x => x.sFuncCode == row["FuncCode"].ToString());
             if (communicateObject != null)
             {
-              row["Unit"] = (object) communicateObject.Unit;
-              row["Description"] = (object) communicateObject.Description;
-              row["Name"] = (object) communicateObject.Name;
+              row["Unit"] = communicateObject.Unit;
+              row["Description"] = communicateObject.Description;
+              row["Name"] = communicateObject.Name;
               this.CurrentEditTable.Rows.Add(row.ItemArray);
             }
           }
         }
-        this.Monitor.DataSource = (object) this.CurrentEditTable;
+        this.Monitor.DataSource = this.CurrentEditTable;
       }
-      this.tabPara.TabPages[index].Controls.Add((System.Windows.Forms.Control) this.Monitor);
+      this.tabPara.TabPages[index].Controls.Add(this.Monitor);
       this.CurrentPage = this.mymdi.doc.MyMonitorPages[this.tabPara.SelectedIndex];
       this.tabPara.ResumeLayout();
     }
@@ -335,7 +335,7 @@ namespace DA100
         tabPage.Text = page.PageName;
         this.tabPara.TabPages.Add(tabPage);
       }
-      this.tabPara.TabPages[0].Controls.Add((System.Windows.Forms.Control) this.Monitor);
+      this.tabPara.TabPages[0].Controls.Add(this.Monitor);
       this.Monitor.Dock = DockStyle.Fill;
       this.tabPara.SelectedIndex = 0;
       this.tabPara.ResumeLayout();
@@ -346,10 +346,10 @@ namespace DA100
       int rowHandle = e.RowHandle;
       if (rowHandle < 0)
         this.addToToolStripMenuItem.Visible = false;
-      if (e.RowHandle < 0 || e.RowHandle >= this.CurrentPage.MyCommucateobjects.Count || this.MonitorView.RowCount <= 0 || ((ColumnView) this.MonitorView).FocusedColumn.FieldName == "Value")
+      if (e.RowHandle < 0 || e.RowHandle >= this.CurrentPage.MyCommucateobjects.Count || this.MonitorView.RowCount <= 0 || this.MonitorView.FocusedColumn.FieldName == "Value")
         return;
       string str = this.mymdi.doc.bChinese ? this.CurrentPage.MyCommucateobjects[e.RowHandle].StorMode.ToString() : (this.CurrentPage.MyCommucateobjects[e.RowHandle].StorMode == GeneralObject.CommunicateObject.eStorMode.EEP ? "Save" : "Unsave");
-      DataRow dataRow = ((ColumnView) this.MonitorView).GetDataRow(e.RowHandle);
+      DataRow dataRow = this.MonitorView.GetDataRow(e.RowHandle);
       string text = dataRow["FuncCode"].ToString() + " - [" + dataRow["Name"].ToString() + "](" + str + "," + this.CurrentPage.MyCommucateobjects[e.RowHandle].ReadWrite.ToString() + "," + this.CurrentPage.MyCommucateobjects[e.RowHandle].EffWay.ToString() + ")";
       ToolTipControllerShowEventArgs e1 = new ToolTipControllerShowEventArgs();
       e1.AllowHtmlText = DefaultBoolean.False;
@@ -375,12 +375,12 @@ namespace DA100
     private void addToToolStripMenuItem_Click(object sender, EventArgs e)
     {
       this.mymdi = (MainMDI) System.Windows.Forms.Application.OpenForms["MainMDI"];
-      DA100.UserClass.ShowPage page = this.mymdi.doc.MyMonitorPages.Find((Predicate<DA100.UserClass.ShowPage>) (x => x.PageName == this.mymdi.LanguageTranslater("常用参数")));
+      DA100.UserClass.ShowPage page = this.mymdi.doc.MyMonitorPages.Find(x => x.PageName == this.mymdi.LanguageTranslater("常用参数"));
       if (page == null)
       {
         TabPage tabPage = new TabPage();
         tabPage.Text = this.mymdi.LanguageTranslater("常用参数|Common parameter");
-        tabPage.Tag = (object) true;
+        tabPage.Tag = true;
         tabPage.Name = "常用参数";
         this.tabPara.TabPages.Add(tabPage);
         this.SpecialTabPage = tabPage;
@@ -394,12 +394,12 @@ namespace DA100
       int selectedIndex = this.tabPara.SelectedIndex;
       if (selectedIndex < 0)
         return;
-      foreach (int selectedRow in ((ColumnView) this.MonitorView).GetSelectedRows())
+      foreach (int selectedRow in this.MonitorView.GetSelectedRows())
       {
         if (selectedRow >= this.mymdi.doc.MyMonitorPages[selectedIndex].MyCommucateobjects.Count)
           break;
-        string code = ((ColumnView) this.MonitorView).GetRowCellValue(selectedRow, this.FuntionCode).ToString();
-        GeneralObject.CommunicateObject communicateObject = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code));
+        string code = this.MonitorView.GetRowCellValue(selectedRow, this.FuntionCode).ToString();
+        GeneralObject.CommunicateObject communicateObject = this.CurrentPage.MyCommucateobjects.Find(x => x.sFuncCode == code);
         if (!page.MyCommucateobjects.Contains(communicateObject))
           page.MyCommucateobjects.Add(communicateObject);
         this.SpecialPage = page;
@@ -413,11 +413,11 @@ namespace DA100
       int rowHandle = gridHitInfo.RowHandle;
       if (rowHandle < 0)
         return;
-      ((ColumnView) this.MonitorView).FocusedRowHandle = rowHandle;
+      this.MonitorView.FocusedRowHandle = rowHandle;
       this.mymdi = (MainMDI) System.Windows.Forms.Application.OpenForms["MainMDI"];
       int selectedIndex = this.tabPara.SelectedIndex;
-      string code = ((ColumnView) this.MonitorView).GetRowCellValue(rowHandle, this.FuntionCode).ToString();
-      GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code.Trim()));
+      string code = this.MonitorView.GetRowCellValue(rowHandle, this.FuntionCode).ToString();
+      GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find(x => x.sFuncCode == code.Trim());
       if (current == null || current.bSpecialUse || current.EffWay != GeneralObject.CommunicateObject.eEffWay.IMM)
         return;
       new DetailForm(current, false).Show();
@@ -456,7 +456,7 @@ namespace DA100
         if (this.lastpage >= this.pageSelectRows.Count)
           this.lastpage = 0;
         this.pageSelectRows[this.lastpage] = this.MonitorView.TopRowIndex;
-        this.pageFocusRows[this.lastpage] = ((ColumnView) this.MonitorView).FocusedRowHandle;
+        this.pageFocusRows[this.lastpage] = this.MonitorView.FocusedRowHandle;
       }
       this.ChangePageFunc();
       this.ChangeAskElement();
@@ -468,18 +468,18 @@ namespace DA100
         return;
       if (this.pageSelectRows[this.lastpage] == -1)
         this.pageSelectRows[this.lastpage] = 0;
-      if (((ColumnView) this.MonitorView).RowCount != 0 && this.pageFocusRows[this.lastpage] == -1)
+      if (this.MonitorView.RowCount != 0 && this.pageFocusRows[this.lastpage] == -1)
         this.pageFocusRows[this.lastpage] = 0;
-      ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = false;
-      ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = true;
+      this.MonitorView.OptionsSelection.MultiSelect = false;
+      this.MonitorView.OptionsSelection.MultiSelect = true;
       this.MonitorView.TopRowIndex = this.pageSelectRows[this.lastpage];
-      ((ColumnView) this.MonitorView).FocusedRowHandle = this.pageFocusRows[this.lastpage];
-      ((ColumnView) this.MonitorView).SelectRow(this.pageFocusRows[this.lastpage]);
+      this.MonitorView.FocusedRowHandle = this.pageFocusRows[this.lastpage];
+      this.MonitorView.SelectRow(this.pageFocusRows[this.lastpage]);
     }
 
     private void addGroupBeforToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      if (((ColumnView) this.MonitorView).IsFindPanelVisible)
+      if (this.MonitorView.IsFindPanelVisible)
       {
         System.Windows.Forms.MessageBox.Show(this.mymdi.LanguageTranslater("查找功能下该功能不能使用|Finding can't be used under this function"));
       }
@@ -493,7 +493,7 @@ namespace DA100
         GeneralObject.CommunicateObject communicateObject = new GeneralObject.CommunicateObject();
         communicateObject.bSpecialUse = true;
         communicateObject.sChineseName = groupName.Name;
-        int[] selectedRows = ((ColumnView) this.MonitorView).GetSelectedRows();
+        int[] selectedRows = this.MonitorView.GetSelectedRows();
         if (this.SpecialPage == null || selectedRows.Length == 0)
           return;
         for (int index = 0; index < selectedRows.GetLength(0); ++index)
@@ -506,10 +506,10 @@ namespace DA100
           return;
         this.SpecialPage.MyCommucateobjects.Insert(rowHandle, communicateObject);
         this.ReInitialSpecialTable();
-        ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = false;
-        ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = true;
-        ((ColumnView) this.MonitorView).FocusedRowHandle = rowHandle;
-        ((ColumnView) this.MonitorView).SelectRow(rowHandle);
+        this.MonitorView.OptionsSelection.MultiSelect = false;
+        this.MonitorView.OptionsSelection.MultiSelect = true;
+        this.MonitorView.FocusedRowHandle = rowHandle;
+        this.MonitorView.SelectRow(rowHandle);
       }
     }
 
@@ -536,12 +536,12 @@ namespace DA100
               myCommucateobject.iRealShowIndex = 0;
             myCommucateobject.iUpdateShowIndex = myCommucateobject.iUpdateIndex;
           }
-          dt.Rows[index]["Refresh"] = (object) this.Pictures[myCommucateobject.iRealShowIndex];
+          dt.Rows[index]["Refresh"] = this.Pictures[myCommucateobject.iRealShowIndex];
           ++myCommucateobject.iTimes;
-          dt.Rows[index]["Value"] = (object) new DA100.UserClass.DisplayHelper(myCommucateobject).ToStr();
+          dt.Rows[index]["Value"] = new DA100.UserClass.DisplayHelper(myCommucateobject).ToStr();
         }
         else
-          dt.Rows[index]["Refresh"] = (object) this.NULLPicture;
+          dt.Rows[index]["Refresh"] = this.NULLPicture;
       }
     }
 
@@ -552,11 +552,11 @@ namespace DA100
       int topRowIndex = this.MonitorView.TopRowIndex;
       int num = gridHitInfo.RowHandle;
       if (num < 0)
-        num = ((ColumnView) this.MonitorView).RowCount - 1;
+        num = this.MonitorView.RowCount - 1;
       List<GeneralObject.CommunicateObject> communicateObjectList = new List<GeneralObject.CommunicateObject>();
       if (this.Visible && this.WindowState != FormWindowState.Minimized)
       {
-        for (int index = 0; index < ((ColumnView) this.MonitorView).RowCount; ++index)
+        for (int index = 0; index < this.MonitorView.RowCount; ++index)
         {
           if (index >= topRowIndex && index <= num)
           {
@@ -603,12 +603,12 @@ namespace DA100
     private void ReadFromXml()
     {
       DA100.UserClass.XmlHelper xmlHelper = new DA100.UserClass.XmlHelper(this.xmlPath, this.Myobjects);
-      DA100.UserClass.ShowPage specialPage = this.mymdi.doc.MyMonitorPages.Find((Predicate<DA100.UserClass.ShowPage>) (x => x.PageName == this.mymdi.LanguageTranslater("常用参数")));
+      DA100.UserClass.ShowPage specialPage = this.mymdi.doc.MyMonitorPages.Find(x => x.PageName == this.mymdi.LanguageTranslater("常用参数"));
       if (specialPage == null)
       {
         TabPage tabPage = new TabPage();
         tabPage.Text = this.mymdi.LanguageTranslater("常用参数|Common parameter");
-        tabPage.Tag = (object) true;
+        tabPage.Tag = true;
         tabPage.Name = "常用参数";
         this.tabPara.TabPages.Add(tabPage);
         this.SpecialTabPage = tabPage;
@@ -652,7 +652,7 @@ namespace DA100
     private void ResfeshCurrentSignal()
     {
       int topRowIndex = this.MonitorView.TopRowIndex;
-      int dataRowCount = ((BaseView) this.MonitorView).DataRowCount;
+      int dataRowCount = this.MonitorView.DataRowCount;
     }
 
     private void 剪切UToolStripButton_Click(object sender, EventArgs e) => this.ResfeshCurrentSignal();
@@ -662,7 +662,7 @@ namespace DA100
       int num1 = 0;
       this.MonitorView.BestFitColumns();
       this.ParameterValue.Width = 60;
-      foreach (GridColumn column in (CollectionBase) ((ColumnView) this.MonitorView).Columns)
+      foreach (GridColumn column in this.MonitorView.Columns)
       {
         if (column.FieldName != "Description")
           num1 += column.Width;
@@ -699,7 +699,7 @@ namespace DA100
     private void 删除参数ToolStripMenuItem_Click(object sender, EventArgs e)
     {
       int num = 0;
-      foreach (int selectedRow in ((ColumnView) this.MonitorView).GetSelectedRows())
+      foreach (int selectedRow in this.MonitorView.GetSelectedRows())
       {
         if (selectedRow < 0)
           return;
@@ -727,13 +727,13 @@ namespace DA100
 
     private void 删除组别ToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      if (((ColumnView) this.MonitorView).IsFindPanelVisible)
+      if (this.MonitorView.IsFindPanelVisible)
       {
         System.Windows.Forms.MessageBox.Show(this.mymdi.LanguageTranslater("查找功能下该功能不能使用|Finding can't be used under this function"));
       }
       else
       {
-        foreach (int selectedRow in ((ColumnView) this.MonitorView).GetSelectedRows())
+        foreach (int selectedRow in this.MonitorView.GetSelectedRows())
         {
           if (selectedRow < 0 || this.CurrentPage == null)
             return;
@@ -747,7 +747,7 @@ namespace DA100
 
     private void MonitorView_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
     {
-      int rowHandle = ((ColumnView) this.MonitorView).FocusedRowHandle;
+      int rowHandle = this.MonitorView.FocusedRowHandle;
       if (rowHandle < 0 || this.CurrentPage == null || rowHandle >= this.CurrentPage.MyCommucateobjects.Count)
         return;
       GeneralObject.CommunicateObject myCommucateobject = this.CurrentPage.MyCommucateobjects[rowHandle];
@@ -767,7 +767,7 @@ namespace DA100
         return;
       try
       {
-        ((BaseView) this.MonitorView).ExportToXls(saveFileDialog.FileName);
+        this.MonitorView.ExportToXls(saveFileDialog.FileName);
       }
       catch (Exception ex)
       {
@@ -787,38 +787,38 @@ namespace DA100
         return;
       dynamicPrintHelper.PageSettings = pageSettings;
       dynamicPrintHelper.PageSettings.Landscape = true;
-      dynamicPrintHelper.ShowPreview((DevExpress.XtraPrinting.IPrintable) this.Monitor, true);
+      dynamicPrintHelper.ShowPreview(this.Monitor, true);
     }
 
-    private void 帮助LToolStripButton_Click(object sender, EventArgs e) => Help.ShowHelp((Control) this, AppDomain.CurrentDomain.SetupInformation.ApplicationBase + this.mymdi.sCHMName, HelpNavigator.Topic, this.mymdi.doc.bChinese ? (object) "状态监控.htm" : (object) "statusmonitor.htm");
+    private void 帮助LToolStripButton_Click(object sender, EventArgs e) => Help.ShowHelp(this, AppDomain.CurrentDomain.SetupInformation.ApplicationBase + this.mymdi.sCHMName, HelpNavigator.Topic, this.mymdi.doc.bChinese ? "状态监控.htm" : "statusmonitor.htm");
 
     private void 上移ToolStripMenuItem_Click(object sender, EventArgs e)
     {
       if (this.tabPara.SelectedTab.Tag == null)
         return;
-      if (((ColumnView) this.MonitorView).IsFindPanelVisible)
+      if (this.MonitorView.IsFindPanelVisible)
       {
         System.Windows.Forms.MessageBox.Show(this.mymdi.LanguageTranslater("查找功能下该功能不能使用|Finding can't be used under this function"));
       }
       else
       {
-        int rowHandle = ((ColumnView) this.MonitorView).FocusedRowHandle;
+        int rowHandle = this.MonitorView.FocusedRowHandle;
         if (rowHandle < 0 || this.CurrentPage.MyCommucateobjects.Count == 0)
           return;
-        string code = ((ColumnView) this.MonitorView).GetRowCellValue(rowHandle, this.FuntionCode).ToString();
-        GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code.Trim()));
+        string code = this.MonitorView.GetRowCellValue(rowHandle, this.FuntionCode).ToString();
+        GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find(x => x.sFuncCode == code.Trim());
         if (current == null || current.bSpecialUse || this.CurrentPage.MyCommucateobjects[0] == current)
           return;
         GeneralObject.CommunicateObject myCommucateobject = this.CurrentPage.MyCommucateobjects[rowHandle - 1];
         if (myCommucateobject.bSpecialUse || myCommucateobject.bTabUse != current.bTabUse)
           return;
-        ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = false;
+        this.MonitorView.OptionsSelection.MultiSelect = false;
         this.CurrentPage.MyCommucateobjects.Remove(current);
         this.CurrentPage.MyCommucateobjects.Insert(rowHandle - 1, current);
         this.ReInitialSpecialTable();
-        ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = true;
-        ((ColumnView) this.MonitorView).FocusedRowHandle = rowHandle - 1;
-        ((ColumnView) this.MonitorView).SelectRow(rowHandle - 1);
+        this.MonitorView.OptionsSelection.MultiSelect = true;
+        this.MonitorView.FocusedRowHandle = rowHandle - 1;
+        this.MonitorView.SelectRow(rowHandle - 1);
       }
     }
 
@@ -826,29 +826,29 @@ namespace DA100
     {
       if (this.tabPara.SelectedTab.Tag == null)
         return;
-      if (((ColumnView) this.MonitorView).IsFindPanelVisible)
+      if (this.MonitorView.IsFindPanelVisible)
       {
         System.Windows.Forms.MessageBox.Show(this.mymdi.LanguageTranslater("查找功能下该功能不能使用|Finding can't be used under this function"));
       }
       else
       {
-        int rowHandle = ((ColumnView) this.MonitorView).FocusedRowHandle;
+        int rowHandle = this.MonitorView.FocusedRowHandle;
         if (rowHandle < 0 || this.CurrentPage.MyCommucateobjects.Count == 0)
           return;
-        string code = ((ColumnView) this.MonitorView).GetRowCellValue(rowHandle, this.FuntionCode).ToString();
-        GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find((Predicate<GeneralObject.CommunicateObject>) (x => x.sFuncCode == code.Trim()));
+        string code = this.MonitorView.GetRowCellValue(rowHandle, this.FuntionCode).ToString();
+        GeneralObject.CommunicateObject current = this.CurrentPage.MyCommucateobjects.Find(x => x.sFuncCode == code.Trim());
         if (current == null || current.bSpecialUse || this.CurrentPage.MyCommucateobjects[this.CurrentPage.MyCommucateobjects.Count - 1] == current)
           return;
         GeneralObject.CommunicateObject myCommucateobject = this.CurrentPage.MyCommucateobjects[rowHandle + 1];
         if (myCommucateobject.bSpecialUse || myCommucateobject.bTabUse != current.bTabUse)
           return;
-        ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = false;
+        this.MonitorView.OptionsSelection.MultiSelect = false;
         this.CurrentPage.MyCommucateobjects.Remove(current);
         this.CurrentPage.MyCommucateobjects.Insert(rowHandle + 1, current);
         this.ReInitialSpecialTable();
-        ((ColumnViewOptionsSelection) this.MonitorView.OptionsSelection).MultiSelect = true;
-        ((ColumnView) this.MonitorView).FocusedRowHandle = rowHandle + 1;
-        ((ColumnView) this.MonitorView).SelectRow(rowHandle + 1);
+        this.MonitorView.OptionsSelection.MultiSelect = true;
+        this.MonitorView.FocusedRowHandle = rowHandle + 1;
+        this.MonitorView.SelectRow(rowHandle + 1);
       }
     }
 
@@ -861,11 +861,11 @@ namespace DA100
         return;
       GeneralObject.CommunicateObject myCommucateobject = this.CurrentPage.MyCommucateobjects[rowHandle];
       e.Appearance.ForeColor = Color.White;
-      if (e.RowHandle == ((ColumnView) this.MonitorView).FocusedRowHandle || ((IEnumerable<int>) ((ColumnView) this.MonitorView).GetSelectedRows()).ToList<int>().Contains(e.RowHandle))
+      if (e.RowHandle == this.MonitorView.FocusedRowHandle || this.MonitorView.GetSelectedRows().ToList<int>().Contains(e.RowHandle))
       {
         if (e.Column.FieldName == "Value")
         {
-          if (e.Column == ((ColumnView) this.MonitorView).FocusedColumn)
+          if (e.Column == this.MonitorView.FocusedColumn)
           {
             e.Appearance.ForeColor = Color.Black;
             e.Appearance.BackColor = this.MonitorView.Appearance.FocusedCell.BackColor;
@@ -908,7 +908,7 @@ namespace DA100
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new System.ComponentModel.Container();
+      this.components = new System.ComponentModel.Container();
       ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof (StateForm));
       GridLevelNode gridLevelNode = new GridLevelNode();
       this.toolStrip1 = new ToolStrip();
@@ -952,71 +952,71 @@ namespace DA100
       ((ISupportInitialize) this.MonitorView).BeginInit();
       ((ISupportInitialize) this.repositoryItemPictureEdit1).BeginInit();
       this.SuspendLayout();
-      componentResourceManager.ApplyResources((object) this.toolStrip1, "toolStrip1");
-      this.toolTipController1.SetAllowHtmlText((System.Windows.Forms.Control) this.toolStrip1, (DefaultBoolean) componentResourceManager.GetObject("toolStrip1.AllowHtmlText"));
+      componentResourceManager.ApplyResources(this.toolStrip1, "toolStrip1");
+      this.toolTipController1.SetAllowHtmlText(this.toolStrip1, (DefaultBoolean) componentResourceManager.GetObject("toolStrip1.AllowHtmlText"));
       this.toolStrip1.Items.AddRange(new ToolStripItem[6]
       {
-        (ToolStripItem) this.保存SToolStripButton,
-        (ToolStripItem) this.toolStripSeparator,
-        (ToolStripItem) this.toolStripButton1,
-        (ToolStripItem) this.toolStripButton4,
-        (ToolStripItem) this.toolStripSeparator1,
-        (ToolStripItem) this.帮助LToolStripButton
+        this.保存SToolStripButton,
+        this.toolStripSeparator,
+        this.toolStripButton1,
+        this.toolStripButton4,
+        this.toolStripSeparator1,
+        this.帮助LToolStripButton
       });
       this.toolStrip1.Name = "toolStrip1";
-      this.toolTipController1.SetTitle((System.Windows.Forms.Control) this.toolStrip1, componentResourceManager.GetString("toolStrip1.Title"));
-      this.toolTipController1.SetToolTip((System.Windows.Forms.Control) this.toolStrip1, componentResourceManager.GetString("toolStrip1.ToolTip"));
-      this.toolTipController1.SetToolTipIconType((System.Windows.Forms.Control) this.toolStrip1, (ToolTipIconType) componentResourceManager.GetObject("toolStrip1.ToolTipIconType"));
-      componentResourceManager.ApplyResources((object) this.保存SToolStripButton, "保存SToolStripButton");
+      this.toolTipController1.SetTitle(this.toolStrip1, componentResourceManager.GetString("toolStrip1.Title"));
+      this.toolTipController1.SetToolTip(this.toolStrip1, componentResourceManager.GetString("toolStrip1.ToolTip"));
+      this.toolTipController1.SetToolTipIconType(this.toolStrip1, (ToolTipIconType) componentResourceManager.GetObject("toolStrip1.ToolTipIconType"));
+      componentResourceManager.ApplyResources(this.保存SToolStripButton, "保存SToolStripButton");
       this.保存SToolStripButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
       this.保存SToolStripButton.Name = "保存SToolStripButton";
       this.保存SToolStripButton.Click += new EventHandler(this.保存SToolStripButton_Click);
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator, "toolStripSeparator");
+      componentResourceManager.ApplyResources(this.toolStripSeparator, "toolStripSeparator");
       this.toolStripSeparator.Name = "toolStripSeparator";
-      componentResourceManager.ApplyResources((object) this.toolStripButton1, "toolStripButton1");
+      componentResourceManager.ApplyResources(this.toolStripButton1, "toolStripButton1");
       this.toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Image;
       this.toolStripButton1.Name = "toolStripButton1";
       this.toolStripButton1.Click += new EventHandler(this.toolStripButton1_Click);
-      componentResourceManager.ApplyResources((object) this.toolStripButton4, "toolStripButton4");
+      componentResourceManager.ApplyResources(this.toolStripButton4, "toolStripButton4");
       this.toolStripButton4.DisplayStyle = ToolStripItemDisplayStyle.Image;
       this.toolStripButton4.Name = "toolStripButton4";
       this.toolStripButton4.Click += new EventHandler(this.toolStripButton4_Click);
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator1, "toolStripSeparator1");
+      componentResourceManager.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
       this.toolStripSeparator1.Name = "toolStripSeparator1";
-      componentResourceManager.ApplyResources((object) this.帮助LToolStripButton, "帮助LToolStripButton");
+      componentResourceManager.ApplyResources(this.帮助LToolStripButton, "帮助LToolStripButton");
       this.帮助LToolStripButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
       this.帮助LToolStripButton.Name = "帮助LToolStripButton";
       this.帮助LToolStripButton.Click += new EventHandler(this.帮助LToolStripButton_Click);
-      componentResourceManager.ApplyResources((object) this.statusStrip1, "statusStrip1");
-      this.toolTipController1.SetAllowHtmlText((System.Windows.Forms.Control) this.statusStrip1, (DefaultBoolean) componentResourceManager.GetObject("statusStrip1.AllowHtmlText"));
+      componentResourceManager.ApplyResources(this.statusStrip1, "statusStrip1");
+      this.toolTipController1.SetAllowHtmlText(this.statusStrip1, (DefaultBoolean) componentResourceManager.GetObject("statusStrip1.AllowHtmlText"));
       this.statusStrip1.Items.AddRange(new ToolStripItem[1]
       {
-        (ToolStripItem) this.toolStripStatusLabel1
+        this.toolStripStatusLabel1
       });
       this.statusStrip1.Name = "statusStrip1";
-      this.toolTipController1.SetTitle((System.Windows.Forms.Control) this.statusStrip1, componentResourceManager.GetString("statusStrip1.Title"));
-      this.toolTipController1.SetToolTip((System.Windows.Forms.Control) this.statusStrip1, componentResourceManager.GetString("statusStrip1.ToolTip"));
-      this.toolTipController1.SetToolTipIconType((System.Windows.Forms.Control) this.statusStrip1, (ToolTipIconType) componentResourceManager.GetObject("statusStrip1.ToolTipIconType"));
-      componentResourceManager.ApplyResources((object) this.toolStripStatusLabel1, "toolStripStatusLabel1");
+      this.toolTipController1.SetTitle(this.statusStrip1, componentResourceManager.GetString("statusStrip1.Title"));
+      this.toolTipController1.SetToolTip(this.statusStrip1, componentResourceManager.GetString("statusStrip1.ToolTip"));
+      this.toolTipController1.SetToolTipIconType(this.statusStrip1, (ToolTipIconType) componentResourceManager.GetObject("statusStrip1.ToolTipIconType"));
+      componentResourceManager.ApplyResources(this.toolStripStatusLabel1, "toolStripStatusLabel1");
       this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
-      componentResourceManager.ApplyResources((object) this.tabPara, "tabPara");
-      this.toolTipController1.SetAllowHtmlText((System.Windows.Forms.Control) this.tabPara, (DefaultBoolean) componentResourceManager.GetObject("tabPara.AllowHtmlText"));
-      this.tabPara.Controls.Add((System.Windows.Forms.Control) this.P0);
+      componentResourceManager.ApplyResources(this.tabPara, "tabPara");
+      this.toolTipController1.SetAllowHtmlText(this.tabPara, (DefaultBoolean) componentResourceManager.GetObject("tabPara.AllowHtmlText"));
+      this.tabPara.Controls.Add(this.P0);
       this.tabPara.Name = "tabPara";
       this.tabPara.SelectedIndex = 0;
-      this.toolTipController1.SetTitle((System.Windows.Forms.Control) this.tabPara, componentResourceManager.GetString("tabPara.Title"));
-      this.toolTipController1.SetToolTip((System.Windows.Forms.Control) this.tabPara, componentResourceManager.GetString("tabPara.ToolTip"));
-      this.toolTipController1.SetToolTipIconType((System.Windows.Forms.Control) this.tabPara, (ToolTipIconType) componentResourceManager.GetObject("tabPara.ToolTipIconType"));
+      this.toolTipController1.SetTitle(this.tabPara, componentResourceManager.GetString("tabPara.Title"));
+      this.toolTipController1.SetToolTip(this.tabPara, componentResourceManager.GetString("tabPara.ToolTip"));
+      this.toolTipController1.SetToolTipIconType(this.tabPara, (ToolTipIconType) componentResourceManager.GetObject("tabPara.ToolTipIconType"));
       this.tabPara.SelectedIndexChanged += new EventHandler(this.tabPara_SelectedIndexChanged);
-      componentResourceManager.ApplyResources((object) this.P0, "P0");
-      this.toolTipController1.SetAllowHtmlText((System.Windows.Forms.Control) this.P0, (DefaultBoolean) componentResourceManager.GetObject("P0.AllowHtmlText"));
-      this.P0.Controls.Add((System.Windows.Forms.Control) this.Monitor);
+      componentResourceManager.ApplyResources(this.P0, "P0");
+      this.toolTipController1.SetAllowHtmlText(this.P0, (DefaultBoolean) componentResourceManager.GetObject("P0.AllowHtmlText"));
+      this.P0.Controls.Add(this.Monitor);
       this.P0.Name = "P0";
-      this.toolTipController1.SetTitle((System.Windows.Forms.Control) this.P0, componentResourceManager.GetString("P0.Title"));
-      this.toolTipController1.SetToolTip((System.Windows.Forms.Control) this.P0, componentResourceManager.GetString("P0.ToolTip"));
-      this.toolTipController1.SetToolTipIconType((System.Windows.Forms.Control) this.P0, (ToolTipIconType) componentResourceManager.GetObject("P0.ToolTipIconType"));
+      this.toolTipController1.SetTitle(this.P0, componentResourceManager.GetString("P0.Title"));
+      this.toolTipController1.SetToolTip(this.P0, componentResourceManager.GetString("P0.ToolTip"));
+      this.toolTipController1.SetToolTipIconType(this.P0, (ToolTipIconType) componentResourceManager.GetObject("P0.ToolTipIconType"));
       this.P0.UseVisualStyleBackColor = true;
-      componentResourceManager.ApplyResources((object) this.Monitor, "Monitor");
+      componentResourceManager.ApplyResources(this.Monitor, "Monitor");
       this.Monitor.ContextMenuStrip = this.contextMenuStrip2;
       this.Monitor.EmbeddedNavigator.AccessibleDescription = componentResourceManager.GetString("Monitor.EmbeddedNavigator.AccessibleDescription");
       this.Monitor.EmbeddedNavigator.AccessibleName = componentResourceManager.GetString("Monitor.EmbeddedNavigator.AccessibleName");
@@ -1034,58 +1034,58 @@ namespace DA100
       {
         gridLevelNode
       });
-      this.Monitor.MainView = (BaseView) this.MonitorView;
+      this.Monitor.MainView = this.MonitorView;
       this.Monitor.Name = "Monitor";
       this.Monitor.RepositoryItems.AddRange(new RepositoryItem[1]
       {
-        (RepositoryItem) this.repositoryItemPictureEdit1
+        this.repositoryItemPictureEdit1
       });
       this.Monitor.ToolTipController = this.toolTipController1;
       this.Monitor.ViewCollection.AddRange(new BaseView[1]
       {
-        (BaseView) this.MonitorView
+        this.MonitorView
       });
       this.Monitor.MouseClick += new MouseEventHandler(this.Monitor_MouseClick);
-      componentResourceManager.ApplyResources((object) this.contextMenuStrip2, "contextMenuStrip2");
-      this.toolTipController1.SetAllowHtmlText((System.Windows.Forms.Control) this.contextMenuStrip2, (DefaultBoolean) componentResourceManager.GetObject("contextMenuStrip2.AllowHtmlText"));
+      componentResourceManager.ApplyResources(this.contextMenuStrip2, "contextMenuStrip2");
+      this.toolTipController1.SetAllowHtmlText(this.contextMenuStrip2, (DefaultBoolean) componentResourceManager.GetObject("contextMenuStrip2.AllowHtmlText"));
       this.contextMenuStrip2.Items.AddRange(new ToolStripItem[9]
       {
-        (ToolStripItem) this.addToToolStripMenuItem,
-        (ToolStripItem) this.toolStripSeparator2,
-        (ToolStripItem) this.addGroupBeforToolStripMenuItem,
-        (ToolStripItem) this.删除组别ToolStripMenuItem,
-        (ToolStripItem) this.toolStripSeparator3,
-        (ToolStripItem) this.删除参数ToolStripMenuItem,
-        (ToolStripItem) this.toolStripSeparator5,
-        (ToolStripItem) this.上移ToolStripMenuItem,
-        (ToolStripItem) this.下移ToolStripMenuItem
+        this.addToToolStripMenuItem,
+        this.toolStripSeparator2,
+        this.addGroupBeforToolStripMenuItem,
+        this.删除组别ToolStripMenuItem,
+        this.toolStripSeparator3,
+        this.删除参数ToolStripMenuItem,
+        this.toolStripSeparator5,
+        this.上移ToolStripMenuItem,
+        this.下移ToolStripMenuItem
       });
       this.contextMenuStrip2.Name = "contextMenuStrip2";
-      this.toolTipController1.SetTitle((System.Windows.Forms.Control) this.contextMenuStrip2, componentResourceManager.GetString("contextMenuStrip2.Title"));
-      this.toolTipController1.SetToolTip((System.Windows.Forms.Control) this.contextMenuStrip2, componentResourceManager.GetString("contextMenuStrip2.ToolTip"));
-      this.toolTipController1.SetToolTipIconType((System.Windows.Forms.Control) this.contextMenuStrip2, (ToolTipIconType) componentResourceManager.GetObject("contextMenuStrip2.ToolTipIconType"));
-      componentResourceManager.ApplyResources((object) this.addToToolStripMenuItem, "addToToolStripMenuItem");
+      this.toolTipController1.SetTitle(this.contextMenuStrip2, componentResourceManager.GetString("contextMenuStrip2.Title"));
+      this.toolTipController1.SetToolTip(this.contextMenuStrip2, componentResourceManager.GetString("contextMenuStrip2.ToolTip"));
+      this.toolTipController1.SetToolTipIconType(this.contextMenuStrip2, (ToolTipIconType) componentResourceManager.GetObject("contextMenuStrip2.ToolTipIconType"));
+      componentResourceManager.ApplyResources(this.addToToolStripMenuItem, "addToToolStripMenuItem");
       this.addToToolStripMenuItem.Name = "addToToolStripMenuItem";
       this.addToToolStripMenuItem.Click += new EventHandler(this.addToToolStripMenuItem_Click);
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator2, "toolStripSeparator2");
+      componentResourceManager.ApplyResources(this.toolStripSeparator2, "toolStripSeparator2");
       this.toolStripSeparator2.Name = "toolStripSeparator2";
-      componentResourceManager.ApplyResources((object) this.addGroupBeforToolStripMenuItem, "addGroupBeforToolStripMenuItem");
+      componentResourceManager.ApplyResources(this.addGroupBeforToolStripMenuItem, "addGroupBeforToolStripMenuItem");
       this.addGroupBeforToolStripMenuItem.Name = "addGroupBeforToolStripMenuItem";
       this.addGroupBeforToolStripMenuItem.Click += new EventHandler(this.addGroupBeforToolStripMenuItem_Click);
-      componentResourceManager.ApplyResources((object) this.删除组别ToolStripMenuItem, "删除组别ToolStripMenuItem");
+      componentResourceManager.ApplyResources(this.删除组别ToolStripMenuItem, "删除组别ToolStripMenuItem");
       this.删除组别ToolStripMenuItem.Name = "删除组别ToolStripMenuItem";
       this.删除组别ToolStripMenuItem.Click += new EventHandler(this.删除组别ToolStripMenuItem_Click);
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator3, "toolStripSeparator3");
+      componentResourceManager.ApplyResources(this.toolStripSeparator3, "toolStripSeparator3");
       this.toolStripSeparator3.Name = "toolStripSeparator3";
-      componentResourceManager.ApplyResources((object) this.删除参数ToolStripMenuItem, "删除参数ToolStripMenuItem");
+      componentResourceManager.ApplyResources(this.删除参数ToolStripMenuItem, "删除参数ToolStripMenuItem");
       this.删除参数ToolStripMenuItem.Name = "删除参数ToolStripMenuItem";
       this.删除参数ToolStripMenuItem.Click += new EventHandler(this.删除参数ToolStripMenuItem_Click);
-      componentResourceManager.ApplyResources((object) this.toolStripSeparator5, "toolStripSeparator5");
+      componentResourceManager.ApplyResources(this.toolStripSeparator5, "toolStripSeparator5");
       this.toolStripSeparator5.Name = "toolStripSeparator5";
-      componentResourceManager.ApplyResources((object) this.上移ToolStripMenuItem, "上移ToolStripMenuItem");
+      componentResourceManager.ApplyResources(this.上移ToolStripMenuItem, "上移ToolStripMenuItem");
       this.上移ToolStripMenuItem.Name = "上移ToolStripMenuItem";
       this.上移ToolStripMenuItem.Click += new EventHandler(this.上移ToolStripMenuItem_Click);
-      componentResourceManager.ApplyResources((object) this.下移ToolStripMenuItem, "下移ToolStripMenuItem");
+      componentResourceManager.ApplyResources(this.下移ToolStripMenuItem, "下移ToolStripMenuItem");
       this.下移ToolStripMenuItem.Name = "下移ToolStripMenuItem";
       this.下移ToolStripMenuItem.Click += new EventHandler(this.下移ToolStripMenuItem_Click);
       this.MonitorView.Appearance.ColumnFilterButton.BackColor = (Color) componentResourceManager.GetObject("MonitorView.Appearance.ColumnFilterButton.BackColor");
@@ -1247,7 +1247,7 @@ namespace DA100
       this.MonitorView.Appearance.VertLine.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode) componentResourceManager.GetObject("MonitorView.Appearance.VertLine.GradientMode");
       this.MonitorView.Appearance.VertLine.Image = (System.Drawing.Image) componentResourceManager.GetObject("MonitorView.Appearance.VertLine.Image");
       this.MonitorView.Appearance.VertLine.Options.UseBackColor = true;
-      componentResourceManager.ApplyResources((object) this.MonitorView, "MonitorView");
+      componentResourceManager.ApplyResources(this.MonitorView, "MonitorView");
       this.MonitorView.Columns.AddRange(new GridColumn[6]
       {
         this.ParameterName,
@@ -1270,7 +1270,7 @@ namespace DA100
       this.MonitorView.CustomDrawCell += new RowCellCustomDrawEventHandler(this.MonitorView_CustomDrawCell);
       this.MonitorView.FocusedRowChanged += new FocusedRowChangedEventHandler(this.MonitorView_FocusedRowChanged);
       this.MonitorView.DoubleClick += new EventHandler(this.MonitorView_DoubleClick);
-      componentResourceManager.ApplyResources((object) this.ParameterName, "ParameterName");
+      componentResourceManager.ApplyResources(this.ParameterName, "ParameterName");
       this.ParameterName.FieldName = "Name";
       this.ParameterName.Name = "ParameterName";
       this.ParameterName.OptionsColumn.AllowEdit = false;
@@ -1280,13 +1280,13 @@ namespace DA100
       this.ParameterName.OptionsColumn.AllowSort = DefaultBoolean.False;
       this.ParameterName.Summary.AddRange(new GridSummaryItem[1]
       {
-        (GridSummaryItem) new GridColumnSummaryItem()
+        new GridColumnSummaryItem()
       });
       this.ParameterValue.AppearanceCell.BackColor = (Color) componentResourceManager.GetObject("ParameterValue.AppearanceCell.BackColor");
       this.ParameterValue.AppearanceCell.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode) componentResourceManager.GetObject("ParameterValue.AppearanceCell.GradientMode");
       this.ParameterValue.AppearanceCell.Image = (System.Drawing.Image) componentResourceManager.GetObject("ParameterValue.AppearanceCell.Image");
       this.ParameterValue.AppearanceCell.Options.UseBackColor = true;
-      componentResourceManager.ApplyResources((object) this.ParameterValue, "ParameterValue");
+      componentResourceManager.ApplyResources(this.ParameterValue, "ParameterValue");
       this.ParameterValue.FieldName = "Value";
       this.ParameterValue.Name = "ParameterValue";
       this.ParameterValue.OptionsColumn.AllowGroup = DefaultBoolean.False;
@@ -1295,9 +1295,9 @@ namespace DA100
       this.ParameterValue.OptionsColumn.AllowSort = DefaultBoolean.False;
       this.ParameterValue.Summary.AddRange(new GridSummaryItem[1]
       {
-        (GridSummaryItem) new GridColumnSummaryItem()
+        new GridColumnSummaryItem()
       });
-      componentResourceManager.ApplyResources((object) this.ParameterUnit, "ParameterUnit");
+      componentResourceManager.ApplyResources(this.ParameterUnit, "ParameterUnit");
       this.ParameterUnit.FieldName = "Unit";
       this.ParameterUnit.Name = "ParameterUnit";
       this.ParameterUnit.OptionsColumn.AllowGroup = DefaultBoolean.False;
@@ -1306,9 +1306,9 @@ namespace DA100
       this.ParameterUnit.OptionsColumn.AllowSort = DefaultBoolean.False;
       this.ParameterUnit.Summary.AddRange(new GridSummaryItem[1]
       {
-        (GridSummaryItem) new GridColumnSummaryItem()
+        new GridColumnSummaryItem()
       });
-      componentResourceManager.ApplyResources((object) this.ParameterDescription, "ParameterDescription");
+      componentResourceManager.ApplyResources(this.ParameterDescription, "ParameterDescription");
       this.ParameterDescription.FieldName = "Description";
       this.ParameterDescription.Name = "ParameterDescription";
       this.ParameterDescription.OptionsColumn.AllowGroup = DefaultBoolean.False;
@@ -1317,10 +1317,10 @@ namespace DA100
       this.ParameterDescription.OptionsColumn.AllowSort = DefaultBoolean.False;
       this.ParameterDescription.Summary.AddRange(new GridSummaryItem[1]
       {
-        (GridSummaryItem) new GridColumnSummaryItem()
+        new GridColumnSummaryItem()
       });
-      componentResourceManager.ApplyResources((object) this.gridColumn1, "gridColumn1");
-      this.gridColumn1.ColumnEdit = (RepositoryItem) this.repositoryItemPictureEdit1;
+      componentResourceManager.ApplyResources(this.gridColumn1, "gridColumn1");
+      this.gridColumn1.ColumnEdit = this.repositoryItemPictureEdit1;
       this.gridColumn1.FieldName = "Refresh";
       this.gridColumn1.Name = "gridColumn1";
       this.gridColumn1.OptionsColumn.AllowEdit = false;
@@ -1331,13 +1331,13 @@ namespace DA100
       this.gridColumn1.OptionsColumn.ShowCaption = false;
       this.gridColumn1.Summary.AddRange(new GridSummaryItem[1]
       {
-        (GridSummaryItem) new GridColumnSummaryItem()
+        new GridColumnSummaryItem()
       });
-      componentResourceManager.ApplyResources((object) this.repositoryItemPictureEdit1, "repositoryItemPictureEdit1");
+      componentResourceManager.ApplyResources(this.repositoryItemPictureEdit1, "repositoryItemPictureEdit1");
       this.repositoryItemPictureEdit1.Name = "repositoryItemPictureEdit1";
       this.repositoryItemPictureEdit1.PictureStoreMode = DevExpress.XtraEditors.Controls.PictureStoreMode.ByteArray;
       this.repositoryItemPictureEdit1.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch;
-      componentResourceManager.ApplyResources((object) this.FuntionCode, "FuntionCode");
+      componentResourceManager.ApplyResources(this.FuntionCode, "FuntionCode");
       this.FuntionCode.FieldName = "FuncCode";
       this.FuntionCode.Name = "FuntionCode";
       this.FuntionCode.OptionsColumn.AllowEdit = false;
@@ -1347,7 +1347,7 @@ namespace DA100
       this.FuntionCode.OptionsColumn.AllowSort = DefaultBoolean.False;
       this.FuntionCode.Summary.AddRange(new GridSummaryItem[1]
       {
-        (GridSummaryItem) new GridColumnSummaryItem()
+        new GridColumnSummaryItem()
       });
       this.toolTipController1.AutoPopDelay = 60000;
       this.toolTipController1.CloseOnClick = DefaultBoolean.False;
@@ -1356,14 +1356,14 @@ namespace DA100
       this.toolTipController1.ToolTipType = ToolTipType.SuperTip;
       this.timer1.Interval = 400;
       this.timer1.Tick += new EventHandler(this.timer1_Tick);
-      componentResourceManager.ApplyResources((object) this, "$this");
+      componentResourceManager.ApplyResources(this, "$this");
       this.toolTipController1.SetAllowHtmlText((System.Windows.Forms.Control) this, (DefaultBoolean) componentResourceManager.GetObject("$this.AllowHtmlText"));
       this.AutoScaleMode = AutoScaleMode.Font;
-      this.Controls.Add((System.Windows.Forms.Control) this.tabPara);
-      this.Controls.Add((System.Windows.Forms.Control) this.statusStrip1);
-      this.Controls.Add((System.Windows.Forms.Control) this.toolStrip1);
+      this.Controls.Add(this.tabPara);
+      this.Controls.Add(this.statusStrip1);
+      this.Controls.Add(this.toolStrip1);
       this.Name = nameof (StateForm);
-      this.Tag = (object) "1";
+      this.Tag = "1";
       this.toolTipController1.SetTitle((System.Windows.Forms.Control) this, componentResourceManager.GetString("$this.Title"));
       this.toolTipController1.SetToolTip((System.Windows.Forms.Control) this, componentResourceManager.GetString("$this.ToolTip"));
       this.toolTipController1.SetToolTipIconType((System.Windows.Forms.Control) this, (ToolTipIconType) componentResourceManager.GetObject("$this.ToolTipIconType"));
