@@ -125,9 +125,7 @@ namespace DA100
                 {
                     foreach (CommunicateObject mem in group.Members)
                     {
-                        // P10.49, P10.50 and P10.51 are always listed, whatever DecideVisible
-                        // returns.
-                        if (mem.sFuncCode == "P10.49" || mem.sFuncCode == "P10.50" || mem.sFuncCode == "P10.51" || mainform.doc.DecideVisible(mem))
+                        if (Listed(mem))
                         {
                             DisplayHelper helper = new DisplayHelper(mem);
                             string modified = "";
@@ -263,6 +261,15 @@ namespace DA100
             else
                 c1.BestFit();
         }
+        /// <summary>
+        /// A member gets a table row, and so a place in the polled list, when visible at the user
+        /// level; P10.49, P10.50 and P10.51 are always listed, whatever DecideVisible returns.
+        /// </summary>
+        private bool Listed(CommunicateObject mem)
+        {
+            return mem.sFuncCode == "P10.49" || mem.sFuncCode == "P10.50" || mem.sFuncCode == "P10.51" || mainform.doc.DecideVisible(mem);
+        }
+
         private void CalculateAskElements()
         {
             mainform.doc.COMManager.MyCommucateObjsModePage = new List<CommunicateObject>();
@@ -276,7 +283,7 @@ namespace DA100
                 {
                     foreach (CommunicateObject mem in group.Members)
                     {
-                        if (mem.sFuncCode == "P10.49" || mem.sFuncCode == "P10.50" || mem.sFuncCode == "P10.51" || mainform.doc.DecideVisible(mem))
+                        if (Listed(mem))
                             mainform.doc.COMManager.MyCommucateObjsModePage.Add(mem);
                     }
                     group.Members.ForEach(x => x.bShow = true);   // the link polls shown objects only
