@@ -363,11 +363,16 @@ namespace DB100
 
         public void InitSet_FinishClick(object sender, CancelEventArgs e)
         {
+            // A slave ID that is not a number from 0 to 255 keeps the wizard open, with nothing set.
+            byte nodeid;
+            if (!byte.TryParse(txtSlaveID.Text, out nodeid))
+            {
+                MessageBox.Show(mymdi.LanguageTranslater("站号须为0-255的整数|The slave ID must be a whole number from 0 to 255"));
+                e.Cancel = true;
+                return;
+            }
             mymdi.nodeId = txtSlaveID.Text;
-            // Convert.ToByte throws on non-numeric text or values above 255. nodeId was already
-            // set on the line above, so it then differs from nodeid, and the settings are neither
-            // written nor applied.
-            mymdi.nodeid = Convert.ToByte(txtSlaveID.Text);
+            mymdi.nodeid = nodeid;
 
             mymdi.StopMenu(false);
 
