@@ -122,5 +122,21 @@ namespace Tests
             Assert.Equal(1, scope.xAxis.Range.Max);
             Assert.Equal(1000, scope.TimeRange);
         }
+
+        [Fact]
+        public void AZoomPastAGainOf1024IsRefusedAndLeavesTheAxes()
+        {
+            var scope = new Scope { ActiveChannelIndex = 0 };
+            scope.DragInfo.Enabled = true;
+            foreach (string zoom in new[] { "barButtonItem12_ItemClick_1", "barButtonItem13_ItemClick" })
+            {
+                for (int i = 0; i < 10; i++) Click(scope, zoom);
+                double xMin = scope.xAxis.Range.Min, xMax = scope.xAxis.Range.Max, yMin = scope.yAxis1.Range.Min, time = scope.TimeRange;
+                Click(scope, zoom);
+                Assert.Equal(new[] { xMin, xMax, yMin, time }, new[] { scope.xAxis.Range.Min, scope.xAxis.Range.Max, scope.yAxis1.Range.Min, scope.TimeRange });
+                Click(scope, "simpleButton25_Click");
+                Assert.Equal(new[] { 0.0, 1.0, 1000 }, new[] { scope.xAxis.Range.Min, scope.xAxis.Range.Max, scope.TimeRange });
+            }
+        }
     }
 }

@@ -651,6 +651,9 @@ namespace DigitalScope
             if (tempBigY > 1024 || tempbigX > 1024)
             {
                 this.SetWarnMessage(bChinese ? "增益不能超过1024,不能放大" : "gain exceds 1024,can't zoom out");
+                // The refused zoom is counted, then undone, so the axes return to where they were.
+                DragInfo.BigerTimes++;
+                this.simpleButton11_Click(null, null);
                 this.MyRefresh();
                 return;
             }
@@ -721,6 +724,9 @@ namespace DigitalScope
             if (tempBigY > 1024 || tempbigX > 1024)
             {
                 this.SetWarnMessage(bChinese ? "增益不能超过1024,不能放大" : "gain exceds 1024,can't zoom out");
+                // The refused zoom is counted, then undone, so the axes return to where they were.
+                DragInfo.BigerTimes++;
+                this.simpleButton11_Click(null, null);
                 this.MyRefresh();
                 return;
             }
