@@ -166,6 +166,11 @@ namespace Tests
             List<int> column;
             Assert.True(new ECAMDataHelper().ReadFileManTable(Path.Combine(dir, "out.xls"), out column));
             Assert.Equal(new List<int> { 100, 300 }, column);
+
+            KnitStruct knit = new KnitStruct();
+            Assert.True(new ECAMDataHelper().WriteFile(Path.Combine(dir, "knit.xls"), new KnitStruct { Table = table }));
+            Assert.True(new ECAMDataHelper().ReadFile(Path.Combine(dir, "knit.xls"), knit));
+            Assert.Equal(table.Rows[1][1].ToString(), knit.Table.Rows[1][1]);
         }
     }
 }

@@ -284,6 +284,29 @@ namespace Aspose.Cells
             }
             return dt;
         }
+
+        /// <summary>
+        /// Writes the table's cells as text from (firstRow, firstColumn), under a row of its column
+        /// names when isFieldNameShown.
+        /// </summary>
+        public void ImportDataTable(DataTable dataTable, bool isFieldNameShown, int firstRow, int firstColumn)
+        {
+            int r = firstRow;
+            if (isFieldNameShown)
+            {
+                IRow header = sheet.GetRow(r) ?? sheet.CreateRow(r);
+                for (int c = 0; c < dataTable.Columns.Count; c++)
+                    header.CreateCell(firstColumn + c).SetCellValue(dataTable.Columns[c].ColumnName);
+                r++;
+            }
+            foreach (DataRow dr in dataTable.Rows)
+            {
+                IRow row = sheet.GetRow(r) ?? sheet.CreateRow(r);
+                for (int c = 0; c < dataTable.Columns.Count; c++)
+                    row.CreateCell(firstColumn + c).SetCellValue(dr[c].ToString());
+                r++;
+            }
+        }
     }
 
     public class RowCollection : CollectionBase

@@ -74,16 +74,17 @@ namespace DA100.UserClass
 
 
         /// <summary>
-        /// This reads the sheet into ks the same way ReadFile does and writes nothing to the file.
-        /// It also skips the existence check, so a missing file throws.
+        /// Writes ks's table to the file's first sheet under a header row, which ReadFile skips.
         /// </summary>
         public bool WriteFile(string filepath, KnitStruct ks)
         {
-            DataTable dt = ReadExcel(filepath);
+            DataTable dt = ks.Table;
             if (dt == null || dt.Rows.Count == 0)
                 return false;
 
-            ks.ReadKnitStruct(dt);
+            Aspose.Cells.Workbook wb = new Aspose.Cells.Workbook();
+            wb.Worksheets[0].Cells.ImportDataTable(dt, true, 0, 0);
+            wb.Save(filepath, Aspose.Cells.FileFormatType.Excel97To2003);
 
             return true;
         }
