@@ -48,6 +48,10 @@ namespace Tests
         {
             Assert.Equal((short)-2, new CanOpenDef.ComplexData(CanOpenDef.eDataType.int16, new byte[] { 0xFE, 0xFF }).Value);
             Assert.Equal((sbyte)-1, new CanOpenDef.ComplexData(CanOpenDef.eDataType.int8, new byte[] { 0xFF }).Value);
+            // An int32 built from received bytes converts back to them, also a second time.
+            var int32 = new CanOpenDef.ComplexData(CanOpenDef.eDataType.int32, new byte[] { 0xFE, 0xFF, 0xFF, 0xFF });
+            Assert.Equal(new byte[] { 0xFE, 0xFF, 0xFF, 0xFF }, int32.ConvertToBytes());
+            Assert.Equal(new byte[] { 0xFE, 0xFF, 0xFF, 0xFF }, int32.ConvertToBytes());
         }
 
         [Fact]

@@ -96,9 +96,10 @@ namespace CanOpenDef
                     length = 2;
                     break;
                 case eDataType.int32:
-                    // Value must be a boxed UInt64 for this cast to succeed. The low 32 bits are
-                    // reinterpreted as signed, for example 0x80000000 becomes -2147483648.
-                    UInt64 tmp = (UInt64)Value;
+                    // Value may be any boxed integer (an int from received bytes or from an earlier
+                    // call, or a UInt64). The low 32 bits are reinterpreted as signed, for example
+                    // 0x80000000 becomes -2147483648.
+                    UInt64 tmp = Value is UInt64 ? (UInt64)Value : (UInt64)Convert.ToInt64(Value);
                     Int32 x = (Int32)(tmp & 0xffffffff);
                     Value = x;
                     val = new Byte[4];
