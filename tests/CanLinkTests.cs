@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using CanOpenDef;
 using CommunateManager;
@@ -163,6 +164,86 @@ namespace Tests
             Assert.Equal(0, manager.Stop());
             Assert.Equal(0, second.Start(Baurate.kbps500, 1));
             second.Stop();
+        }
+
+        [Fact]
+        public void AnAbortFromTheDriveIsShownWithItsCode()
+        {
+            Assert.Equal(0, manager.Start(Baurate.kbps500, 1));
+            CommunicateObject missing = new CommunicateObject { sChineseName = "没有这个对象", DataType = eDataType.uint16 };
+            missing.CANOpenData.bEnable = true;
+            missing.CANOpenData.iIndex = 0x2999;
+            manager.Readparameter(missing);
+            for (int i = 0; i < 100 && !mdi.Status.Text.Contains("0x06020000"); i++)
+            {
+                Thread.Sleep(10);
+                System.Windows.Forms.Application.DoEvents();
+            }
+            Assert.Contains("0x06020000", mdi.Status.Text);
+        }
+
+        static void Proceed(SDO sdo, uint id, params byte[] data)
+        {
+            ZLG.VCI_CAN_OBJ frame = new ZLG.VCI_CAN_OBJ();
+            frame.Init();
+            frame.ID = id;
+            frame.DataLen = 8;
+            data.CopyTo(frame.Data, 0);
+            sdo.proceedSDO(ref frame);
+        }
+
+        [Fact]
+        public void SdoServerStoresExpeditedAndSegmentedDownloadsAndUploadsTheValue()
+        {
+            SDO sdo = new CANOpenLib.CANOpenLib(manager).sdo;
+            Dic_Subindex period = sdo.datastruct.dictionaries.Find(x => x.uID == 0x1006).SubIndex[0];
+            Proceed(sdo, 0x602, 0x23, 0x06, 0x10, 0, 0xE8, 0x03, 0, 0);
+            Assert.Equal(1000u, Convert.ToUInt32(period.Value));
+            Proceed(sdo, 0x602, 0x21, 0x06, 0x10, 0, 4, 0, 0, 0);     // size 4 announced, then one last segment of 4 bytes
+            Proceed(sdo, 0x602, 0x07, 0x10, 0x27, 0, 0, 0, 0, 0);
+            Assert.Equal(10000u, Convert.ToUInt32(period.Value));
+
+            sdo.initSDOline(0, 0, 0x1006, 0, SDO.SDO_UPLOAD_IN_PROGRESS, null);
+            Assert.Equal(0u, sdo.objdictToSDOline(0));
+            byte[] reply = { 0x43, 0x06, 0x10, 0, 0, 0, 0, 0 };
+            Assert.Equal(1, sdo.lineToSDO(0, 4, reply, 4));
+            Assert.Equal(new byte[] { 0x43, 0x06, 0x10, 0, 0x10, 0x27, 0, 0 }, reply);
+        }
+
+        [Fact]
+        public void SdoClientTransfersMatchTheirRepliesAndRecordAborts()
+        {
+            Assert.Equal(0, manager.Start(Baurate.kbps500, 1));
+            SDO sdo = new CANOpenLib.CANOpenLib(manager).sdo;
+            SDO_Transfer line = sdo.datastruct.transfers[0];
+            Assert.Equal(1, sdo._readNetworkDict(2, 0x1017, 0, eDataType.uint16, null, 0));
+            Proceed(sdo, 0x582, 0x4B, 0x17, 0x10, 0, 0xD0, 0x07, 0, 0);
+            Assert.Equal(new byte[] { 0xD0, 0x07 }, new[] { line.data[0], line.data[1] });
+
+            Assert.Equal(1, sdo._readNetworkDict(2, 0x1018, 1, eDataType.uint32, null, 0));
+            Proceed(sdo, 0x582, 0x80, 0x18, 0x10, 1, 0, 0, 0x02, 0x06);
+            Assert.Equal(SDO.SDO_ABORTED_RCV, line.state);
+            Assert.Equal(0x06020000u, line.abortCode);
+            // The next read to the node takes a line of its own and its reply lands there.
+            Assert.Equal(1, sdo._readNetworkDict(2, 0x1017, 0, eDataType.uint16, null, 0));
+            Proceed(sdo, 0x582, 0x4B, 0x17, 0x10, 0, 0xB8, 0x0B, 0, 0);
+            Assert.Equal(new byte[] { 0xB8, 0x0B }, new[] { line.data[0], line.data[1] });
+            Assert.All(sdo.datastruct.transfers, t => Assert.Equal(SDO.SDO_RESET, t.state));
+
+            // Eight bytes go in two segments, toggles 0 and 1, each confirmed by the server.
+            Assert.Equal(1, sdo._writeNetworkDict(2, 0x1018, 1, 8, new ComplexData(eDataType.uint64, 0x0807060504030201UL), null, 0));
+            Proceed(sdo, 0x582, 0x60, 0x18, 0x10, 1, 0, 0, 0, 0);
+            Proceed(sdo, 0x582, 0x20, 0, 0, 0, 0, 0, 0, 0);
+            Proceed(sdo, 0x582, 0x30, 0, 0, 0, 0, 0, 0, 0);
+            Assert.Equal(SDO.SDO_FINISHED, line.state);
+
+            // A segmented upload of eight bytes: 7 in the first segment, 1 in the last.
+            Assert.Equal(1, sdo._readNetworkDict(2, 0x1018, 1, eDataType.uint64, null, 0));
+            Proceed(sdo, 0x582, 0x41, 0x18, 0x10, 1, 8, 0, 0, 0);
+            Proceed(sdo, 0x582, 0x00, 1, 2, 3, 4, 5, 6, 7);
+            Proceed(sdo, 0x582, 0x1D, 8, 0, 0, 0, 0, 0, 0);
+            Assert.Equal(SDO.SDO_FINISHED, line.state);
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, line.data.Take(8).ToArray());
         }
     }
 }

@@ -172,23 +172,20 @@ namespace CanOpenDef
                 datastruct.transfers[line].count = datastruct.transfers[line].offset;
             }
 
-            // The index is cast to short and used as a position in the dictionaries list, not as a
-            // uID. Indices from 0x8000 up turn negative, for example 0x8000 becomes -32768, and
-            // are rejected.
-            short odIndex = (short)datastruct.transfers[line].index;
-            if (odIndex < 0 || odIndex >= datastruct.dictionaries.Count ||
-                datastruct.transfers[line].subIndex >= datastruct.dictionaries[odIndex].SubIndex.Count())
+            // The entry is found by its index, as WriteOD finds it.
+            Dictionary odEntry = datastruct.dictionaries.Find(x => (x.uID & 0xffff) == datastruct.transfers[line].index);
+            if (odEntry == null || datastruct.transfers[line].subIndex >= odEntry.SubIndex.Count())
             {
                 return (int)SDOABT_GENERAL_ERROR;
             }
 
-            ComplexData temp = new ComplexData(datastruct.dictionaries[odIndex].SubIndex[datastruct.transfers[line].subIndex].Datatype, datastruct.transfers[line].data);
-            // A non-zero result is treated by callers as an abort code.
+            ComplexData temp = new ComplexData(odEntry.SubIndex[datastruct.transfers[line].subIndex].Datatype, datastruct.transfers[line].data);
+            // WriteOD returns 1 once written; callers treat a non-zero result here as an abort code.
             int result = dictionary.WriteOD(ref datastruct, (short)datastruct.transfers[line].index,
                 datastruct.transfers[line].subIndex, temp);
 
 
-            return result;
+            return result == 1 ? 0 : (int)SDOABT_GENERAL_ERROR;
 
         }
 
@@ -201,17 +198,22 @@ namespace CanOpenDef
                 datastruct.transfers[line].subIndex, 
                 ref tempdata) == 0x00)
             {
-                return 0x00;
+                return SDOABT_GENERAL_ERROR;
             }
+
+            // The value's bytes go into the line; 0 is returned once they are there.
+            byte[] bytes = tempdata.ConvertToBytes();
+            nbBytes = tempdata.length;
+            Array.Copy(bytes, datastruct.transfers[line].data, nbBytes);
 
             datastruct.transfers[line].count = nbBytes;
             datastruct.transfers[line].offset = 0x00;
 
-            return 0x01;
+            return 0x00;
 
         }
 
-        public byte lineToSDO(byte line, UInt32 nbBytes, byte[] data)
+        public byte lineToSDO(byte line, UInt32 nbBytes, byte[] data, byte start)
         {
             byte i;
 
@@ -231,10 +233,11 @@ namespace CanOpenDef
             }
 
             offset = datastruct.transfers[line].offset;
-            // Bytes are written from data[0] onward, starting at the line's current offset.
+            // Bytes are written from data[start] onward (1 in a segment, 4 in an expedited frame),
+            // starting at the line's current offset.
             for(i=0; i < nbBytes; i++)
             {
-                data[i] = datastruct.transfers[line].data[offset + i];
+                data[start + i] = datastruct.transfers[line].data[offset + i];
 
             }
             datastruct.transfers[line].offset += nbBytes;
@@ -243,7 +246,7 @@ namespace CanOpenDef
 
         }
 
-        public byte SDOtoLine(byte line, UInt32 nbBytes, byte[] data)
+        public byte SDOtoLine(byte line, UInt32 nbBytes, byte[] data, byte start)
         {
             UInt32 offset;
             byte i;
@@ -254,9 +257,9 @@ namespace CanOpenDef
                 return 0x00;
             }
 
-            // Payload is taken from frame byte 4 onward, so nbBytes = 4 needs the full 8-byte
-            // frame.
-            if (data == null || 4 + nbBytes > data.Length)
+            // Payload is taken from frame byte start onward (1 in a segment, 4 in an expedited
+            // frame), so it must end within the 8-byte frame.
+            if (data == null || start + nbBytes > data.Length)
             {
                 return 0x00;
             }
@@ -267,7 +270,7 @@ namespace CanOpenDef
             offset=datastruct.transfers[line].offset;
             for(i=0;i<nbBytes;i++)
             {
-                datastruct.transfers[line].data[offset+i] = data[4+i];
+                datastruct.transfers[line].data[offset+i] = data[start+i];
             }
             datastruct.transfers[line].offset += nbBytes;
             return 0x01;
@@ -284,11 +287,11 @@ namespace CanOpenDef
            cobid = 0;
            i = 0;
 
-           // Nothing is sent unless the node is Operational or Pre-operational; 0 is returned
-           // instead.
+           // Nothing is sent unless the node is Operational or Pre-operational; 0xFF is returned
+           // instead, as for a missing SDO entry, while SendData returns 0 once the frame is sent.
            if((datastruct.nodeState != eNodeState.Operational) && (datastruct.nodeState != eNodeState.Pre_operational))
            {
-                return 0x00;
+                return 0xFF;
            }
 
            if (whoami == SDO_SERVER)
@@ -297,7 +300,7 @@ namespace CanOpenDef
                 num = datastruct.firstindex.SDO_SVR;
                 if (num == 0) 
                 {
-                    return 0x00; 
+                    return 0xFF; 
                 }
                 tempDic = datastruct.dictionaries.Find(x => x.uID  == num);
                 // The server transmit COB-ID is subentry 2 of the first server entry.
@@ -314,7 +317,7 @@ namespace CanOpenDef
 
                if (num == 0) 
                {
-                   return 0x00; 
+                   return 0xFF; 
                }
                while ( num <= numMax )
                {
@@ -323,7 +326,7 @@ namespace CanOpenDef
                    // skipped.
                    if (tempDic.uSubNumb < 3)  
                    {
-                       return 0x00; 
+                       return 0xFF; 
                    }
                    nodeId = Convert.ToByte( tempDic.SubIndex[3].Value ); 
                    if (nodeId == sdo.nodeid)
@@ -337,7 +340,7 @@ namespace CanOpenDef
                }
                if (found == 0x00) 
                {
-                   return 0x00; 
+                   return 0xFF; 
                }				
                tempDic = datastruct.dictionaries.Find(x => x.uID == num);
                // The client transmit COB-ID is subentry 1 plus the target node id.
@@ -389,11 +392,11 @@ namespace CanOpenDef
         {
             byte res,  line=0x00;
             res = getSDOlineOnUse(nodeId, whoami, ref line);
-            if(res == 0x00 && whoami == SDO_SERVER)
+            if(res == 0x01 && whoami == SDO_SERVER)
             {
 		        resetSDOline(line);
             }
-            if(res == 0x00 && whoami == SDO_CLIENT)
+            if(res == 0x01 && whoami == SDO_CLIENT)
             {
                 StopSDO_TIMER(line);
                 datastruct.transfers[line].state = SDO_ABORTED_INTERNAL;
@@ -469,7 +472,7 @@ namespace CanOpenDef
         {
 	        byte res, line=0x00;
 	        res = getSDOlineToClose(nodeId, whoami, ref line);
-	        if(res == 0x01)  
+	        if(res == 0x00)  
             {
                 return 0x00;
             }
@@ -669,10 +672,8 @@ namespace CanOpenDef
                     {
                         line = 0x00;
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if (res == 0x01)
-                        {
-                            res = (byte)((datastruct.transfers[line].state == SDO_DOWNLOAD_IN_PROGRESS) ? 0x00 : 0x01);
-                        }
+                        // A node with no open line, or with a line in another state, is refused.
+                        res = (byte)((res == 0x01 && datastruct.transfers[line].state == SDO_DOWNLOAD_IN_PROGRESS) ? 0x00 : 0x01);
                         if (res > 0)
                         {
                             failedSDO(nodeId, i, 0, 0, SDOABT_LOCAL_CTRL_ERROR);
@@ -690,8 +691,8 @@ namespace CanOpenDef
                         }
                         // 7 - n: n = 0 gives 7 bytes and n = 3 gives 4 bytes.
                         nbBytes = (UInt32)(7 - getSDOn3(message.Data[0]));
-                        res = SDOtoLine(line, nbBytes, message.Data);
-                        if(res != 0x00)
+                        res = SDOtoLine(line, nbBytes, message.Data, 1);
+                        if(res == 0x00)
                         {
                             failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR);
                             return 0x00;
@@ -728,10 +729,8 @@ namespace CanOpenDef
                     {
                         line = 0x00;
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if(res == 0x00)
-                        {
-                            res = (byte)((datastruct.transfers[line].state == SDO_UPLOAD_IN_PROGRESS) ? 0x00 : 0x01);
-                        }
+                        // A node with no open line, or with a line in another state, is refused.
+                        res = (byte)((res == 0x01 && datastruct.transfers[line].state == SDO_UPLOAD_IN_PROGRESS) ? 0x00 : 0x01);
                         if(res > 0) 
                         {
                             failedSDO(nodeId, i, 0, 0, SDOABT_LOCAL_CTRL_ERROR);
@@ -747,8 +746,8 @@ namespace CanOpenDef
                             return 0x00;
                         }
                         nbBytes = (UInt32)(7 - getSDOn3(message.Data[0]));
-                        res = SDOtoLine(line, nbBytes, message.Data);
-                        if (res > 0)
+                        res = SDOtoLine(line, nbBytes, message.Data, 1);
+                        if (res == 0x00)
                         {
                             failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR);
                             return 0x00;
@@ -783,27 +782,27 @@ namespace CanOpenDef
                         ushort index = getSDOindex(message.Data[1], message.Data[2]);
                         byte subIndex = getSDOsubIndex(message.Data[3]);
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if (res == 0x00)
+                        if (res != 0x00)
                         {
                             failedSDO(nodeId, i, index, subIndex, SDOABT_LOCAL_CTRL_ERROR);
                             return 0x00;
                         }
                         res = getSDOfreeLine(i, ref line);
-                        if (res == 0x01) 
+                        if (res == 0x00) 
                         { 
                             failedSDO(nodeId, i, index, subIndex, SDOABT_LOCAL_CTRL_ERROR); 
                             return 0x00; 
                         }					
 					
                         initSDOline(line, nodeId, index, subIndex, SDO_DOWNLOAD_IN_PROGRESS, null);
-                        if(getSDOe(message.Data[0]) == 0x02)
+                        if(getSDOe(message.Data[0]) == 0x01)
                         {
                             // 4 - n: 0x23 gives n = 0, so 4 bytes, and 0x2F gives n = 3, so 1
                             // byte.
                             nbBytes = (byte)( 0x04 - getSDOn2(message.Data[0]) );
                             datastruct.transfers[line].count = nbBytes;
-                            res = SDOtoLine(line, nbBytes, message.Data);
-                            if (res > 0) 
+                            res = SDOtoLine(line, nbBytes, message.Data, 4);
+                            if (res == 0x00) 
                             { 
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00; 				
@@ -825,8 +824,8 @@ namespace CanOpenDef
                                    ((uint)      (message.Data[6] << 16))+
                                    (uint)       (message.Data[7] << 24);
 
-                            res = setSDOlineRestBytes(ref datastruct, nodeId, temp);
-                            if (res != 0x00) 
+                            res = setSDOlineRestBytes(ref datastruct, line, temp);
+                            if (res == 0x00) 
                             { 
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00; 
@@ -848,10 +847,8 @@ namespace CanOpenDef
                     else //client
                     {
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if (res == 0x00) 
-                        { 
-                            res = (byte)((datastruct.transfers[line].state == SDO_DOWNLOAD_IN_PROGRESS) ? 0x00 : 0x01); 
-                        }
+                        // A node with no open line, or with a line in another state, is refused.
+                        res = (byte)((res == 0x01 && datastruct.transfers[line].state == SDO_DOWNLOAD_IN_PROGRESS) ? 0x00 : 0x01);
                         if (res != 0x00) 
                         { 
                             failedSDO(nodeId, i, 0, 0, SDOABT_LOCAL_CTRL_ERROR); 
@@ -880,8 +877,8 @@ namespace CanOpenDef
                             sdo.nodeid = nodeId;
                             sdo.data[0] = (byte)(datastruct.transfers[line].toggle << 4);
 
-                            res = lineToSDO(line, 0x07, sdo.data);
-                            if (res > 0) 
+                            res = lineToSDO(line, 0x07, sdo.data, 1);
+                            if (res == 0x00) 
                             { 
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00;
@@ -895,8 +892,8 @@ namespace CanOpenDef
                             // left and toggle 0 the header is 0x09.
                             sdo.data[0] = (byte)((datastruct.transfers[line].toggle << 4) | (byte)((7 - nbBytes)<<1) | 0x01);
 
-                            res = lineToSDO(line, nbBytes, sdo.data);
-                            if (res == 0x01) 
+                            res = lineToSDO(line, nbBytes, sdo.data, 1);
+                            if (res == 0x00) 
                             { 
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00; 
@@ -924,7 +921,7 @@ namespace CanOpenDef
                             return 0x00;
                         }
                         res = getSDOfreeLine(i, ref line);
-                        if(res == 0x01)
+                        if(res == 0x00)
                         {
                             failedSDO(nodeId, i, index, subIndex, SDOABT_LOCAL_CTRL_ERROR);
                             return 0x00;
@@ -965,7 +962,7 @@ namespace CanOpenDef
                             sdo.data[1] = (byte)(index & 0x00FF);
                             sdo.data[2] = (byte)((index >> 8) & 0x00FF);
                             sdo.data[3] = subIndex;
-                            res = lineToSDO(line,nbBytes,sdo.data);
+                            res = lineToSDO(line,nbBytes,sdo.data,4);
                             if(res == 0x00)
                             {
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
@@ -984,10 +981,8 @@ namespace CanOpenDef
                     else //client
                     {
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if (res == 0x01)
-                        {
-                            res = (byte)((datastruct.transfers[line].state == SDO_UPLOAD_IN_PROGRESS) ? 0x00 : 0x01);
-                        }
+                        // A node with no open line, or with a line in another state, is refused.
+                        res = (byte)((res == 0x01 && datastruct.transfers[line].state == SDO_UPLOAD_IN_PROGRESS) ? 0x00 : 0x01);
                         if (res == 0x01) 
                         { 
                             failedSDO(nodeId, i, 0, 0, SDOABT_LOCAL_CTRL_ERROR); 
@@ -1001,7 +996,7 @@ namespace CanOpenDef
                         if(getSDOe(message.Data[0]) == 0x01)
                         {
                             nbBytes = (byte)(0x04 - getSDOn2(message.Data[0]));
-                            res = SDOtoLine(line, nbBytes, message.Data);
+                            res = SDOtoLine(line, nbBytes, message.Data, 4);
 							
                             if(res == 0x00)
                             {
@@ -1044,10 +1039,8 @@ namespace CanOpenDef
                     if(i == SDO_SERVER)//server
                     {
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if (res == 0x01)
-                        {
-                            res = (byte)((datastruct.transfers[line].state == SDO_UPLOAD_IN_PROGRESS) ? 0x00 : 0x01);
-                        }
+                        // A node with no open line, or with a line in another state, is refused.
+                        res = (byte)((res == 0x01 && datastruct.transfers[line].state == SDO_UPLOAD_IN_PROGRESS) ? 0x00 : 0x01);
                         if (res > 0)
                         { 
                             failedSDO(nodeId, i, 0, 0, SDOABT_LOCAL_CTRL_ERROR);
@@ -1071,8 +1064,8 @@ namespace CanOpenDef
                             // the frame carries the toggle the client sent.
                             sdo.data[0] = (byte)(datastruct.transfers[line].toggle << 4);
 					
-                            res = lineToSDO(line, 7, sdo.data);
-                            if(res > 0)
+                            res = lineToSDO(line, 7, sdo.data, 1);
+                            if(res == 0x00)
                             {
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0xff;
@@ -1088,8 +1081,8 @@ namespace CanOpenDef
                             // 0x19.
                             sdo.data[0] = (byte)((datastruct.transfers[line].toggle << 4) | (7 - nbBytes << 1) | 0x01);
 					
-                            res =lineToSDO(line, nbBytes, sdo.data);
-                            if (res != 0x00) 
+                            res =lineToSDO(line, nbBytes, sdo.data, 1);
+                            if (res == 0x00) 
                             { 
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00; 
@@ -1106,11 +1099,9 @@ namespace CanOpenDef
                     else //client
                     {
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if (res == 0x00)
-                        {
-                            res = (byte)((datastruct.transfers[line].state == SDO_DOWNLOAD_IN_PROGRESS) ? 0x00 : 0x01);
-                        }
-                        if (res == 0x00) 
+                        // A node with no open line, or with a line in another state, is refused.
+                        res = (byte)((res == 0x01 && datastruct.transfers[line].state == SDO_DOWNLOAD_IN_PROGRESS) ? 0x00 : 0x01);
+                        if (res != 0x00) 
                         { 
                             failedSDO(nodeId, i, 0, 0, SDOABT_LOCAL_CTRL_ERROR); 
                             return 0x00; 
@@ -1132,8 +1123,8 @@ namespace CanOpenDef
                         {
                             sdo.nodeid = nodeId;
                             sdo.data[0] = (byte)(datastruct.transfers[line].toggle << 4);
-                            res = lineToSDO(line, 0x07, sdo.data);
-                            if (res > 0) 
+                            res = lineToSDO(line, 0x07, sdo.data, 1);
+                            if (res == 0x00) 
                             { 
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00; 
@@ -1143,8 +1134,8 @@ namespace CanOpenDef
                         {
                             sdo.nodeid = nodeId;
                             sdo.data[0] = (byte)((datastruct.transfers[line].toggle<<4) |(((7-nbBytes)<<1)|0x01));
-                            res = lineToSDO(line,nbBytes,sdo.data);
-                            if(res != 0x00)
+                            res = lineToSDO(line,nbBytes,sdo.data,1);
+                            if(res == 0x00)
                             {
                                 failedSDO(nodeId, i, index, subIndex, SDOABT_GENERAL_ERROR); 
                                 return 0x00;
@@ -1163,7 +1154,7 @@ namespace CanOpenDef
                     if (i == SDO_SERVER)//server
                     {
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if ( res == 0x00 )
+                        if ( res == 0x01 )
                         {
                             resetSDOline(line);
                         }
@@ -1172,7 +1163,7 @@ namespace CanOpenDef
                     else//client
                     {
                         res = getSDOlineOnUse(nodeId, i, ref line);
-                        if ( res != 0x00 )
+                        if ( res == 0x00 )
                         {
                             return 0x00;
                         }
@@ -1202,6 +1193,11 @@ namespace CanOpenDef
         
             byte[] temp = cdata.ConvertToBytes();
             res = getSDOlineOnUse(nodeId, SDO_CLIENT, ref line);
+            // A finished or peer-aborted line left for this node is freed, so replies match the new line.
+            if (res == 0x01 && (datastruct.transfers[line].state == SDO_FINISHED || datastruct.transfers[line].state == SDO_ABORTED_RCV))
+            {
+                resetSDOline(line);
+            }
             res = getSDOfreeLine(SDO_CLIENT, ref line);
             if (res == 0x00) 
             { 
@@ -1279,7 +1275,7 @@ namespace CanOpenDef
             datastruct.transfers[line].callback = callback;
             res = (byte)sendSDO(SDO_CLIENT, sdo);
             // A failed send frees the line, which also stops its timer.
-            if(res == 0x00) 
+            if(res != 0x00) 
             { 
                 resetSDOline(line); 
                 return 0x00; 
@@ -1301,6 +1297,11 @@ namespace CanOpenDef
             ushort num, numMax;
             Dictionary tempDic;
             res = getSDOlineOnUse(nodeId, SDO_CLIENT, ref line);
+            // A finished or peer-aborted line left for this node is freed, so replies match the new line.
+            if (res == 0x01 && (datastruct.transfers[line].state == SDO_FINISHED || datastruct.transfers[line].state == SDO_ABORTED_RCV))
+            {
+                resetSDOline(line);
+            }
             res = getSDOfreeLine(SDO_CLIENT, ref line);
             if (res == 0x00) 
             { 
@@ -1352,7 +1353,7 @@ namespace CanOpenDef
 
             datastruct.transfers[line].callback = callback;
             res = (byte)sendSDO(SDO_CLIENT, sdo);
-            if (res == 0x00) 
+            if (res != 0x00) 
             { 
                 resetSDOline(line); 
                 return 0x00; 

@@ -1036,6 +1036,7 @@ namespace CommunateManager
                                     error.Name = "";
                                     break;
                             }
+                            LastCANopenError = error;
                             TellerEventHandler vh = new TellerEventHandler(GetCANopenError);
                             // 属性修改时触发事件 
                             if (vh != null)

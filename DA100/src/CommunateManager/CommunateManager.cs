@@ -128,7 +128,14 @@ namespace CommunateManager
                 change();
         }
 
-        /// <summary>Called with the kind of frame that carried an abort from the drive.</summary>
-        public void GetCANopenError(CanOpenDef.CanopenCommunateObject type) { }
+        /// <summary>The drive's last abort (code, name and time), kept for GetCANopenError.</summary>
+        public DA100.UserClass.CANopenError LastCANopenError;
+
+        /// <summary>Called with the kind of frame that carried an abort from the drive: shows the abort in the status bar.</summary>
+        public void GetCANopenError(CanOpenDef.CanopenCommunateObject type)
+        {
+            DA100.UserClass.CANopenError error = LastCANopenError;
+            Report(type + "中止 0x" + error.ErrorCode.ToString("X8") + " " + error.Name + "|" + type + " abort 0x" + error.ErrorCode.ToString("X8") + " " + error.Name);
+        }
     }
 }
