@@ -303,8 +303,9 @@ namespace CanOpenDef
                     return 0xFF; 
                 }
                 tempDic = datastruct.dictionaries.Find(x => x.uID  == num);
-                // The server transmit COB-ID is subentry 2 of the first server entry.
-                cobid = Convert.ToUInt32(tempDic.SubIndex[2].Value);
+                // The server transmit COB-ID is subentry 2 of the first server entry plus this
+                // device's id, as proceedSDO adds it to subentry 1 for the requests.
+                cobid = Convert.ToUInt32(tempDic.SubIndex[2].Value) + datastruct.uDeviceId;
 
            }
            else
