@@ -244,6 +244,12 @@ namespace Tests
             Proceed(sdo, 0x582, 0x1D, 8, 0, 0, 0, 0, 0, 0);
             Assert.Equal(SDO.SDO_FINISHED, line.state);
             Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, line.data.Take(8).ToArray());
+
+            // A segment with the wrong toggle aborts the transfer and marks its line.
+            Assert.Equal(1, sdo._readNetworkDict(2, 0x1018, 1, eDataType.uint64, null, 0));
+            Proceed(sdo, 0x582, 0x41, 0x18, 0x10, 1, 8, 0, 0, 0);
+            Proceed(sdo, 0x582, 0x10, 1, 2, 3, 4, 5, 6, 7);
+            Assert.Equal(SDO.SDO_ABORTED_INTERNAL, line.state);
         }
     }
 }
