@@ -134,8 +134,8 @@ namespace CommunateManager
         /// <summary>Called with the kind of frame that carried an abort from the drive: shows the abort in the status bar.</summary>
         public void GetCANopenError(CanOpenDef.CanopenCommunateObject type)
         {
-            DA100.UserClass.CANopenError error = LastCANopenError;
-            Report(type + "中止 0x" + error.ErrorCode.ToString("X8") + " " + error.Name + "|" + type + " abort 0x" + error.ErrorCode.ToString("X8") + " " + error.Name);
+            string detail = " 0x" + LastCANopenError.ErrorCode.ToString("X8") + " " + LastCANopenError.Name;
+            Report(type + "中止" + detail + "|" + type + " abort" + detail);
         }
     }
 }
